@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FurnitureInfo : MonoBehaviour
+{
+    public int iFunitureIndex;
+}

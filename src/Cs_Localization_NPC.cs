@@ -1,0 +1,4 @@
+using UnityEngine;
+public partial class Cs_Localization_NPC : MonoBehaviour {
+	public int m_iTextIndex;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+using ArabicSupport;
+
+
+public class Cs_Localization_TIP : MonoBehaviour
+{
+    public int m_iTextIndex;
+}

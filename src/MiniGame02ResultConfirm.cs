@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class MiniGame02ResultConfirm : MonoBehaviour 
+{
+	public GameObject g_Window;
+	
+	bool bFlag;
+	
+	void OnEnable()
+	{
+		bFlag = false;
+	}
+	
+	void OnClick()
+	{
+		g_Window.SetActive(false);
+
+		VillageManager01.m_iPlayerResetType = 2;
+		
+		NpcManager.m_bTalkState = false;
+		
+		if(!bFlag)
+		{
+			bFlag = true;
+			
+			LoadingUI.Instance.ShowLoading();
+			
+			Sound_Effect_Third.Instance.SOUNDPLAY_EFFECT("warp01__");
+			
+			Application.LoadLevelAsync("Field02");
+		}
+	}
+}
