@@ -1,5 +1,4 @@
 using UnityEngine;
-using ArabicSupport;
 
 
 public class Cs_Localization_TIP : MonoBehaviour

@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 
-using Globalization;
 
 /// <summary>
 /// Holds the localized text index of a UI text.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 public class ItemManager : MonoBehaviour{
 	public CommonInfo _commonInfo;
 	public myPlayer _myPlayer;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Advertisements;
 
 public class MiniGame01ResultConfirm : MonoBehaviour {
 

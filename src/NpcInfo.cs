@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using DarkTonic.MasterAudio;
-using evdenia;
 
 public class NpcInfo : MonoBehaviour {
 	public int Index;

@@ -13,8 +13,6 @@ using System.Xml.Serialization;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using UnityEngine.UI;
-using ArabicSupport;
 
 /// <summary>
 /// Holds no crafting data of its own. Requirements and prices come from static getters on the list

@@ -1,5 +1,4 @@
 using UnityEngine;
-using NetWork;
 
 public class UILevelMissionTip_GO : MonoBehaviour 
 {

@@ -1,9 +1,6 @@
 using System;
 using Facebook.Unity;
 using UnityEngine;
-using UnityEngine.Advertisements;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 public class UI_RevivePopupBTN : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using DarkTonic.MasterAudio;
-using evdenia;
 
 public class UImyRoomInfo : MonoBehaviour {
 	public GameObject[] g_FurnitureList = new GameObject[7];

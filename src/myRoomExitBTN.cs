@@ -1,6 +1,4 @@
 using UnityEngine;
-using DarkTonic.MasterAudio;
-using evdenia;
 
 public class myRoomExitBTN : MonoBehaviour {
 	public GameObject g_Window;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using DarkTonic.MasterAudio;
-using evdenia;
 
 public class myRoomQuestTalk : MonoBehaviour {
 	public static int MYROOM_QUEST_STEP {
