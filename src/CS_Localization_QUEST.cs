@@ -9,7 +9,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
 
     }
 
-    public static string GetGameText(int m_iTextIndex, string value01, string value02, string value03)
+    public static string GetGameText(int m_iTextIndex, string value01 = "", string value02 = "", string value03 = "")
     {
         LocalizationManager.SetLanguage();
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public class Cs_Localization_TIP : MonoBehaviour
+public partial class Cs_Localization_TIP : MonoBehaviour
 {
     public int m_iTextIndex;
 }

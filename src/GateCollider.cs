@@ -35,7 +35,7 @@ public class GateCollider : MonoBehaviour {
 			Application.LoadLevelAsync("MyRoom");
 			break;
 		case -45:
-			if(MyCharacter.m_myCharacter.myPlayer.m_iPlayerLevel < 10)
+			if(myPlayer.m_iPlayerLevel < 10)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121,Cs_Localization_MESSEGE.GetGameText(204,"10",string.Empty,string.Empty),"red");
 				return;
