@@ -28,11 +28,11 @@ public partial class GameServer
 		string tab = GetString(_param, "tab");
 		int idx = GetInt(_param, "idx");
 		int count = System.Math.Min(GetInt(_param, "count"), MAX_BOX_OPEN);
-		if (count <= 0 || _account.GetItemCount(tab, idx) < count)
+		if (count <= 0 || _account.GetCount(tab, idx) < count)
 		{
 			return Error("4033");
 		}
-		_account.m_dicItem[tab][idx] -= count;
+		_account.AddItem(tab, idx, -count);
 		JsonObject answer = new JsonObject();
 		answer["items"] = Draw(_account, s_szBoxItem, count, answer);
 		return answer;

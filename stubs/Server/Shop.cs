@@ -17,7 +17,7 @@ public partial class Account
 		case "gold": return m_iGold;
 		case "crystal": return m_iJewel;
 		case "medal": return m_iMedal;
-		case "affection": return m_iAffection;
+		case "affection": return m_iLovePoint;
 		}
 		return 0;
 	}
@@ -29,7 +29,7 @@ public partial class Account
 		case "gold": m_iGold += _value; _answer["gold"] = m_iGold; break;
 		case "crystal": m_iJewel += _value; _answer["jewel"] = m_iJewel; break;
 		case "medal": m_iMedal += _value; _answer["medal"] = m_iMedal; break;
-		case "affection": m_iAffection += _value; _answer["affection"] = m_iAffection; break;
+		case "affection": m_iLovePoint += _value; _answer["love_point"] = m_iLovePoint; break;
 		}
 	}
 
@@ -61,30 +61,15 @@ public partial class Account
 		return null;
 	}
 
-	public int GetItemCount(string _tab, int _index)
+	// adds counted items (etc, gathering, fish, consumption, costume, vehicle: one each) or new equipment
+	// (weapon, shield, dress, full durability)
+	public void GiveItem(string _tab, int _no, int _count)
 	{
-		Dictionary<int, int> items;
-		int count;
-		return (m_dicItem.TryGetValue(_tab, out items) && items.TryGetValue(_index, out count)) ? count : 0;
-	}
-
-	// adds counted items (etc, gathering, fish, consumption, costume, vehicle) or new equipment (weapon, shield, dress)
-	public void GiveItem(string _tab, int _index, int _count)
-	{
-		List<ItemRecord> list = (_tab == TAB_WEAPON) ? m_lstWeapon : (_tab == TAB_SHIELD) ? m_lstShield : (_tab == TAB_DRESS) ? m_lstDress : null;
-		if (list != null)
+		if (GetEquip(_tab) != null)
 		{
-			int no = 0;
-			foreach (List<ItemRecord> l in new List<ItemRecord>[3] { m_lstWeapon, m_lstShield, m_lstDress })
-			{
-				foreach (ItemRecord r in l)
-				{
-					no = Math.Max(no, r.no);
-				}
-			}
 			for (int i = 0; i < _count; i++)
 			{
-				list.Add(new ItemRecord { no = ++no, idx = _index, durability = 100 });
+				AddEquip(_tab, _no, 100);
 			}
 			return;
 		}
@@ -92,7 +77,7 @@ public partial class Account
 		{
 			m_dicItem[_tab] = new Dictionary<int, int>();
 		}
-		m_dicItem[_tab][_index] = (_tab == TAB_COSTUME || _tab == "vehicle") ? 1 : GetItemCount(_tab, _index) + _count;
+		AddItem(_tab, _no, (_tab == TAB_COSTUME || _tab == "vehicle") ? 1 - GetCount(_tab, _no) : _count);
 	}
 
 	// grants one item of a box, the gacha or a mail: "tab:index:count", "currency:name:count",

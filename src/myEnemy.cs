@@ -1,0 +1,181 @@
+using UnityEngine;
+using System.Collections;
+using Holoville.HOTween;
+
+/// <summary>
+/// Health and death of a field, dungeon, temple or raid monster (its moves are EnemyAI's or BossAI's).
+/// Damage comes from weapon and skill colliders and from SetDamage calls; at zero HP the monster
+/// counts for the kill quests, gives exp and gold, then fades, sinks and hides.
+/// </summary>
+public class myEnemy : MonoBehaviour
+{
+	public enum EnemyState
+	{
+		IDLE = 0,
+		DIE = 1,
+	}
+
+	public EnemyState _enemyState;
+
+	public myPlayer _player;
+	public TweenAlpha _tweenAlphaHP;
+	public ItemManager _itemManager;
+
+	// Monster table values are missing: one plain set for every monster.
+	public int HP = 100;
+	public int Damage = 10;
+	public int Defence = 2;
+	public int Exp = 10;
+	public int Gold = 5;
+
+	public UISprite sprite_HP;
+	public TweenAlpha g_HpBar;
+
+	private float fCurrentHP;
+	private float fLastHP;
+
+	private bool bHitFlag = false;
+
+	private Animator _enemyAnim;
+	private Collider _myCollider;
+
+	void Awake()
+	{
+		_enemyAnim = GetComponent<Animator>();
+		_myCollider = GetComponent<Collider>();
+	}
+
+	void Start()
+	{
+		fCurrentHP = HP;
+		fLastHP = HP;
+		sprite_HP.fillAmount = fCurrentHP / fLastHP;
+		_player = MyCharacter.m_myCharacter._myPlayer;
+	}
+
+	// Heals (the raid healer boss heals its warrior).
+	public void SetHp(int value)
+	{
+		if (_enemyState == EnemyState.DIE) return;
+
+		fCurrentHP += value;
+		if (fCurrentHP > fLastHP) fCurrentHP = fLastHP;
+
+		sprite_HP.fillAmount = fCurrentHP / fLastHP;
+	}
+
+	public void SetDamage(int damage, myPlayer _myPlayer, int criState)
+	{
+		if (_enemyState == EnemyState.DIE) return;
+
+		int ResultDamage = damage - Defence + Random.Range(0, 3);
+		if (ResultDamage <= 1) ResultDamage = 1;
+
+		// criState 0 normal, 1 critical, 2 reflected: reflected damage never heals the player.
+		if (criState == 1)
+		{
+			_myPlayer.SetHp((int)(ResultDamage / 1.3f * PlayerInfo.GetVampireValue()));
+		}
+		else if (criState == 0)
+		{
+			_myPlayer.SetHp((int)(ResultDamage * PlayerInfo.GetVampireValue()));
+		}
+
+		fCurrentHP -= ResultDamage;
+		if (fCurrentHP <= 0)
+		{
+			fCurrentHP = 0;
+			SetDie(_myPlayer);
+		}
+
+		g_HpBar.gameObject.SetActive(true);
+		g_HpBar.ResetToBeginning();
+		g_HpBar.enabled = true;
+
+		_myPlayer._poolDamageEffect.ObjectMake(transform.position, true);
+
+		if (criState == 1)
+		{
+			_myPlayer._poolDamageText.ObjectMake_LABEL_TweenPos_Color(transform.position, ResultDamage + "!", "Cri");
+		}
+		else
+		{
+			_myPlayer._poolDamageText.ObjectMake_LABEL_TweenPos_Color(transform.position, ResultDamage.ToString(), "red");
+		}
+
+		sprite_HP.fillAmount = fCurrentHP / fLastHP;
+	}
+
+	void SetDie(myPlayer _myPlayer)
+	{
+		_enemyState = EnemyState.DIE;
+
+		if (AttackBTN.t_TargetEnemy != null && AttackBTN.t_TargetEnemy.gameObject == gameObject)
+		{
+			AttackBTN.t_TargetEnemy = null;
+		}
+		MyCharacter.lst_EnemyTarget.Remove(this);
+
+		// Kill quests: the soldier's and the hunter's counters.
+		UI_QuestManager.ENEMY_QUEST_KILL_CNT++;
+		UI_QuestManager.M_ENEMY_QUEST_KILL_CNT++;
+
+		_myPlayer.SetExp(Exp, 0);
+		_itemManager.GetItem(2, Gold);
+
+		_enemyAnim.Play("EnemyDeath", -1, 0f);
+		_tweenAlphaHP.ResetToBeginning();
+		_tweenAlphaHP.enabled = true;
+		_tweenAlphaHP.delay = 1.0f;
+		_tweenAlphaHP.duration = 1.3f;
+		_tweenAlphaHP.from = 1.0f;
+		_tweenAlphaHP.to = 0.0f;
+
+		_myCollider.enabled = false;
+
+		HOTween.To(transform, 3.2f, new TweenParms().Prop("localPosition", transform.localPosition - new Vector3(0.0f, 15.0f, 0.0f), false).Ease(EaseType.EaseInCirc).Delay(2.0f).OnStepComplete(EnemyDieHide));
+	}
+
+	void EnemyDieHide()
+	{
+		gameObject.SetActive(false);
+	}
+
+	void OnTriggerEnter(Collider col)
+	{
+		if (col.gameObject.CompareTag("Weapon"))
+		{
+			// One weapon hit per 0.25 s.
+			if (bHitFlag) return;
+			bHitFlag = true;
+			Invoke("HitFlagFlase", 0.25f);
+
+			if (Utility.bProbability((int)PlayerInfo.GetPlayerCriProb()))
+			{
+				Sound_Effect.Instance.SOUNDPLAY_EFFECT("cri_hit");
+				int iDamage = (int)PlayerInfo.GetPlayerDamage() + (int)((int)PlayerInfo.GetPlayerDamage() * ((int)PlayerInfo.GetPlayerCriDamage() * 0.01f));
+				SetDamage(iDamage, _player, 1);
+			}
+			else
+			{
+				Sound_Effect.Instance.SOUNDPLAY_EFFECT("hit_01");
+				SetDamage((int)PlayerInfo.GetPlayerDamage(), _player, 0);
+			}
+		}
+
+		if (col.gameObject.CompareTag("SkillCollider"))
+		{
+			Invoke("DelaySkillDamage", 0.095f);
+		}
+	}
+
+	void HitFlagFlase()
+	{
+		bHitFlag = false;
+	}
+
+	void DelaySkillDamage()
+	{
+		SetDamage(WeaponSkillCollider.GetDamage(PlayerWeaponManager.m_iTempWeaponEquipIndex, (int)PlayerInfo.GetPlayerDamage()) + Random.Range(0, 3), _player, 1);
+	}
+}
