@@ -27,7 +27,8 @@ public class IntroManager : MonoBehaviour
 		StartCoroutine(IE_AutoLogin());
 	}
 
-	// UserInfo.Start 가 기기 정보를 먼저 정하도록 한 프레임 뒤에 지난번 방식으로 로그인한다 (처음은 게스트).
+	// UserInfo.Start 가 기기 정보를 먼저 정하도록 한 프레임 뒤에 지난번 방식으로 로그인한다.
+	// 로그인한 적이 없거나 로그아웃했으면(0) 세션을 닫고 LoginUI 에서 고르기를 기다린다.
 	IEnumerator IE_AutoLogin()
 	{
 		yield return null;
@@ -36,8 +37,10 @@ public class IntroManager : MonoBehaviour
 			GoogleLogin();
 		else if (LOGIN_INDEX == 4)
 			FacebookLogin();
-		else
+		else if (LOGIN_INDEX == 2)
 			GuestLogin();
+		else
+			WebLink_User.Instance.Logout();
 	}
 
 	public void GuestLogin()

@@ -147,7 +147,7 @@ public class InvenBTN_Weapon : MonoBehaviour
 				"`FFFFFF` ",
 				Cs_Localization_UITEXT.GetGameText(17, string.Empty, string.Empty, string.Empty),
 				" `77DCE1` ",
-				UI_Inventory.GetWeaponATRANGE[_index],
+				UI_Inventory.GetWeaponATRANGE[_index].ToString(),
 				" `FFFFFF`)"
 			});
 			this._inventory.lbl_ItemplusOption01.text = UI_Inventory.GetItemPlusOption(WebLink_Inventroy.Instance._itemInfo_WEAPON[this.itemIdx].option_index_01, WebLink_Inventroy.Instance._itemInfo_WEAPON[this.itemIdx].option_value_01);
@@ -191,7 +191,7 @@ public class InvenBTN_Weapon : MonoBehaviour
 				"`FFFFFF` ",
 				Cs_Localization_UITEXT.GetGameText(20, string.Empty, string.Empty, string.Empty),
 				"`77DCE1` ",
-				UI_Inventory.GetWeaponATRANGE[_index],
+				UI_Inventory.GetWeaponATRANGE[_index].ToString(),
 				" `FFFFFF`)"
 			});
 			this._inventory.lbl_ItemplusOption01.text = UI_Inventory.GetItemPlusOption(WebLink_Inventroy.Instance._itemInfo_WEAPON[this.itemIdx].option_index_01, WebLink_Inventroy.Instance._itemInfo_WEAPON[this.itemIdx].option_value_01);

@@ -48,7 +48,7 @@ public class WebLink_Inventroy
 
 	public int[] m_iItemUsed = new int[100];
 
-	public int[] m_iCostume = new int[200];
+	public int[] m_iCostume = new int[241];
 
 	public List<int> lst_Costume_Wear = new List<int>();
 

@@ -1,0 +1,54 @@
+using System;
+using UnityEngine;
+
+// A used-item (consumable) button of the inventory list, like InvenBTN_Etc: selecting it fills the detail panel.
+public class InvenBTN_UseItem : MonoBehaviour
+{
+	public static int m_iInvenItemSelectIndex;
+
+	public static InvenBTN_UseItem mCurrentInvenBtnUsedItem_Detail;
+
+	public int Index;
+
+	public UI_Inventory _inventory;
+
+	public UILabel lbl_HaveCount;
+
+	public GameObject g_ItemName;
+
+	public GameObject g_ItemImage;
+
+	private void OnClick()
+	{
+		this.SetClick(this.Index);
+	}
+
+	private void SetClick(int _index)
+	{
+		Sound_Effect_Five.Instance.SOUNDPLAY_EFFECT("itemSelect");
+		InvenBTN_UseItem.m_iInvenItemSelectIndex = _index;
+		this._inventory.lbl_ItemName.text = UI_Inventory.GetInvenUsedName(_index);
+		this._inventory.lbl_ItemName.trueTypeFont = UserInfo.m_CurrentFont;
+		this._inventory.lbl_ItemDetailText.text = UI_Inventory.GetInvenUsedDetail(_index);
+		this._inventory.lbl_ItemDetailText.trueTypeFont = UserInfo.m_CurrentFont;
+		this._inventory.lbl_TempItemHaveCount = this.lbl_HaveCount;
+		this._inventory.g_ItemListChild_Used.SetActive(false);
+		this._inventory.g_ItemGetMaxCnt.SetActive(false);
+		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(base.gameObject);
+		gameObject.transform.parent = this._inventory.t_ItemInfo_ImageParent;
+		gameObject.transform.localPosition = new Vector3(-28f, 160f, 0f);
+		gameObject.transform.localScale = new Vector3(1.1f, 1.1f, 1.1f);
+		UI_Inventory.g_Current_ItemInfo_Image = gameObject;
+		gameObject.GetComponent<BoxCollider>().enabled = false;
+		InvenBTN_UseItem.mCurrentInvenBtnUsedItem_Detail = gameObject.GetComponent<InvenBTN_UseItem>();
+		InvenBTN_UseItem.mCurrentInvenBtnUsedItem_Detail.g_ItemName.SetActive(false);
+		InvenBTN_UseItem.mCurrentInvenBtnUsedItem_Detail.g_ItemImage.transform.localPosition = Vector3.zero;
+		InvenBTN_UseItem.mCurrentInvenBtnUsedItem_Detail.g_ItemImage.transform.localScale = this.g_ItemImage.transform.localScale * 1.18f;
+		this._inventory.UsedBTN(_index);
+		this._inventory.g_SetItemBTN.SetActive(true);
+		this._inventory.g_ResolveBTN.SetActive(false);
+		this._inventory.lbl_ItemValueTitle.gameObject.SetActive(false);
+		this._inventory.lbl_EffectOptionValueText.text = Cs_Localization_UITEXT.GetGameText(127, string.Empty, string.Empty, string.Empty);
+		this._inventory.lbl_EffectOptionValueText.trueTypeFont = UserInfo.m_CurrentFont;
+	}
+}
