@@ -215,7 +215,7 @@ public class PlayerEquipManager : MonoBehaviour
 		PlayerWearManager.m_iNeckCriProb = 0;
 		PlayerWearManager.m_iRingDamage = 0;
 		PlayerWearManager.m_iRingCriDam = 0;
-		for (int i = 201; i <= 240; i++)
+		for (int i = 201; i <= 240 && i < costume.Length; i++)
 		{
 			if (costume[i] <= 0)
 			{
