@@ -1,6 +1,5 @@
 /// <summary>
-/// The girlfriend: her static buffs to the player, and the player's girlfriend record kept by
-/// WebLink_GirlFriend (_girlFriendInfo: who and what level; _girlFriendWeapon[i]: each present's enchant).
+/// The girlfriend's static buffs to the player (her record is WebLink_GirlFriend's GirlFriendInfo).
 /// </summary>
 public class GirlFriend
 {
@@ -12,9 +11,4 @@ public class GirlFriend
 	public static float m_fBuffDamage_PER;
 	public static float m_fBuffMoveSpeed_PER;
 	public static float m_fBuffAttackSpeed_PER;
-
-	public int m_iMyGirlFriend_Index;			// 0 = none, else 91..99
-	public int m_iMyGirlFriend_Level;
-	public int m_iMyGirlFriend_LoveAutoReceive;	// 1 = the monthly love package is running
-	public int m_iWeaponEnchant;
 }

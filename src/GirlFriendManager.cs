@@ -26,7 +26,7 @@ public class GirlFriendManager : MonoBehaviour
 
 	public void MakeGirlFriend()
 	{
-		GirlFriend _info = WebLink_GirlFriend.Instance._girlFriendInfo;
+		GirlFriendInfo _info = WebLink_GirlFriend.Instance._girlFriendInfo;
 		m_iCurrentGirlFriendIndex = _info.m_iMyGirlFriend_Index;
 
 		if (m_iCurrentGirlFriendIndex < 91)
