@@ -5,7 +5,7 @@ public class MeleeWeaponTrail : MonoBehaviour
 {
 	[SerializeField] bool _emit = true;
 	public Transform _tip;
-	public Transform[] t_WeaponTip;
+	public Transform[] t_WeaponTip = new Transform[100];	// one tip a weapon number below 100; the weapon models are not here
 
 	public bool Emit { get { return _emit; } set { _emit = value; } }
 }

@@ -8,8 +8,8 @@
 //  - GameObject / Transform: a new blank child named after the field; it starts ACTIVE (simplest rule);
 //  - an engine/NGUI component: a blank child holding a new one (Collider: BoxCollider);
 //  - a game component: the scene's existing instance (active or not), else a new one on a blank child;
-//  - arrays of these: a null array becomes an empty array (as Unity deserializes it; the code sizes its
-//    arrays in field initializers); null elements of a present array are filled one by one ("name_i");
+//  - arrays of these: a null array (the code sizes nearly all in field initializers) becomes 8 placeholders;
+//    null elements of a present array are filled one by one ("name_i");
 //  - a null List<T> becomes an empty list. Strings and other fields stay as they are.
 // A placeholder GameObject answers GetComponent<T>() with a new T when it has none and Transform.Find(name)
 // with a new blank child; its clones are placeholders too. Scene-list objects answer Find the same way
@@ -74,7 +74,7 @@ namespace UnityEngine
 		{
 			foreach (GameObject g in s_objects) { g.m_destroyed = true; foreach (Component c in g.m_components) c.m_destroyed = true; }
 			s_objects.Clear(); s_coroutines.Clear(); s_invokes.Clear(); s_destroyQueue.Clear(); s_contacts.Clear();
-			s_building = null; s_pendingLoad = null; s_time = 0; s_nextKeys.Clear(); s_nextTouch = null; s_touchHeld = false;
+			s_building = null; s_filling = 0; s_wakeLater.Clear(); s_pendingLoad = null; s_time = 0; s_nextKeys.Clear(); s_nextTouch = null; s_touchHeld = false;
 			HasQuit = false;
 			Time.s_time = Time.s_unscaled = Time.s_delta = Time.s_real = Time.s_levelStart = 0f; Time.s_frame = 0; Time.timeScale = 1f;
 			Input.s_held.Clear(); Input.s_down.Clear(); Input.s_up.Clear(); Input.s_touches.Clear();
@@ -269,10 +269,23 @@ namespace UnityEngine
 			Component c = CreateComponent(go, type);
 			if (c == null) return null;
 			if (s_building != null) { s_building.Add(c); return c; }
+			s_filling++;
 			Fill(c);
-			if (go.activeInHierarchy) Wake(c);
+			s_filling--;
+			s_wakeLater.Add(c);
+			if (s_filling > 0) return c;
+			// as a prefab's objects wake: the owner before the placeholders its fields got
+			while (s_wakeLater.Count > 0)
+			{
+				Component w = s_wakeLater[s_wakeLater.Count - 1];
+				s_wakeLater.RemoveAt(s_wakeLater.Count - 1);
+				if (w != null && w.gameObject.activeInHierarchy) Wake(w);
+			}
 			return c;
 		}
+
+		static int s_filling;
+		static List<Component> s_wakeLater = new List<Component>();
 
 		static void Wake(Component c)
 		{
@@ -386,7 +399,7 @@ namespace UnityEngine
 					}
 					else if (ft.IsArray && typeof(Object).IsAssignableFrom(ft.GetElementType()))
 					{
-						if (v == null) { f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0)); continue; }
+						if (v == null) f.SetValue(c, v = Array.CreateInstance(ft.GetElementType(), 8));
 						Array a = (Array)v;
 						for (int i = 0; i < a.Length; i++)
 							if ((Object)a.GetValue(i) == null) a.SetValue(Placeholder(ft.GetElementType(), f.Name + "_" + i, c), i);
