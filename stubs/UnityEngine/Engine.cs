@@ -8,6 +8,7 @@
 //  - GameObject / Transform: a new blank child named after the field; it starts ACTIVE (simplest rule);
 //  - an engine/NGUI component: a blank child holding a new one (Collider: BoxCollider);
 //  - a game component: the scene's existing instance (active or not), else a new one on a blank child;
+//    but a class that the scene list places (another scene's manager) stays null outside its scene;
 //  - arrays of these: a null array (the code sizes nearly all in field initializers) becomes 8 placeholders;
 //    null elements of a present array are filled one by one ("name_i");
 //  - a null List<T> becomes an empty list. Strings and other fields stay as they are.
@@ -379,6 +380,7 @@ namespace UnityEngine
 			{
 				Component existing = FindComponents(ft, true).FirstOrDefault(c => c != owner);
 				if (existing != null) return existing;
+				if (s_scenes.Values.Any(l => l.Any(d => d.Components.Contains(ft.Name)))) return null;
 			}
 			else if (ft.IsAbstract && !typeof(Collider).IsAssignableFrom(ft)) return null;
 			return NewPlaceholder(name, owner.transform).AddComponent(ft);
