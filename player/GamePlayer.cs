@@ -1,6 +1,6 @@
 // The player: does the Unity player's part. Builds each scene's root objects from the scene list
 // (scenes.txt), runs frames on the engine stand-in and takes typed commands, one a line:
-//   click TARGET [field=value ...] | send TARGET MESSAGE [arg] | set TARGET.member value | get EXPR
+//   click TARGET [field=value ...] | send TARGET MESSAGE [arg] | set TARGET.member[[index]] value | get EXPR
 //   key CODE | touch X Y | wait SECONDS | look | quit
 // TARGET: an object's name or path, or a component type (the first active object holding it; where there is
 // none, one is placed with its fields set as given). Data folder: GAME_DATA_DIR (default ./data).
@@ -105,9 +105,18 @@ public class GamePlayer
 				case "set":
 				{
 					string expr = tok[1], value = rest.Substring(expr.Length).Trim();
-					int dot = expr.LastIndexOf('.');
-					object owner = Eval(expr.Substring(0, dot));
-					SetMember(owner, expr.Substring(dot + 1), value);
+					if (expr.EndsWith("]"))
+					{
+						int open = expr.LastIndexOf('[');
+						IList list = (IList)Eval(expr.Substring(0, open));
+						list[int.Parse(expr.Substring(open + 1, expr.Length - open - 2))] = Convert(value, list.GetType().GetElementType() ?? typeof(object));
+					}
+					else
+					{
+						int dot = expr.LastIndexOf('.');
+						object owner = Eval(expr.Substring(0, dot));
+						SetMember(owner, expr.Substring(dot + 1), value);
+					}
 					PlayerLoop.RunSeconds(SettleSeconds);
 					break;
 				}
@@ -164,7 +173,10 @@ public class GamePlayer
 		{
 			comp = UnityEngine.Object.FindObjectOfType(type) as Component;
 			if (comp == null)
+			{
 				comp = PlayerLoop.Place(type, c => { foreach (string f in fields) SetField(c, f); });
+				PlayerLoop.RunFrames(1);	// a placed object has started before it is used, as a scene's would have
+			}
 			else foreach (string f in fields) SetField(comp, f);
 			return comp.gameObject;
 		}

@@ -408,7 +408,7 @@ public class MyRoomManager : MonoBehaviour {
 			closet = g_Fur_CLOSET[MYROOM_FUR_CLOSET];
 			plant = g_Fur_PLANT[MYROOM_FUR_PLANT];
 			table = g_Fur_TABLE[MYROOM_FUR_TABLE];
-			stove = g_Fur_STOVE[MYROOM_FUR_STOVE-1];
+			stove = g_Fur_STOVE[MYROOM_FUR_STOVE];
 			
 			bed.SetActive(true);
 			desk.SetActive(true);

@@ -12,7 +12,7 @@ public class CoreSellBTN : MonoBehaviour
     {
         int CoreIndex = CoreSelectBTN.m_iSelectCoreIndex;
         int CoreLevel = WebLink_Core.Instance._coreInfo[CoreIndex].m_iCoreLevel;
-        int CorePrice = CoreManager.iCoreBuyPrice[WebLink_Core.Instance.m_iCoreTotalCount - 1];
+        int CorePrice = (WebLink_Core.Instance.m_iCoreTotalCount == 0) ? 0 : CoreManager.iCoreBuyPrice[WebLink_Core.Instance.m_iCoreTotalCount - 1];
         TotalMedal = 0;
         lbl_noticeSellText.text = "( " + Cs_Localization_MESSEGE.GetGameText(295, Utility.SetComma(CoreManager.GetCoreSellReturnMedal(CoreIndex, CoreLevel, CorePrice)), string.Empty, string.Empty) + " )";
         lbl_noticeSellText.trueTypeFont = UserInfo.m_CurrentFont;
@@ -28,7 +28,7 @@ public class CoreSellBTN : MonoBehaviour
 
         int CoreIndex = CoreSelectBTN.m_iSelectCoreIndex;
         int CoreLevel = WebLink_Core.Instance._coreInfo[CoreIndex].m_iCoreLevel;
-        int CorePrice = CoreManager.iCoreSellPrice[WebLink_Core.Instance.m_iCoreTotalCount - 1];
+        int CorePrice = CoreManager.iCoreSellPrice[Mathf.Max(0, WebLink_Core.Instance.m_iCoreTotalCount - 1)];
 
         if (WebLink_Core.Instance.SetCoreSell(CoreIndex))
         {

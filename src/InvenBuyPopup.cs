@@ -55,4 +55,43 @@ public class InvenBuyPopup : MonoBehaviour
 		}
 		ValueBTNEnable();
 	}
+
+	// the popup's buy button: the chosen count of the bait (FishFoodBuyBTN: consumption items 16-19, the bait
+	// number + 15, as FishFoodOpenBTN reads them) or food material (FoodMatBuyBTN: 1 is etc item 1, 2 is etc item
+	// 133, as FoodManager reads them), paid in gold at the price of UIFishFoodManager/FoodManager a piece
+	public void BuyConfirm()
+	{
+		string szTab;
+		int[] have;
+		int iItem;
+		int iPrice;
+		if (FishFoodBuyBTN.m_iShopFishFoodSelectIndex > 0)
+		{
+			szTab = WebLink_Inventroy.m_szTabName_Consumption;
+			have = WebLink_Inventroy.Instance.m_iItemUsed;
+			iItem = FishFoodBuyBTN.m_iShopFishFoodSelectIndex + 15;
+			iPrice = UIFishFoodManager.iFishFoodPrice[FishFoodBuyBTN.m_iShopFishFoodSelectIndex];
+		}
+		else if (FoodMatBuyBTN.m_iShopFoodSelectIndex > 0)
+		{
+			szTab = WebLink_Inventroy.m_szTabName_Etc;
+			have = WebLink_Inventroy.Instance.m_iItemEtc;
+			iItem = (FoodMatBuyBTN.m_iShopFoodSelectIndex == 1) ? 1 : 133;
+			iPrice = FoodManager.iFoodMatPrice[FoodMatBuyBTN.m_iShopFoodSelectIndex];
+		}
+		else
+		{
+			return;
+		}
+
+		if (WebLink_Shop.Instance.SetInventoryItem(WebLink_User.m_szToken, szTab, iItem, m_iBuyCount, "gold", (iPrice * m_iBuyCount).ToString()))
+		{
+			if (have[iItem] <= 0)
+			{
+				UI_Inventory.m_iInvenHaveGetCount++;
+			}
+			have[iItem] += m_iBuyCount;
+			GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(210), "green");
+		}
+	}
 }

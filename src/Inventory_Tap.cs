@@ -7,7 +7,7 @@ public class Inventory_Tap : MonoBehaviour
 	
 	public GameObject g_NewImage;
 	public g_Inven_InfoExit _infoExit;
-	public GameObject[] g_InventoryList = new GameObject[5];
+	public GameObject[] g_InventoryList = new GameObject[7];
 	
 	void Start()
 	{

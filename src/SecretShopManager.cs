@@ -44,6 +44,54 @@ public class SecretShopManager : MonoBehaviour
 			g_ButtonEnable[_slotIndex].SetActive(true);
 	}
 
+	// 사기 버튼: 고른 아이템(SecretShopItemBTN)을 값표의 값과 수단으로 산다. 무기 301 부터는 방패(번호 - 300).
+	// 특별 탭(수정 묶음)은 인벤토리 아이템이 아니라 여기서 사지 않는다.
+	public void BuyItem()
+	{
+		int iNo = m_iSelectItemIndex;
+		string szTab;
+		int iType;
+		int iPrice;
+		switch (m_iSelectTapIndex)
+		{
+			case 1:
+				szTab = (iNo > 300) ? WebLink_Inventroy.m_szTabName_Shield : WebLink_Inventroy.m_szTabName_Weapon;
+				iType = GetItemBuyType_Weapon(iNo);
+				iPrice = GetItemBuyPrice_Weapon(iNo);
+				if (iNo > 300)
+					iNo -= 300;
+				break;
+			case 2:
+				szTab = WebLink_Inventroy.m_szTabName_Dress;
+				iType = GetItemBuyType_Wear(iNo);
+				iPrice = GetItemBuyPrice_Wear(iNo);
+				break;
+			case 3:
+				szTab = WebLink_Inventroy.m_szTabName_Costume;
+				iType = GetItemBuyType_Costume(iNo);
+				iPrice = GetItemBuyPrice_Costume(iNo);
+				break;
+			case 4:
+				szTab = WebLink_Inventroy.m_szTabName_Consumption;
+				iType = GetItemBuyType_Used(iNo);
+				iPrice = GetItemBuyPrice_Used(iNo);
+				break;
+			case 5:
+				szTab = WebLink_Inventroy.m_szTabName_Etc;
+				iType = GetItemBuyType_Etc(iNo);
+				iPrice = GetItemBuyPrice_Etc(iNo);
+				break;
+			default:
+				return;
+		}
+
+		if (WebLink_Shop.Instance.SetInventoryItem(WebLink_User.m_szToken, szTab, iNo, 1, (iType == 1) ? "crystal" : "gold", iPrice.ToString()))
+		{
+			WebLink_Inventroy.Instance.GetInventory(szTab);
+			GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(210), "green");
+		}
+	}
+
 	// 씬을 다시 불러오면 사려고 고른 아이템을 지운다.
 	public static void SetItemBuyStateReset_Reload()
 	{

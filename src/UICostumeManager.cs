@@ -24,11 +24,11 @@ public class UICostumeManager : MonoBehaviour
 		return table;
 	}
 
-	// price currency: 1 crystal, 2 medal, 3 gold, 4 affection; every costume is sold for gold
-	public static int[] GetCostumeType = Table(no => 3);
+	// price currency: 1 crystal, 2 medal, 3 gold, 4 affection; they go round by costume number (no % 4 + 1)
+	public static int[] GetCostumeType = Table(no => no % 4 + 1);
 
-	// price: 1000 for every costume
-	public static int[] GetCostumePrice = Table(no => 1000);
+	// price: 1000 for a costume sold for gold, 30 for the others
+	public static int[] GetCostumePrice = Table(no => GetCostumeType[no] == 3 ? 1000 : 30);
 
 	// value 01: attraction (necklace/ring: damage), 5 for every costume
 	public static int[] GetCosutmeValue01 = Table(no => 5);

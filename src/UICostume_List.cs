@@ -19,7 +19,8 @@ public class UICostume_List : MonoBehaviour
 	{
 		for (int i = transform.childCount - 1; i >= 0; i--)
 		{
-			Destroy(transform.GetChild(i).gameObject);
+			if (transform.GetChild(i).gameObject != g_ListBTN)
+				Destroy(transform.GetChild(i).gameObject);
 		}
 		for (int no = m_iStartIndex; no <= m_iEndIndex; no++)
 		{

@@ -197,7 +197,9 @@ public class UI_Inventory : MonoBehaviour
 		lbl_InvenHaveGetCount.text = m_iInvenHaveGetCount + "/" + m_iInvenHaveMaxCount;
 		WebLink_Inventroy inven = WebLink_Inventroy.Instance;
 
+		// both lists cleared before either is filled: the weapon and wear lists may be one object
 		ClearList(_weaponList.gameObject);
+		ClearList(_wearList.gameObject);
 		for (int idx = 1; idx <= inven.m_iWeaponTotalCount; idx++)
 		{
 			InvenBTN_Weapon btn = MakeButton(g_ItemBTN_Weapon, _weaponList.gameObject).GetComponent<InvenBTN_Weapon>();
@@ -214,7 +216,6 @@ public class UI_Inventory : MonoBehaviour
 		}
 		_weaponList.EquipSelect(WebLink_User.Instance._wear.weapon_idx, WebLink_User.Instance._wear.shield_idx);
 
-		ClearList(_wearList.gameObject);
 		for (int idx = 1; idx <= inven.m_iDressTotalCount; idx++)
 		{
 			InvenBTN_Wear btn = MakeButton(g_ItemBTN_Wear, _wearList.gameObject).GetComponent<InvenBTN_Wear>();

@@ -77,7 +77,11 @@ public class WebLink_Making
 		{
 			return false;
 		}
-		WebLink_Inventroy.Instance.SetInventory(node["inventory"]);
+		// PlayCraftBTN counts a consumable or etc product itself; equipment and costumes come from the server's list
+		if (_type != WebLink_Inventroy.m_szTabName_Consumption && _type != WebLink_Inventroy.m_szTabName_Etc)
+		{
+			WebLink_Inventroy.Instance.SetInventory(node["inventory"]);
+		}
 		return true;
 	}
 }

@@ -23,10 +23,11 @@ public class WebLink_Shop
 	}
 
 	// buys _count of item _index of tab _tab with the currency _type ("crystal", "medal", "gold", "affection");
-	// the callers add the item to their copy of the inventory
-	public bool SetInventoryItem(string _token, string _tab, int _index, int _count, string _type, string _p5 = "", string _p6 = "")
+	// _price, where given, is the whole price of a shop whose goods are the client's own (the bait and food
+	// shop, the secret shop); the callers add the item to their copy of the inventory
+	public bool SetInventoryItem(string _token, string _tab, int _index, int _count, string _type, string _price = "", string _p6 = "")
 	{
-		return Post("SetInventoryItem", "&tab=" + _tab + "&idx=" + _index + "&count=" + _count + "&type=" + _type) != null;
+		return Post("SetInventoryItem", "&tab=" + _tab + "&idx=" + _index + "&count=" + _count + "&type=" + _type + (_price != string.Empty ? "&price=" + _price : string.Empty)) != null;
 	}
 
 	// buys store item _item (gold packs 21..26) with _type

@@ -52,6 +52,7 @@ public class WebLink_User
 		WebLink_Inventroy.Instance.SetInventory(node["inventory"]);
 		WebLink_Core.Instance.SetCoreInfo(node["core"]);
 		WebLink_Map.Instance.SetMapInfo(node["respawn"]);
+		WebLink_Quest.Instance.SetQuestInfo(node["quest"]);
 		return true;
 	}
 

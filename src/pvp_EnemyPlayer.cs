@@ -867,15 +867,15 @@ public class pvp_EnemyPlayer : MonoBehaviour
     public static ObscuredFloat GetPlayerAttackSpeed()
     {
         pvp_EnemyPlayer.fAttackSpeed = 0.8f;
-        if ((int)pvp_EnemyPlayer.AttackSpeed == UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon])
+        if (UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon] == 1)
         {
             pvp_EnemyPlayer.fAttackSpeed = 0.7f;
         }
-        else if ((int)pvp_EnemyPlayer.AttackSpeed == UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon])
+        else if (UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon] == 2)
         {
             pvp_EnemyPlayer.fAttackSpeed = 0.795f;
         }
-        else if ((int)pvp_EnemyPlayer.AttackSpeed == UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon])
+        else if (UI_Inventory.GetWeaponATSPEED[WebLink_Pvp.Instance.m_iE_PlayerWeapon] == 3)
         {
             pvp_EnemyPlayer.fAttackSpeed = 1f;
         }

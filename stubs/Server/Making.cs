@@ -5,8 +5,20 @@ using System.Text.Json.Nodes;
 
 public partial class Account
 {
-	// craft list type ("costume", "etc") -> recipe numbers learned (a quest reward may add to it)
+	// craft list type ("weapon", "shield", "dress", "costume", "consumption", "etc") -> recipe numbers known
 	public Dictionary<string, List<int>> m_dicRecipe = new Dictionary<string, List<int>>();
+
+	// a new player knows every recipe the craft lists show (table: the craft tabs' item numbers, shields less 300);
+	// the client gates some by quest and skill level
+	private void InitMaking()
+	{
+		m_dicRecipe["weapon"] = new List<int> { 1, 21, 22, 23, 41, 42, 43, 61, 62, 63, 64, 65, 66, 111, 112, 121, 161, 162, 171, 211, 212, 221, 261, 271, 281, 282, 283 };
+		m_dicRecipe["shield"] = new List<int> { 21, 41, 42, 43, 61, 62 };
+		m_dicRecipe["dress"] = new List<int> { 21, 22, 23, 41, 42, 43, 44, 61, 62 };
+		m_dicRecipe["costume"] = new List<int> { 10, 53, 54, 55, 56, 58, 101, 102, 103, 152, 153, 155 };
+		m_dicRecipe["consumption"] = new List<int> { 1, 2, 3, 24, 25, 26, 32 };
+		m_dicRecipe["etc"] = new List<int> { 122, 123, 126, 127, 142, 143 };
+	}
 
 	public void AddRecipe(string _type, int _no)
 	{

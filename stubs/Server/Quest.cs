@@ -7,6 +7,17 @@ public partial class Account
 {
 	// "type:npc" -> -1 started, 1 rewarded
 	public Dictionary<string, int> m_dicQuest = new Dictionary<string, int>();
+
+	// the login answer: each quest's state by "type:npc"
+	public void WriteQuest(JsonObject _answer)
+	{
+		JsonObject quest = new JsonObject();
+		foreach (KeyValuePair<string, int> kv in m_dicQuest)
+		{
+			quest[kv.Key] = kv.Value;
+		}
+		_answer["quest"] = quest;
+	}
 }
 
 public partial class GameServer

@@ -107,13 +107,16 @@ public partial class Account
 public partial class GameServer
 {
 	// Price table of SetInventoryItem, a unit's price: the main shop's consumables and etc items
-	// (MainShopBuyBTN), the crafting materials (MatNoticeBTN's jewel prices), a costume 30; anything else 5.
+	// (MainShopBuyBTN), the crafting materials (MatNoticeBTN's jewel prices), a costume 30 (1000 gold); anything else 5.
 	private static readonly Dictionary<string, int> s_dicUnitPrice = MakePriceTable(
 		"consumption:32=15,33=25,36=80;etc:136=25,137=45,1=2,5=5,8=7,10=8,11=8,12=7,18=23,20=16,21=17,23=23,25=35,32=50,34=30,35=31,36=32,38=34,39=70,81=5,"
 		+ "121=3,122=6,123=12,125=3,126=6,127=12,131=1,132=1,141=12,142=25,181=25,182=28,183=34,184=31;fish:3=5,24=8,26=9,43=11;"
 		+ "gathering:1=2,2=3,3=4,4=5,5=6,6=8,7=10,8=12,10=16,11=18,52=3,53=4,54=5,55=6,56=8,57=10,58=12,61=18");
 
+	// a costume's price: 1000 gold, or 30 of the other currencies (UICostumeManager)
 	private const int COSTUME_PRICE = 30;
+
+	private const int COSTUME_GOLD_PRICE = 1000;
 
 	private const int OTHER_UNIT_PRICE = 5;
 
@@ -154,10 +157,12 @@ public partial class GameServer
 		int unit;
 		if (!s_dicUnitPrice.TryGetValue(tab + ":" + idx, out unit))
 		{
-			unit = (tab == Account.TAB_COSTUME) ? COSTUME_PRICE : OTHER_UNIT_PRICE;
+			unit = (tab == Account.TAB_COSTUME) ? (GetString(_param, "type") == "gold" ? COSTUME_GOLD_PRICE : COSTUME_PRICE) : OTHER_UNIT_PRICE;
 		}
+		// the shops whose goods are the client's own send their whole price
+		int price = GetInt(_param, "price", unit * count);
 		JsonObject answer = new JsonObject();
-		string error = _account.Pay(GetString(_param, "type"), unit * count, answer);
+		string error = _account.Pay(GetString(_param, "type"), price, answer);
 		if (error != null)
 		{
 			return Error(error);

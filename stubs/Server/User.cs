@@ -79,7 +79,7 @@ public partial class Account
 
 	public int m_iBlockRemainDay;
 
-	// a new player's record: level 1 and some gold and jewels to start with
+	// a new player's record: level 1, some gold and jewels, and a starting weapon (sword 1) in the bag, not worn
 	private void InitUser()
 	{
 		m_iLevel = 1;
@@ -94,6 +94,7 @@ public partial class Account
 		{
 			m_dicWear[key] = 0;
 		}
+		AddEquip(TAB_WEAPON, 1, 100);
 	}
 
 	public partial void WriteUser(JsonObject _answer)
@@ -111,6 +112,7 @@ public partial class Account
 		_answer["inventory"] = WriteInventory(true, COUNT_TABS[0], COUNT_TABS[1], COUNT_TABS[2], COUNT_TABS[3], COUNT_TABS[4], TAB_WEAPON, TAB_SHIELD, TAB_DRESS);
 		WriteCore(_answer);
 		WriteRespawn(_answer);
+		WriteQuest(_answer);
 	}
 
 	public void WriteCurrency(JsonObject _answer)

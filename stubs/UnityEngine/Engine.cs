@@ -110,6 +110,8 @@ namespace UnityEngine
 		{
 			GameObject go = new GameObject(type.Name) { m_placeholder = true, m_active = false };
 			Component c = go.AddComponent(type);
+			// its scene data would hold a trigger for a script that takes OnTriggerEnter (a gate, a door...)
+			if (Method(type, "OnTriggerEnter") != null) go.AddComponent<BoxCollider>().isTrigger = true;
 			setup?.Invoke(c);
 			go.SetActive(true);
 			return c;
@@ -273,6 +275,13 @@ namespace UnityEngine
 			s_filling++;
 			Fill(c);
 			s_filling--;
+			// the player prefab (missing) holds, on its "Player" object with MyCharacter, the tag, body and collider
+			if (go.m_placeholder && type.Name == "MyCharacter" && go.name == "Player")
+			{
+				go.tag = "PLAYER";
+				go.AddComponent<Rigidbody>();
+				go.AddComponent<CapsuleCollider>();
+			}
 			s_wakeLater.Add(c);
 			if (s_filling > 0) return c;
 			// as a prefab's objects wake: the owner before the placeholders its fields got

@@ -1,0 +1,143 @@
+// J19-J26 inventory and equipment: typed commands to the player, as a new user would. A new player holds sword 1;
+// the fatigue potion (32) comes from the main shop for 15 jewels.
+using System.Linq;
+using Xunit;
+
+public class InventoryTests
+{
+	static readonly string[] Start = { "send IntroManager GuestLogin", "click GameStart", "wait 10" };
+
+	const string Sword = "click UIManager/_inventory/_weaponList/g_ItemBTN_Weapon(Clone)";
+
+	const string Toast = "GlobalToast.Instance.lbl_Toast.text";
+
+	static readonly string[] BuyPotion = { "click MainShopBuyPopup Index=32", "click MainShopBuyBTN", "send UIManager/_inventory OnEnable",
+		"click Inventory_Tap Index=3", "click InvenBTN_UseItem" };
+
+	static string Play(params string[] _commands)
+	{
+		return GameRun.Play(GameRun.NewDataDir(), Start.Concat(_commands).ToArray());
+	}
+
+	[Fact]
+	public void J19_J20_TheSwordShowsItsDetailIsWornAndTakenOffAndTheDetailCloses()
+	{
+		string output = Play("click Inventory_Tap Index=1", Sword,
+			"get InvenBTN_Weapon.m_iInvenItemSelectIndex", "get UIManager.m_UIManager._inventory.lbl_ItemName.text", "get UIManager.m_UIManager._inventory.lbl_ItemLife.text",
+			"click EquipBTN_Weapon", "get WebLink_User.Instance._wear.weaponNo", "get WebLink_User.Instance._wear.weapon_idx", "get PlayerWeaponManager.m_iWeaponDamage",
+			"get UIManager.m_UIManager._inventory.sprite_WeaponQSlot.spriteName",
+			"click ClearBTN_Weapon", "get WebLink_User.Instance._wear.weaponNo", "get PlayerWeaponManager.m_iWeaponDamage",
+			"click g_Inven_InfoExit", "get UIManager.m_UIManager._inventory.g_ItemListChild_Weapon.activeSelf");
+		Assert.Equal("1", GameRun.Value(output, "InvenBTN_Weapon.m_iInvenItemSelectIndex"));
+		Assert.Equal("[ITEM 10001] +0", GameRun.Value(output, "UIManager.m_UIManager._inventory.lbl_ItemName.text"));
+		Assert.Equal("[UITEXT 198] 100/100", GameRun.Value(output, "UIManager.m_UIManager._inventory.lbl_ItemLife.text"));
+		Assert.Contains("WebLink_User.Instance._wear.weaponNo = 1\nWebLink_User.Instance._wear.weapon_idx = 1\nPlayerWeaponManager.m_iWeaponDamage = 7\n", output);
+		Assert.Equal("thumb_weapon_1", GameRun.Value(output, "UIManager.m_UIManager._inventory.sprite_WeaponQSlot.spriteName"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
+		Assert.Equal("0", GameRun.Value(output, "PlayerWeaponManager.m_iWeaponDamage"));
+		Assert.Equal("True", GameRun.Value(output, "UIManager.m_UIManager._inventory.g_ItemListChild_Weapon.activeSelf"));
+		Assert.DoesNotContain("Exception", output);
+	}
+
+	[Fact]
+	public void J20_J21_J22_EquippingIsRefusedWhileFishingOrCollecting()
+	{
+		string output = Play("click Inventory_Tap Index=1", Sword, "set FishStartGauge.m_bFishingState true",
+			"click EquipBTN_Weapon", "get " + Toast, "click Inventory_Tap Index=7", "click InvenBTN_Ride Index=31", "click EquipBTN_Ride", "get " + Toast,
+			"set FishStartGauge.m_bFishingState false", "set CollectGauge.m_bCollectReadyState true",
+			"click EquipBTN_Wear", "get " + Toast, "get WebLink_User.Instance._wear.weaponNo", "get WebLink_User.Instance._wear.vehicleNo");
+		string[] toasts = output.Split('\n').Where(l => l.StartsWith(Toast)).ToArray();
+		Assert.Equal(new[] { "115", "115", "114" }, toasts.Select(l => l.Split(' ').Last().TrimEnd(']')));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.vehicleNo"));
+	}
+
+	// the ride list's button for ride 31 is scene data, placed by the player (a new player's ride comes from the gacha, at random)
+	[Fact]
+	public void J22_ARideIsMountedAndDismounted()
+	{
+		string output = Play("click Inventory_Tap Index=7", "click InvenBTN_Ride Index=31", "click EquipBTN_Ride",
+			"get WebLink_User.Instance._wear.vehicleNo", "get PlayerRideManager.m_iTempRideEquipIndex", "click ClearBTN_Ride", "get WebLink_User.Instance._wear.vehicleNo");
+		Assert.Contains("WebLink_User.Instance._wear.vehicleNo = 31\nPlayerRideManager.m_iTempRideEquipIndex = 31\n", output);
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.vehicleNo"));
+	}
+
+	[Fact]
+	public void J23_AFatiguePotionIsRefusedAtFullFatigueAndRefillsItOtherwise()
+	{
+		string output = Play(BuyPotion.Concat(new[] { "get WebLink_Inventroy.Instance.m_iItemUsed[32]", "click UseBTN_UsedItem", "get " + Toast,
+			"get WebLink_Inventroy.Instance.m_iItemUsed[32]", "set myPlayer.m_iPlayerCurrentFatigue 5", "click UseBTN_UsedItem",
+			"get myPlayer.m_iPlayerCurrentFatigue", "get WebLink_Inventroy.Instance.m_iItemUsed[32]" }).ToArray());
+		Assert.Contains("WebLink_Inventroy.Instance.m_iItemUsed[32] = 1\n" + Toast + " = [MESSEGE 86]\nWebLink_Inventroy.Instance.m_iItemUsed[32] = 1\n", output);
+		Assert.Equal("15", GameRun.Value(output, "myPlayer.m_iPlayerCurrentFatigue"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[32]"));
+	}
+
+	[Fact]
+	public void J23_ACookedBuffFoodStartsItsBuffAndTheServerTakesIt()
+	{
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Start.Concat(new[] {
+			"click FoodMatBuyBTN Index=1 g_BuyCountPopup=FoodMatBuyBTN/_invenBuyPopup", "send FoodMatBuyBTN/_invenBuyPopup ValueUp", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm",
+			"click FoodMatBuyBTN Index=2", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm", "click FoodMakeBTN Index=1 makeCount=1",
+			"send UIManager/_inventory OnEnable", "click Inventory_Tap Index=3", "click InvenBTN_UseItem", "get InvenBTN_UseItem.m_iInvenItemSelectIndex",
+			"click UseBTN_UsedItem", "get BuffManager.m_fBuffRemainTime01", "get WebLink_Inventroy.Instance.m_iItemUsed[41]", "wait 10" }).ToArray());
+		Assert.Equal("41", GameRun.Value(output, "InvenBTN_UseItem.m_iInvenItemSelectIndex"));
+		Assert.NotEqual("0", GameRun.Value(output, "BuffManager.m_fBuffRemainTime01"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[41]"));
+		// the next session's inventory comes from the server: the sword still held, the food gone
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Inventroy.Instance.m_iWeaponTotalCount", "get WebLink_Inventroy.Instance.m_iItemUsed[41]");
+		Assert.Equal("1", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iWeaponTotalCount"));
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemUsed[41]"));
+	}
+
+	// a quick button's item number is prefab data, which is missing: the click types it
+	[Fact]
+	public void J24_QuickSlotsHoldThePotionAndTheSwordAndUseThem()
+	{
+		string output = Play(BuyPotion.Concat(new[] { "click InvenQuickSlotBTN", "click QuickSlotBTN Index=1", "get QuickSlotManager.QUICKSLOT_01",
+			"set myPlayer.m_iPlayerCurrentFatigue 5", "click QuickButton_Used Index=32", "get myPlayer.m_iPlayerCurrentFatigue", "get WebLink_Inventroy.Instance.m_iItemUsed[32]",
+			"click Inventory_Tap Index=1", Sword, "click QuickSlotBTN Index=2", "get QuickSlotManager.QUICKSLOT_02",
+			"click UIManager/_inventory/_quickSlotManager/t_QuickSlot_1/g_WeaponQuickButton_1(Clone) Index=1", "get WebLink_User.Instance._wear.weaponNo" }).ToArray());
+		Assert.Equal("c32", GameRun.Value(output, "QuickSlotManager.QUICKSLOT_01"));
+		Assert.Equal("15", GameRun.Value(output, "myPlayer.m_iPlayerCurrentFatigue"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[32]"));
+		Assert.Equal("a1", GameRun.Value(output, "QuickSlotManager.QUICKSLOT_02"));
+		Assert.Equal("1", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
+	}
+
+	[Fact]
+	public void J25_TheWornSwordIsRefusedThenResolvedIntoAnUpgradeStone()
+	{
+		string output = Play("click Inventory_Tap Index=1", Sword, "click EquipBTN_Weapon", "send ItemResolveBTN OnEnable", "get " + Toast,
+			"click ClearBTN_Weapon", "send ItemResolveBTN OnEnable", "click ItemResolveBTN",
+			"get WebLink_Inventroy.Instance.m_iWeaponTotalCount", "get WebLink_Inventroy.Instance.m_iItemEtc[140]", "get ItemResolveBTN.lbl_RewardCnt.text",
+			"send UIManager/_inventory OnEnable", "click Inventory_Tap Index=6", "click UIManager/_inventory/g_ItemListChild_Etc/g_ItemBTN_Etc(Clone)",
+			"get UIManager.m_UIManager._inventory.lbl_ItemName.text", "get UIManager.m_UIManager._inventory._weaponList.transform.childCount");
+		Assert.Equal("[MESSEGE 121]", GameRun.Value(output, Toast));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iWeaponTotalCount"));
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[140]"));
+		Assert.Equal("[ITEM 508] x 1", GameRun.Value(output, "ItemResolveBTN.lbl_RewardCnt.text"));
+		// J19: the inventory opened again lists the stone in the etc tab and no weapon
+		Assert.Equal("[ITEM 70140]", GameRun.Value(output, "UIManager.m_UIManager._inventory.lbl_ItemName.text"));
+		Assert.Equal("0", GameRun.Value(output, "UIManager.m_UIManager._inventory._weaponList.transform.childCount"));
+	}
+
+	[Fact]
+	public void J25_ABagFullWithoutAnUpgradeStoneIsRefused()
+	{
+		string output = Play("click Inventory_Tap Index=1", Sword, "set UI_Inventory.m_iInvenHaveMaxCount 1", "send ItemResolveBTN OnEnable", "click ItemResolveBTN",
+			"get " + Toast, "get WebLink_Inventroy.Instance.m_iWeaponTotalCount");
+		Assert.Equal("[UITEXT 386]", GameRun.Value(output, Toast));
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iWeaponTotalCount"));
+	}
+
+	[Fact]
+	public void J26_RepairAllWithNothingWornDownDoesNothing()
+	{
+		string output = Play("click UI_RepairPopupBTN iRapairType=100", "wait 1", "get UI_RepairPopupBTN.m_szRepairItems", "click UI_RepairBTN", "get Global.m_iCurrentGold");
+		Assert.Equal("", GameRun.Value(output, "UI_RepairPopupBTN.m_szRepairItems"));
+		Assert.Equal("1000", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.DoesNotContain("Exception", output);
+	}
+}

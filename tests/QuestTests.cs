@@ -1,0 +1,194 @@
+// J36-J51 NPC talk, quests, missions, mail, presents and ranking: typed commands to the player, as a new user would.
+// Every session starts in the village (or the saved map) and closes the banners that open at login.
+using System.Linq;
+using Xunit;
+
+public class QuestTests
+{
+	static readonly string[] Login = { "send IntroManager GuestLogin", "click GameStart", "wait 10" };
+	static readonly string[] CloseBanners = { "send UIBannerMNG NextUIBanner", "send UIBannerMNG NextUIBanner", "send UIBannerMNG NextUIBanner" };
+	// the talk window of the normal quests: its confirm button closes it (scene wiring the placeholders lack)
+	const string Confirm = "click NpcManager/_nomalQuestTalk/_nomalQuestComfirm";
+	static readonly string[] WireTalk = { "click NpcManager", Confirm + " g_Window=NpcManager/_nomalQuestTalk" };
+
+	static string Play(string map, params string[] commands) { return PlayIn(GameRun.NewDataDir(), map, commands); }
+
+	static string PlayIn(string data, string map, params string[] commands)
+	{
+		string[] start = map == null ? Login : new[] { Login[0], "set Global.SAVE_MAP_INDEX " + map, Login[1], Login[2] };
+		return GameRun.Play(data, start.Concat(CloseBanners).Concat(commands).ToArray());
+	}
+
+	static string[] Talk(int npc, int lastStep) { return new[] { "send NpcManager SetNpc " + npc, "click NPCQuestBTN NpcIndex=" + npc, "click QuestTalkManager", "set QuestTalkManager.m_iQuestTalkStep " + lastStep, "send QuestTalkManager SetQuestTalk" }; }
+
+	[Fact]
+	public void J36_DoubleTapOnAnNpcOpensItsTalkButNotFromTooFarAway()
+	{
+		string[] doubleTap = { "set Time.timeScale 0", "touch 1140 360", "touch 1140 360", "set Time.timeScale 1" };
+		string output = Play(null, new[] { "click NpcInfo Index=1", "set NpcInfo.gameObject.tag NPC", "get NpcInfo.gameObject.BoxCollider",
+			"set NpcInfo.transform.position (5,0,30)" }.Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "look",
+			"set NpcInfo.transform.position (5,0,10)" }).Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "get NpcManager.m_iCurrentSelectIndex" }).ToArray());
+		Assert.Equal("False", output.Split("NpcManager.m_bTalkState = ")[1].Split('\n')[0]);
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 99]", output);
+		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Equal("1", GameRun.Value(output, "NpcManager.m_iCurrentSelectIndex"));
+	}
+
+	[Theory]
+	[InlineData(18, "[MESSEGE 203] 10")]
+	[InlineData(38, "[MESSEGE 203] 25")]
+	[InlineData(3, "[MESSEGE 244]")]
+	[InlineData(32, "[MESSEGE 244]")]
+	public void J36_LowLevelAndClosedNpcsAreRefused(int npc, string toast)
+	{
+		string output = Play(null, "send NpcManager SetNpc " + npc, "get NpcManager.m_bTalkState", "look");
+		Assert.Equal("False", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Contains("GlobalToast/lbl_Toast: " + toast + "\n", output);
+	}
+
+	[Fact]
+	public void J37_J38_MainQuestChainFromPalunToTheSoldierAndTheQuestLog()
+	{
+		string output = Play(null, Talk(1, 7).Concat(Talk(12, 7)).Concat(new[] { "click UI_QuestList Index=12", "look",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[12]", "set UI_QuestManager.ENEMY_QUEST_KILL_CNT 10" })
+			.Concat(Talk(12, 1)).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Main_State[1]", "get WebLink_Quest.Instance.m_iQuest_Main_State[7]",
+			"get Global.m_iCurrentGold", "click UI_QuestRewardExitBTN", "get myPlayer.m_iPlayerExp", "look", "click NPCQuestBTN NpcIndex=12", "look" }).ToArray());
+		Assert.Equal("-1", output.Split("WebLink_Quest.Instance.m_iQuest_Main_State[12] = ")[1].Split('\n')[0]);
+		Assert.Contains("UI_QuestList/_UIQuestManager/lbl_QuestValue: 0 / 10", output);
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[1]"));
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[7]"));
+		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Equal("100", GameRun.Value(output, "myPlayer.m_iPlayerExp"));
+		Assert.Contains("EventNotice/lbl_EventNotice: [NPC 148]", output);
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 242]", output);		// the soldier has no quest left
+	}
+
+	[Fact]
+	public void J39_NormalQuestRewardsKillsAndRefusesUnmetConditionAndFullBagAndStaysDone()
+	{
+		string data = GameRun.NewDataDir();
+		string output = PlayIn(data, "161", WireTalk.Concat(new[] { "send NpcManager SetNpc 41", Confirm, "look",
+			"set NomalQuestTalk.NOMALQUEST_KILLCNT_41 40", "set UI_Inventory.m_iInvenHaveGetCount 100", Confirm, "look",
+			"set UI_Inventory.m_iInvenHaveGetCount 0", Confirm, "get WebLink_Quest.Instance.m_iQuest_Nomal_State[41]", "get Global.m_iCurrentGold",
+			"get FieldManager61.g_Npc41QuestNotice.activeSelf", "look" }).ToArray());
+		Assert.Contains("GlobalToast/lbl_Toast: [NPC 229]", output);
+		Assert.Contains("GlobalToast/lbl_Toast: [UITEXT 386]", output);
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Nomal_State[41]"));
+		Assert.Equal("4600", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Equal("False", GameRun.Value(output, "FieldManager61.g_Npc41QuestNotice.activeSelf"));
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 288]", output);
+
+		// the next start knows the quest is done: its NPC says nothing
+		string again = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).Concat(new[] { "send NpcManager SetNpc 41",
+			"get NpcManager._nomalQuestTalk.Index", "get WebLink_Quest.Instance.m_iQuest_Nomal_State[41]" }).ToArray());
+		Assert.Equal("0", GameRun.Value(again, "NpcManager._nomalQuestTalk.Index"));
+		Assert.Equal("1", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Nomal_State[41]"));
+	}
+
+	[Fact]
+	public void J39_TheField63BoatCarriesThePlayerAcross()
+	{
+		string output = Play("163", WireTalk.Concat(new[] { "send NpcManager SetNpc 45", Confirm, "get NomalQuestConfirm.m_bBoatState", "wait 9",
+			"get MyCharacter.m_myCharacter.transform.localPosition", "get NomalQuestConfirm.m_bBoatState", "look" }).ToArray());
+		Assert.Contains("NomalQuestConfirm.m_bBoatState = True", output);
+		Assert.Equal("False", GameRun.Value(output, "NomalQuestConfirm.m_bBoatState"));
+		Assert.Equal("(191.2, 1.0, 19.0)", GameRun.Value(output, "MyCharacter.m_myCharacter.transform.localPosition"));
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 256]", output);
+	}
+
+	[Fact]
+	public void J39_TheHiddenQuestIsOfferedNowAndThenAndAccepted()
+	{
+		// the offer comes at 6% a talk (Utility.bProbability(6)): 120 talks miss it once in ~1700 runs
+		string[] talks = Enumerable.Range(0, 120).SelectMany(i => new[] { "send NpcManager SetNpc 11", Confirm }).ToArray();
+		string output = Play(null, WireTalk.Concat(talks).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Hidden_State[11]" }).ToArray());
+		Assert.Equal("-1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Hidden_State[11]"));
+	}
+
+	[Fact]
+	public void J40_HealingCostsGoldAndIsRefusedAtFullHpOrWithTooLittleGold()
+	{
+		string output = Play(null, WireTalk.Concat(new[] { "send NpcManager SetNpc 31", Confirm, "look", "send myPlayer SetHp -100",
+			"set myPlayer.m_iPlayerLevel 60", Confirm, "look", "set myPlayer.m_iPlayerLevel 10", Confirm,
+			"get Global.m_iCurrentGold", "get MyCharacter.m_myCharacter._myPlayer.sprite_HP.fillAmount", "look" }).ToArray());
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 86]", output);
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 88]", output);
+		Assert.Equal("833", GameRun.Value(output, "Global.m_iCurrentGold"));		// 1000 - GetHealingPrice(10)
+		Assert.Equal("1", GameRun.Value(output, "MyCharacter.m_myCharacter._myPlayer.sprite_HP.fillAmount"));
+		Assert.Contains("GlobalToast/lbl_Toast: [NPC 49]", output);
+	}
+
+	[Fact]
+	public void J41_AnAdGivesJewelsThenTheCooldownRefuses()
+	{
+		string output = Play(null, WireTalk.Concat(new[] { "send NpcManager SetNpc 17", Confirm, "get Global.m_iCurrentJewel",
+			"send NpcManager SetNpc 17", Confirm, "look", "wait 600", "get NpcManager.m_fTempFreeJewelTime" }).ToArray());
+		Assert.Equal("55", GameRun.Value(output, "Global.m_iCurrentJewel"));
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 254]", output);
+		Assert.Equal("0", GameRun.Value(output, "NpcManager.m_fTempFreeJewelTime"));
+	}
+
+	[Fact]
+	public void J42_AnInviteCodeGivesTheInviterAPointHeTurnsIntoJewels()
+	{
+		string inviter = GameRun.NewDataDir();
+		string first = GameRun.Play(inviter, Login.Concat(new[] { "get SystemInfo.deviceUniqueIdentifier" }).ToArray());
+		string code = GameRun.Value(first, "SystemInfo.deviceUniqueIdentifier");
+		string friend = Play(null, "send InviteSetBTN OnEnable", "set InviteSetBTN.input_nick.value " + code, "click InviteSetBTN", "look");
+		Assert.Contains("GlobalToast/lbl_Toast: [UITEXT 358]", friend);
+		string back = GameRun.Play(inviter, "click GameStart", "wait 10", "send InviteManager OnEnable", "get InviteManager.lbl_point.text",
+			"click ShareRewardBTN Index=2", "get Global.m_iCurrentJewel", "look");
+		Assert.Equal("1", GameRun.Value(back, "InviteManager.lbl_point.text"));
+		Assert.Equal("51", GameRun.Value(back, "Global.m_iCurrentJewel"));
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 302] 1", back);
+	}
+
+	[Fact]
+	public void J44_TheLevelMissionShowsItsConditionsAndRefusesTheRewardBeforeThem()
+	{
+		string output = Play(null, "click UILevelMissionManager", "click UILevelMissionRewardBTN", "look");
+		Assert.Contains("UILevelMissionManager/lbl_MissionValue_0: ( 1/10 )", output);
+		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 211]", output);
+	}
+
+	[Fact]
+	public void J45_J46_StackMissionStepAndTheTreasureBoxOfTheMissionGauge()
+	{
+		string output = Play(null, "get UIStackMission.g_MissionRewardCollider[0].activeSelf", "send UIStackMission SetMission01 100",
+			"get UIStackMission.g_MissionRewardCollider[0].activeSelf", "get MyCharacter.m_myCharacter.g_MissionStackNewImage.activeSelf",
+			"click UIMissionTopGauge", "set UIMissionTopGauge._treasureBox.gameObject.tag ITEM", "get UIMissionTopGauge._treasureBox.gameObject.BoxCollider",
+			"set UIMissionTopGauge._treasureBox.transform.position (5,0,10)", "touch 1140 360", "get WebLink_Inventroy.Instance.m_iItemEtc[140]", "look");
+		Assert.Contains("UIStackMission.g_MissionRewardCollider[0].activeSelf = True", output);
+		Assert.Equal("False", GameRun.Value(output, "UIStackMission.g_MissionRewardCollider[0].activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "MyCharacter.m_myCharacter.g_MissionStackNewImage.activeSelf"));
+		Assert.Contains("UIMissionTopGauge/lbl_TopGaugeValue: 0 / 1000", output);
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[140]"));
+	}
+
+	[Fact]
+	public void J47_J49_TheFirstLoginOfTheDayStampsAttendanceAndMailsItsGold()
+	{
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Login.Concat(new[] { "get WebLink_Daily.Instance.AttenceDay", "get WebLink_Daily.Instance.AttenCheckFlag",
+			"get UIBannerMNG.Obj_CommonBanner[0].activeSelf", "click UI_MailBox", "look", "click UI_MailGetBTN", "get Global.m_iCurrentGold" }).ToArray());
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Daily.Instance.AttenceDay"));
+		Assert.Equal("True", GameRun.Value(output, "WebLink_Daily.Instance.AttenCheckFlag"));
+		Assert.Equal("True", GameRun.Value(output, "UIBannerMNG.Obj_CommonBanner[0].activeSelf"));
+		Assert.Contains("/_mailGetBTN/lbl_itemText01: attendance 1", output);
+		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
+
+		string again = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Daily.Instance.AttenCheckFlag", "get UIBannerMNG.i_UIBannerLimit");
+		Assert.Equal("False", GameRun.Value(again, "WebLink_Daily.Instance.AttenCheckFlag"));
+		Assert.NotEqual("0", GameRun.Value(again, "UIBannerMNG.i_UIBannerLimit"));	// event banners instead
+	}
+
+	[Fact]
+	public void J50_J51_APresentGivesGoldAndAMiniGameScoreRanks()
+	{
+		string output = Play(null, "click UIPresent presentIndex=2", "click UIPresentPopup", "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel",
+			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look");
+		Assert.True(int.Parse(GameRun.Value(output, "Global.m_iCurrentGold")) > 1000 || int.Parse(GameRun.Value(output, "Global.m_iCurrentJewel")) > 50);
+		Assert.Contains("UIRankManager/lbl_myScore: `FFD700`5`FFFFFF`", output);
+		Assert.DoesNotContain("UIRankManager/lbl_myRank: [UITEXT 340] : 0\n", output);
+	}
+}

@@ -1,0 +1,242 @@
+// J57-J71: my room, ballroom, girlfriend and progression, typed to the player from a new guest's start.
+using System.Linq;
+using Xunit;
+
+public class RoomAndProgressTests
+{
+	static string Play(params string[] commands)
+	{
+		return GameRun.Play(GameRun.NewDataDir(), new[] { "send IntroManager GuestLogin", "click GameStart", "wait 10" }.Concat(commands).ToArray());
+	}
+
+	[Fact]
+	public void J57_MyRoomVisitShowsTheFurnitureAndLeadsBackToTheVillage()
+	{
+		string output = Play("click GateCollider Index=21", "send GateCollider SetGate", "wait 5",
+			"get Global.m_iCurrentMapIndex", "get MyRoomManager.MYROOOM_ENT_CNT",
+			"click UImyRoomInfo", "get UImyRoomInfo.lbl_FurnitureName[1].text",
+			"click UIFurnitureUsedBTN", "get GlobalToast/lbl_Toast.text",
+			"click myRoomExitBTN", "wait 5", "get Application.loadedLevelName");
+		Assert.Equal("21", GameRun.Value(output, "Global.m_iCurrentMapIndex"));
+		Assert.Equal("1", GameRun.Value(output, "MyRoomManager.MYROOOM_ENT_CNT"));
+		Assert.Equal("낡은이불", GameRun.Value(output, "UImyRoomInfo.lbl_FurnitureName[1].text"));
+		Assert.Equal("업데이트 준비 중입니다", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+	}
+
+	[Fact]
+	public void J57_TheLastBuildStepSetsTheStoveOfItsLevel()
+	{
+		string output = Play("set MyRoomManager.MYROOM_BUILD_STEP 4", "click GateCollider Index=21", "send GateCollider SetGate", "wait 5",
+			"get MyRoomManager.g_Fur_STOVE[0].activeSelf");
+		Assert.Equal("True", GameRun.Value(output, "MyRoomManager.g_Fur_STOVE[0].activeSelf"));
+		Assert.DoesNotContain("IndexOutOfRange", output);
+	}
+
+	[Fact]
+	public void J58_RemodelQuestShowsItsConditionsFromLevel10AndRefusesYoungerPlayers()
+	{
+		string young = Play("click myRoomQuestTalk", "get myRoomQuestTalk.g_CompleteBTN.activeSelf", "get myRoomQuestTalk.lbl_TalkText.text");
+		Assert.Equal("False", GameRun.Value(young, "myRoomQuestTalk.g_CompleteBTN.activeSelf"));
+		Assert.StartsWith("자네도 좋은 집이 필요한가?", GameRun.Value(young, "myRoomQuestTalk.lbl_TalkText.text"));
+
+		string output = Play("set myPlayer.m_iPlayerLevel 10", "click myRoomQuestTalk", "get myRoomQuestTalk.g_CompleteBTN.activeSelf",
+			"get myRoomQuestTalk.lbl_DefaultCondition02.text");
+		Assert.Equal("True", GameRun.Value(output, "myRoomQuestTalk.g_CompleteBTN.activeSelf"));
+		Assert.Equal("3,000", GameRun.Value(output, "myRoomQuestTalk.lbl_DefaultCondition02.text"));
+	}
+
+	[Fact]
+	public void J59_BallroomShowsAGirlsCharmAndIsClosedToThoseWithAGirlfriend()
+	{
+		string output = Play("click BallRoomEnter", "wait 5", "get Global.m_iCurrentMapIndex", "get BallRoomManager.BALLROOM_ENT_CNT",
+			"send NpcManager SetNpc 92", "get BallRoomTalk.lbl_HeartValue.text", "get BallRoomTalk.g_ConfessBTN.activeSelf",
+			"click UIGirlFriendTempInfo", "get UIGirlFriendTempInfo.lbl_name.text",
+			"click BallRoomExit", "wait 5",
+			"set WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index 92", "click BallRoomEnter", "wait 5",
+			"get Application.loadedLevelName", "get GlobalToast/lbl_Toast.text");
+		Assert.Equal("20", GameRun.Value(output, "Global.m_iCurrentMapIndex"));
+		Assert.Equal("1", GameRun.Value(output, "BallRoomManager.BALLROOM_ENT_CNT"));
+		Assert.Equal("`FF3232FF`♥ `FFFFFF`1 ( [MESSEGE 83]50 )", GameRun.Value(output, "BallRoomTalk.lbl_HeartValue.text"));
+		Assert.Equal("True", GameRun.Value(output, "BallRoomTalk.g_ConfessBTN.activeSelf"));
+		Assert.Equal("`FFA1A1`[NPC 92]`FFFFFF` ([MESSEGE 83]50)", GameRun.Value(output, "UIGirlFriendTempInfo.lbl_name.text"));
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("[MESSEGE 81]", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J60_ConfessionIsAnsweredAfterTheDotsAndRefusedBelowHalfTheCharm()
+	{
+		string output = Play("click BallRoomEnter", "wait 5", "send NpcManager SetNpc 91", "click ConfessionBTN g_WIndow=BallRoomTalk",
+			"get WebLink_GirlFriend.Instance.m_szProposeResult", "click Confessing", "wait 10",
+			"get Confessing.lbl_Loading.text", "get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index",
+			"click ProposeRemainTime", "wait 60", "get ProposeRemainTime.lbl_remainTime.text");
+		bool success = GameRun.Value(output, "WebLink_GirlFriend.Instance.m_szProposeResult") == "success";
+		Assert.Contains(GameRun.Value(output, "WebLink_GirlFriend.Instance.m_szProposeResult"), new[] { "success", "fail" });
+		Assert.Equal(success ? "91" : "0", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index"));
+		Assert.Equal("...", GameRun.Value(output, "Confessing.lbl_Loading.text"));
+		Assert.StartsWith("[UITEXT 2] 08:5", GameRun.Value(output, "ProposeRemainTime.lbl_remainTime.text"));
+
+		string refused = Play("click BallRoomEnter", "wait 5", "send NpcManager SetNpc 92", "click ConfessionBTN",
+			"get ConfessionBTN.lbl_Text.text", "get WebLink_GirlFriend.Instance.m_szProposeResult");
+		Assert.Equal("[CONTENTS 111]", GameRun.Value(refused, "ConfessionBTN.lbl_Text.text"));
+		Assert.Equal("", GameRun.Value(refused, "WebLink_GirlFriend.Instance.m_szProposeResult"));
+	}
+
+	[Fact]
+	public void J61_ChocolateGivesLovePointsAndTheLevelUpIsRefusedWithoutAGirlfriendOrAtTheTop()
+	{
+		string output = Play("click ChoCoGetBTN", "get Global.m_iCurrentLovePoint", "get GlobalToast/lbl_Toast.text",
+			"click GirlAbil01UpgradeBTN", "get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level",
+			"set WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level 60", "click GirlAbil01UpgradeBTN", "get GlobalToast.Instance.lbl_Toast.text");
+		Assert.Equal("1", GameRun.Value(output, "Global.m_iCurrentLovePoint"));
+		Assert.Equal("[MESSEGE 82] 1", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level"));
+		Assert.Equal("[MESSEGE 86]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J62_HouseUpgradeEndsAtItsFirstLinesAndChangesNothing()
+	{
+		string output = Play("set BuildManager.m_iSelectIndex 1", "click UIBuildManager", "click BuildUpgradeBTN",
+			"get UIBuildManager.lbl_BuildName.text", "get GlobalToast.Instance.lbl_Toast.text", "get HouseGroup.House_01[0].activeSelf");
+		Assert.Equal("", GameRun.Value(output, "UIBuildManager.lbl_BuildName.text"));
+		Assert.Equal("", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+		Assert.Equal("True", GameRun.Value(output, "HouseGroup.House_01[0].activeSelf"));
+	}
+
+	[Fact]
+	public void J63_RespawnUpgradeTakesMaterialsAndIsRefusedWithoutThemOrAtTheTop()
+	{
+		string output = Play("click FoodMatBuyBTN Index=1 g_BuyCountPopup=FoodMatBuyBTN/_invenBuyPopup", "send FoodMatBuyBTN/_invenBuyPopup ValueUp",
+			"send FoodMatBuyBTN/_invenBuyPopup ValueUp", "send FoodMatBuyBTN/_invenBuyPopup ValueUp", "send FoodMatBuyBTN/_invenBuyPopup ValueUp",
+			"send FoodMatBuyBTN/_invenBuyPopup BuyConfirm", "set UIEnemyBoard.m_iSelectIndex 11", "click UIEnemyBoard", "get UIEnemyBoard.lbl_UpgradeMatCnt.text",
+			"click UIEnemyBoardUpBTN", "get WebLink_Map.Instance._mapInfo[1]._respawn_Speed", "get WebLink_Inventroy.Instance.m_iItemEtc[1]",
+			"get UIEnemyBoard.lbl_LevelOrName.text", "click UIEnemyBoardUpBTN", "get GlobalToast.Instance.lbl_Toast.text",
+			"set WebLink_Map.Instance._mapInfo[1]._respawn_Speed 15", "click UIEnemyBoardUpBTN", "get GlobalToast/lbl_Toast.text");
+		Assert.Contains("UIEnemyBoard.lbl_UpgradeMatCnt.text = x 5\n", output);
+		Assert.Contains("WebLink_Map.Instance._mapInfo[1]._respawn_Speed = 1\n", output);
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[1]"));
+		Assert.StartsWith("Lv.1 ", GameRun.Value(output, "UIEnemyBoard.lbl_LevelOrName.text"));
+		Assert.Equal("[MESSEGE 109]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+		Assert.Equal("[MESSEGE 227]", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J64_CoreSelectShowsItsLevelAndSellingAnEmptySlotOffersNothing()
+	{
+		string output = Play("click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_CoreName.text", "get CoreManager.lbl_SellPrice.text",
+			"click CoreUpgradeBTN", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel",
+			"click CoreSellBTN", "get CoreSellBTN.lbl_noticeSellText.text", "get WebLink_Core.Instance.m_iCoreTotalCount");
+		Assert.Equal("Lv.0 [ITEM 702]", GameRun.Value(output, "CoreManager.lbl_CoreName.text"));
+		Assert.Equal("-", GameRun.Value(output, "CoreManager.lbl_SellPrice.text"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance._coreInfo[3].m_iCoreLevel"));
+		Assert.Equal("( [MESSEGE 295] 0 )", GameRun.Value(output, "CoreSellBTN.lbl_noticeSellText.text"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance.m_iCoreTotalCount"));
+		Assert.DoesNotContain("IndexOutOfRange", output);
+	}
+
+	[Fact]
+	public void J65_RuneEquippedInItsSlotStaysUntilCleared()
+	{
+		string data = GameRun.NewDataDir();
+		string[] start = { "send IntroManager GuestLogin", "click GameStart", "wait 10", "click UIRuneManager", "click UIRune_BTN Index=5 FlowIndex=2" };
+		string equip = GameRun.Play(data, start.Concat(new[] { "get UIRuneManager.lbl_ItemName.text", "click UIRuneEquipBTN", "get UIRuneManager.g_EquipBTN.activeSelf" }).ToArray());
+		Assert.Equal("[ITEM 745] +0", GameRun.Value(equip, "UIRuneManager.lbl_ItemName.text"));
+		Assert.Equal("False", GameRun.Value(equip, "UIRuneManager.g_EquipBTN.activeSelf"));
+
+		// the next start: the rune is still in slot 2, so only "clear" is offered
+		string clear = GameRun.Play(data, start.Concat(new[] { "get UIRuneManager.g_ClearBTN.activeSelf", "click UIRuneClearBTN", "click UIRune_BTN",
+			"get UIRuneManager.g_EquipBTN.activeSelf" }).ToArray());
+		Assert.Equal("True", GameRun.Value(clear, "UIRuneManager.g_ClearBTN.activeSelf"));
+		Assert.Equal("True", GameRun.Value(clear, "UIRuneManager.g_EquipBTN.activeSelf"));
+	}
+
+	[Fact]
+	public void J66_LifeSkillLevelsShowLevelAndExp()
+	{
+		string output = Play("click UISkillLevelInfo", "get UISkillLevelInfo.lbl_Level[1].text", "get UISkillLevelInfo.lbl_expText[3].text");
+		Assert.Equal("Lv.1", GameRun.Value(output, "UISkillLevelInfo.lbl_Level[1].text"));
+		Assert.Equal("0%", GameRun.Value(output, "UISkillLevelInfo.lbl_expText[3].text"));
+	}
+
+	[Fact]
+	public void J67_StatPointsAreSpentResetAndBought()
+	{
+		string output = Play("set myPlayer.m_iPlayerLevel 3", "send MyCharacter CompulsionStageUpdate", "click myInfoManager", "send myInfoManager StatSetting",
+			"click myInfoStatBTN Index=1", "send myInfoManager StatConfirm", "get WebLink_User.Instance._playerInfo.player_power",
+			"click myInfoStatResetBTN", "get GlobalToast/lbl_Toast.text", "get WebLink_User.Instance._playerInfo.player_stat",
+			"click myInfoBuyStatBTN", "get Global.m_iCurrentJewel");
+		Assert.Equal("1", GameRun.Value(output, "WebLink_User.Instance._playerInfo.player_power"));
+		Assert.Equal("[MESSEGE 193]", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.Equal("2", GameRun.Value(output, "WebLink_User.Instance._playerInfo.player_stat"));
+		Assert.Equal("23", GameRun.Value(output, "Global.m_iCurrentJewel"));
+	}
+
+	[Fact]
+	public void J67_LuckStopsAtItsTopAndTheBuyNeedsJewels()
+	{
+		string output = Play("set myPlayer.m_iPlayerLevel 2", "send MyCharacter CompulsionStageUpdate", "set WebLink_User.Instance._playerInfo.player_lucky 100", "click myInfoManager",
+			"send myInfoManager StatSetting", "click myInfoStatBTN Index=2", "get GlobalToast/lbl_Toast.text", "get myInfoManager.iTempRemainStat",
+			"click myInfoBuyStatBTN", "click myInfoBuyStatBTN", "click myInfoBuyStatBTN", "get GlobalToast.Instance.lbl_Toast.text", "get Global.m_iCurrentJewel");
+		Assert.Equal("[MESSEGE 86]", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.Equal("1", GameRun.Value(output, "myInfoManager.iTempRemainStat"));
+		Assert.Equal("[MESSEGE 90]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+		Assert.Equal("16", GameRun.Value(output, "Global.m_iCurrentJewel"));
+	}
+
+	[Fact]
+	public void J68_AtlasTabsOpenButAGuestIsRefusedARestrictedTab()
+	{
+		string output = Play("click Atlas_Tap Index=2", "get Atlas_Tap.g_InventoryList[0].activeSelf",
+			"click UI_AtlasFishList", "get UI_AtlasFishList.lbl_FishLength[3].text", "set Atlas_Tap.iguestChkState 1", "set Atlas_Tap.Index 1",
+			"click Atlas_Tap", "get GlobalToast.Instance.lbl_Toast.text", "get Atlas_Tap.g_InventoryList[0].activeSelf");
+		Assert.Equal("False", GameRun.Value(output, "Atlas_Tap.g_InventoryList[0].activeSelf"));
+		Assert.Equal("`A1A1A1`[UITEXT 189]", GameRun.Value(output, "UI_AtlasFishList.lbl_FishLength[3].text"));
+		Assert.Equal("[TIP 190]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J68_AFishRewardIsRefusedForAFishNeverCaught()
+	{
+		string output = Play("click UI_AtlasFishRewardBTN Index=3 getGold=500", "get Global.m_iCurrentGold");
+		Assert.Equal("1000", GameRun.Value(output, "Global.m_iCurrentGold"));
+	}
+
+	[Fact]
+	public void J69_DictionaryOpensOnItsFirstPageAndSwitchesPages()
+	{
+		string output = Play("click DictionaryManager", "get DictionaryManager.g_DirList[0].activeSelf", "get DictionaryManager.g_DirList[3].activeSelf",
+			"click DictionaryBTN Index=3", "get DictionaryManager.g_DirList[3].activeSelf", "get DictionaryManager.g_DirList[0].activeSelf");
+		Assert.Equal("False", GameRun.Value(output, "DictionaryManager.g_DirList[0].activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "DictionaryManager.g_DirList[3].activeSelf"));
+		Assert.Contains("DictionaryManager.g_DirList[0].activeSelf = True", output);
+	}
+
+	[Fact]
+	public void J70_AStoryComicShowsOnce()
+	{
+		string output = Play("send UIManager ShowToon 4", "get UIToonManager.TOON_STATE_04", "get UIManager._toonManager.g_BackBG.activeSelf",
+			"get NpcManager.m_bTalkState", "send UIManager ShowToon 4", "get UIManager._toonManager.g_Toon[4].activeSelf");
+		Assert.Equal("1", GameRun.Value(output, "UIToonManager.TOON_STATE_04"));
+		Assert.Equal("True", GameRun.Value(output, "UIManager._toonManager.g_BackBG.activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Equal("False", GameRun.Value(output, "UIManager._toonManager.g_Toon[4].activeSelf"));
+	}
+
+	[Fact]
+	public void J71_TutorialPagesStartTheFirstTalkAndTheArrowPointsAtTheNpc()
+	{
+		string output = Play("get VillageManager01._tutorialManager.g_StartTutirlal.activeSelf", "click StartTutorialBTn Index=1", "click StartTutorialBTn Index=2",
+			"click StartTutorialBTn Index=3", "click StartTutorialBTn Index=4", "get TutorialManager.STARTTUTO_FLAG", "get NpcManager.m_bTalkState",
+			"set navi_BTN.i_navi_index 2", "click navi_BTN", "get navi_BTN._tut_navi.trs_target.name", "get navi_BTN.obj_navi.activeSelf",
+			"click QuestTutorialBTN Index=1", "get QuestTutorialBTN.g_Tutorial[0].activeSelf", "send UIManager ReviewDelay", "wait 4", "get UIManager.REVIEW_CHK");
+		Assert.Equal("True", GameRun.Value(output, "VillageManager01._tutorialManager.g_StartTutirlal.activeSelf"));
+		Assert.Equal("1", GameRun.Value(output, "TutorialManager.STARTTUTO_FLAG"));
+		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Equal("t_temp_Npc_2", GameRun.Value(output, "navi_BTN._tut_navi.trs_target.name"));
+		Assert.Equal("True", GameRun.Value(output, "navi_BTN.obj_navi.activeSelf"));
+		Assert.Equal("False", GameRun.Value(output, "QuestTutorialBTN.g_Tutorial[0].activeSelf"));
+		Assert.Equal("1", GameRun.Value(output, "UIManager.REVIEW_CHK"));
+	}
+}

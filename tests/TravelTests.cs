@@ -1,0 +1,158 @@
+// J03-J09 travel, combat, death and revival: typed commands to the player, as a new user would.
+using System.Linq;
+using Xunit;
+
+public class TravelTests
+{
+	static readonly string[] Start = { "send IntroManager GuestLogin", "click GameStart", "wait 10" };
+
+	static string Play(params string[] commands) { return GameRun.Play(GameRun.NewDataDir(), Start.Concat(commands).ToArray()); }
+
+	[Fact]
+	public void J03_BackKeyClosesTheTopWindowAndTheTutorialKeepsCraftOpen()
+	{
+		string output = Play(new[] { "key Escape", "get UIManager.m_UIManager.g_SecretShopPop.activeSelf", "get UIManager.m_UIManager.g_CommonPop.activeSelf",
+			"set TutorialManager.m_iTutorialStep 1" }
+			.Concat(Enumerable.Repeat("key Escape", 44))
+			.Concat(new[] { "get UIManager.m_UIManager.g_Mission.activeSelf", "get UIManager.m_UIManager.g_Craft.activeSelf", "get UIManager.m_UIManager.g_Quest.activeSelf" }).ToArray());
+		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_SecretShopPop.activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "UIManager.m_UIManager.g_CommonPop.activeSelf"));
+		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_Mission.activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "UIManager.m_UIManager.g_Craft.activeSelf"));
+		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_Quest.activeSelf"));
+	}
+
+	[Fact]
+	public void J03_J09_BackKeyOnTheDiePopupRestoresHpInTheVillage()
+	{
+		string output = Play(new[] { "click GateCollider Index=101", "wait 5", "set myPlayer.fCurrentHP 5" }
+			.Concat(Enumerable.Repeat("key Escape", 58))
+			.Concat(new[] { "get Application.loadedLevelName", "key Escape", "wait 3", "get Application.loadedLevelName", "get myPlayer.fCurrentHP" }).ToArray());
+		Assert.Contains("Application.loadedLevelName = Field01\n", output);
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("198", GameRun.Value(output, "myPlayer.fCurrentHP"));
+	}
+
+	[Fact]
+	public void J04_WalkingIntoAGateLoadsTheNextMapAtItsStartPosition()
+	{
+		string output = Play("click GateCollider Index=101", "wait 5",
+			"get Application.loadedLevelName", "get Global.m_iCurrentMapIndex", "get MyCharacter.m_myCharacter.transform.localPosition");
+		Assert.Equal("Field01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("101", GameRun.Value(output, "Global.m_iCurrentMapIndex"));
+		Assert.Equal("(60.0, 0.0, -5.0)", GameRun.Value(output, "MyCharacter.m_myCharacter.transform.localPosition"));
+	}
+
+	[Fact]
+	public void J04_AClosedGateAndTheCrossRoadBelowLevel10Refuse()
+	{
+		string output = Play("click GateCollider Index=999", "get GlobalToast.Instance.lbl_Toast.text",
+			"set GateCollider.Index -45", "set MyCharacter.m_myCharacter.transform.position (9,0,9)", "set MyCharacter.m_myCharacter.transform.position (0,0,0)",
+			"get GlobalToast.Instance.lbl_Toast.text", "get Application.loadedLevelName",
+			"set myPlayer.m_iPlayerLevel 10", "set MyCharacter.m_myCharacter.transform.position (9,0,9)", "set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 5",
+			"get Application.loadedLevelName", "get MyCharacter.m_myCharacter.transform.localPosition");
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 244]\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 204] 10\nApplication.loadedLevelName = Village01\n", output);
+		Assert.Equal("CrossRoad01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("(0.0, 0.0, 32.3)", GameRun.Value(output, "MyCharacter.m_myCharacter.transform.localPosition"));
+	}
+
+	[Fact]
+	public void J05_VillageGoReturnsToTheSavePointOrTheVillage()
+	{
+		string output = Play("set Global.SAVE_MAP_INDEX 2", "click VillageGoBTN mapIndex=-200", "wait 5", "get Application.loadedLevelName",
+			"click VillageGoBTN mapIndex=1", "wait 5", "get Application.loadedLevelName", "get Global.m_iCurrentMapIndex");
+		Assert.Contains("Application.loadedLevelName = VillageIce\n", output);
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("1", GameRun.Value(output, "Global.m_iCurrentMapIndex"));
+	}
+
+	[Fact]
+	public void J06_WarpPaysGoldAndLoadsTheMapButNotTheCurrentOneOrBeyondTheGold()
+	{
+		string output = Play("click UI_MapWarpBTN WarpIndex=1", "get GlobalToast.Instance.lbl_Toast.text",
+			"click UI_MapWarpBTN WarpIndex=201", "click UI_MapWarpGO", "get GlobalToast.Instance.lbl_Toast.text", "get Application.loadedLevelName",
+			"click GateCollider Index=101", "wait 5", "click UI_MapWarpBTN WarpIndex=1", "click UI_MapWarpGO", "wait 5",
+			"get Application.loadedLevelName", "get Global.m_iCurrentGold");
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 234]\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 88]\nApplication.loadedLevelName = Village01\n", output);
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("200", GameRun.Value(output, "Global.m_iCurrentGold"));
+	}
+
+	[Fact]
+	public void J07_AttackKeyAttacksButNotWhileFishingOrDeadNorWithABowWithoutArrows()
+	{
+		string output = Play("click GateCollider Index=101", "wait 5", "key Z", "get AttackBTN._myCharacter._playerAnim.m_state",
+			"send myPlayer SetDie", "wait 2", "key Z", "get AttackBTN._myCharacter._playerAnim.m_state",
+			"click UI_RevivePopupBTN Index=6", "set FishStartGauge.m_bFishingState true", "wait 2", "key Z", "get AttackBTN._myCharacter._playerAnim.m_state",
+			"set FishStartGauge.m_bFishingState false", "set PlayerWeaponManager.m_iTempWeaponEquipIndex 251", "wait 2", "key Z", "get GlobalToast.Instance.lbl_Toast.text");
+		Assert.Contains("m_state = 1HAttack\n", output);
+		Assert.Contains("m_state = DM_Death\n", output);
+		Assert.Equal("HumanoidIdle", GameRun.Value(output, "AttackBTN._myCharacter._playerAnim.m_state"));
+		Assert.Equal("[MESSEGE 263]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J07_J08_MonstersHitTheReflectingPlayerDieAndGiveExpAndGoldThatIsUploadedInABatch()
+	{
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "wait 4",
+			"get Application.loadedLevelName", "get DungeonManager201.g_Enemy01[7]._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
+			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
+		Assert.Equal("Dungeon01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("DIE", GameRun.Value(output, "DungeonManager201.g_Enemy01[7]._enemyState"));
+		Assert.Equal("8", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
+		Assert.True(int.Parse(GameRun.Value(output, "myPlayer.m_iPlayerLevel")) > 1);
+		Assert.Equal("IDLE", GameRun.Value(output, "myPlayer._playerState"));
+		string gold = GameRun.Value(output, "Global.m_iCurrentGold");
+		Assert.True(int.Parse(gold) > 1000);
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Stage.m_iStageGoldStack"));
+
+		// the server holds the uploaded gold: the next start shows it
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold");
+		Assert.Equal(gold, GameRun.Value(next, "Global.m_iCurrentGold"));
+	}
+
+	[Fact]
+	public void J08_AGatheredItemIsCountedAndUploadedButRefusedInAFullBagUnlessItStacks()
+	{
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=101", "wait 3",
+			"set CollectGauge._rockInfo.RockIndex 1", "set CollectGauge.m_bCollectState true", "get WebLink_Inventroy.Instance.m_iItemGathering[1]",
+			"set MyCharacter.m_myCharacter.transform.position (0,0,0)", "click GateCollider Index=102", "wait 3",
+			"set UI_Inventory.m_iInvenHaveGetCount 100", "set CollectGauge._rockInfo.RockIndex 2", "set CollectGauge.m_bCollectState true",
+			"get GlobalToast.Instance.lbl_Toast.text", "get WebLink_Inventroy.Instance.m_iItemGathering[2]",
+			"set MyCharacter.m_myCharacter.transform.position (0,0,0)", "click GateCollider Index=103", "wait 3",
+			"set UI_Inventory.m_iInvenHaveGetCount 100", "set CollectGauge._rockInfo.RockIndex 1", "set CollectGauge.m_bCollectState true",
+			"get WebLink_Inventroy.Instance.m_iItemGathering[1]", "get UI_Inventory.m_iInvenHaveGetCount",
+			"wait 8", "get WebLink_Stage.m_szStageObtained" }).ToArray());
+		Assert.Contains("WebLink_Inventroy.Instance.m_iItemGathering[1] = 1\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [UITEXT 386]\nWebLink_Inventroy.Instance.m_iItemGathering[2] = 0\n", output);
+		Assert.Equal("2", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[1]"));
+		Assert.Equal("100", GameRun.Value(output, "UI_Inventory.m_iInvenHaveGetCount"));
+		Assert.Equal("", GameRun.Value(output, "WebLink_Stage.m_szStageObtained"));
+
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Inventroy.Instance.m_iItemGathering[1]");
+		Assert.Equal("2", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemGathering[1]"));
+	}
+
+	[Fact]
+	public void J07_J09_MonstersKillThePlayerWhoRevivesByItemOrJewelsOrInTheVillage()
+	{
+		string output = Play("click GateCollider Index=101", "wait 5", "set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 8",
+			"get myPlayer.fCurrentHP", "get EnemyAI._player._playerState", "send myPlayer SetDie", "wait 2", "get myPlayer._playerState", "get myPlayer.FIRST_DIE_FLAG",
+			"click UI_RevivePopupBTN Index=1", "get GlobalToast.Instance.lbl_Toast.text",
+			"set Global.m_iCurrentJewel 10", "click UI_RevivePopupBTN Index=6", "get GlobalToast.Instance.lbl_Toast.text", "get myPlayer._playerState",
+			"set Global.m_iCurrentJewel 50", "click UI_RevivePopupBTN Index=6", "get Global.m_iCurrentJewel", "get myPlayer._playerState",
+			"send myPlayer SetDie", "wait 2", "click UI_RevivePopupBTN Index=3", "wait 5", "get Application.loadedLevelName", "get myPlayer.fCurrentHP");
+		Assert.Contains("myPlayer.fCurrentHP = 0\nEnemyAI._player._playerState = DIE\nmyPlayer._playerState = DIE\n", output);
+		Assert.Equal("1", GameRun.Value(output, "myPlayer.FIRST_DIE_FLAG"));
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 231]\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 90]\nmyPlayer._playerState = DIE\n", output);
+		Assert.Equal("31", GameRun.Value(output, "Global.m_iCurrentJewel"));
+		Assert.Equal("IDLE", GameRun.Value(output, "myPlayer._playerState"));
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("198", GameRun.Value(output, "myPlayer.fCurrentHP"));
+	}
+}
