@@ -274,7 +274,6 @@ namespace UnityEngine
 			if (s_building != null) { s_building.Add(c); return c; }
 			s_filling++;
 			Fill(c);
-			s_filling--;
 			// the player prefab (missing) holds, on its "Player" object with MyCharacter, the tag, body and collider
 			if (go.m_placeholder && type.Name == "MyCharacter" && go.name == "Player")
 			{
@@ -282,6 +281,7 @@ namespace UnityEngine
 				go.AddComponent<Rigidbody>();
 				go.AddComponent<CapsuleCollider>();
 			}
+			s_filling--;
 			s_wakeLater.Add(c);
 			if (s_filling > 0) return c;
 			// as a prefab's objects wake: the owner before the placeholders its fields got
