@@ -42,7 +42,7 @@ public class GamePlayer
 	}
 
 	// Scene list: "scene NAME", then one object a line: PATH [Component ...] [@tag] [!inactive]; '#' comments.
-	// "include NAME" copies the objects of an earlier block; blocks named "_..." are shared parts, not scenes.
+	// "include NAME" copies the objects of an earlier block; blocks named "_..." are shared parts, not loaded as scenes.
 	public static void LoadSceneList(string file)
 	{
 		string scene = null;
@@ -56,7 +56,7 @@ public class GamePlayer
 			if (tok[0] == "scene")
 			{
 				if (scene != null) blocks[scene] = objects;
-				if (scene != null && !scene.StartsWith("_")) PlayerLoop.AddScene(scene, objects);
+				if (scene != null) PlayerLoop.AddScene(scene, objects);	// "_" blocks too: their classes stay in their scenes
 				scene = tok.Length > 1 ? tok[1] : null;
 				objects = new List<SceneObject>();
 				continue;

@@ -1,6 +1,8 @@
 // J19-J26 inventory and equipment: typed commands to the player, as a new user would. A new player holds sword 1;
 // the fatigue potion (32) comes from the main shop for 15 jewels.
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 public class InventoryTests
@@ -50,6 +52,32 @@ public class InventoryTests
 		Assert.Equal(new[] { "115", "115", "114" }, toasts.Select(l => l.Split(' ').Last().TrimEnd(']')));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.vehicleNo"));
+	}
+
+	[Fact]
+	public void J20_ASwordWornToNothingIsRefused()
+	{
+		string output = Play("click Inventory_Tap Index=1", Sword, "set WebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability 0",
+			"click EquipBTN_Weapon", "get " + Toast, "get WebLink_User.Instance._wear.weaponNo");
+		Assert.Equal("[UITEXT 384]", GameRun.Value(output, Toast));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
+	}
+
+	// a new player has no wear: the test gives dress 21 (a crafted one, see CraftTests) to the server record, and the player logs in again
+	[Fact]
+	public void J21_AGivenDressIsWornAndTakenOff()
+	{
+		string data = GameRun.NewDataDir();
+		string token = GameRun.Value(GameRun.Play(data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
+		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token].AddEquip("dress", 21, 100);
+		string output = GameRun.Play(data, "click GameStart", "wait 10", "click Inventory_Tap Index=2", "click UIManager/_inventory/_weaponList/g_ItemBTN_Wear(Clone)",
+			"click EquipBTN_Wear", "get WebLink_User.Instance._wear.dressNo", "get PlayerWearManager.m_iWearDefence", "get PlayerWearManager.m_iWearHP",
+			"click ClearBTN_Wear", "get WebLink_User.Instance._wear.dressNo", "get PlayerWearManager.m_iWearDefence");
+		Assert.Contains("WebLink_User.Instance._wear.dressNo = 21\nPlayerWearManager.m_iWearDefence = 47\nPlayerWearManager.m_iWearHP = 115\n", output);
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.dressNo"));
+		Assert.Equal("0", GameRun.Value(output, "PlayerWearManager.m_iWearDefence"));
+		Assert.DoesNotContain("Exception", output);
 	}
 
 	// the ride list's button for ride 31 is scene data, placed by the player (a new player's ride comes from the gacha, at random)
@@ -130,6 +158,27 @@ public class InventoryTests
 			"get " + Toast, "get WebLink_Inventroy.Instance.m_iWeaponTotalCount");
 		Assert.Equal("[UITEXT 386]", GameRun.Value(output, Toast));
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iWeaponTotalCount"));
+	}
+
+	// one repair mends the selected sword as the client holds it (typed 40/100); repair all reads the server's list, so the
+	// worn sword's lost durability (10) goes to the server as a stage sends it
+	[Fact]
+	public void J26_TheSwordIsRepairedAloneAndWithAllForGold()
+	{
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Start.Concat(new[] { "click Inventory_Tap Index=1", Sword, "set WebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability 40",
+			"click UI_RepairPopupBTN iRapairType=1", "get UI_RepairBTN.lbl_RepairPrice.text", "click UI_RepairBTN", "get Global.m_iCurrentGold",
+			"get WebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability", "click EquipBTN_Weapon",
+			"set WebLink_Stage.m_iStageDuraWeaponStack 10", "send MyCharacter CompulsionStageUpdate", "click UI_RepairPopupBTN iRapairType=100", "wait 1",
+			"get UI_RepairPopupBTN.m_szRepairItems", "get UI_RepairBTN.lbl_RepairPrice.text", "click UI_RepairBTN" }).ToArray());
+		Assert.Contains("UI_RepairBTN.lbl_RepairPrice.text = x 600\nGlobal.m_iCurrentGold = 400\nWebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability = 100\n", output);
+		Assert.Equal("weapon:1:1", GameRun.Value(output, "UI_RepairPopupBTN.m_szRepairItems"));
+		Assert.Equal("x 100", GameRun.Value(output, "UI_RepairBTN.lbl_RepairPrice.text"));
+		Assert.DoesNotContain("Exception", output);
+		// the next session's gold and sword come from the server
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability");
+		Assert.Equal("300", GameRun.Value(next, "Global.m_iCurrentGold"));
+		Assert.Equal("100", GameRun.Value(next, "WebLink_Inventroy.Instance._itemInfo_WEAPON[1].durability"));
 	}
 
 	[Fact]
