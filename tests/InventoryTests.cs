@@ -63,21 +63,62 @@ public class InventoryTests
 		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.weaponNo"));
 	}
 
+	// a new guest on the data folder whose server record _give then changes, played on from its next start (it logs in again by itself)
+	static string PlayGiven(string _data, System.Action<Account> _give, params string[] _commands)
+	{
+		string token = GameRun.Value(GameRun.Play(_data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
+		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		_give(((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token]);
+		return GameRun.Play(_data, new[] { "click GameStart", "wait 10" }.Concat(_commands).ToArray());
+	}
+
 	// a new player has no wear: the test gives dress 21 (a crafted one, see CraftTests) to the server record, and the player logs in again
 	[Fact]
 	public void J21_AGivenDressIsWornAndTakenOff()
 	{
-		string data = GameRun.NewDataDir();
-		string token = GameRun.Value(GameRun.Play(data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
-		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token].AddEquip("dress", 21, 100);
-		string output = GameRun.Play(data, "click GameStart", "wait 10", "click Inventory_Tap Index=2", "click UIManager/_inventory/_weaponList/g_ItemBTN_Wear(Clone)",
+		string output = PlayGiven(GameRun.NewDataDir(), a => a.AddEquip("dress", 21, 100), "click Inventory_Tap Index=2", "click UIManager/_inventory/_weaponList/g_ItemBTN_Wear(Clone)",
 			"click EquipBTN_Wear", "get WebLink_User.Instance._wear.dressNo", "get PlayerWearManager.m_iWearDefence", "get PlayerWearManager.m_iWearHP",
 			"click ClearBTN_Wear", "get WebLink_User.Instance._wear.dressNo", "get PlayerWearManager.m_iWearDefence");
 		Assert.Contains("WebLink_User.Instance._wear.dressNo = 21\nPlayerWearManager.m_iWearDefence = 47\nPlayerWearManager.m_iWearHP = 115\n", output);
 		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.dressNo"));
 		Assert.Equal("0", GameRun.Value(output, "PlayerWearManager.m_iWearDefence"));
 		Assert.DoesNotContain("Exception", output);
+	}
+
+	// shield 21 (a crafted one, see CraftTests) given on the server, the sword taken: the weapon list's one button is the shield
+	[Fact]
+	public void J20_AGivenShieldIsWornAndTakenOff()
+	{
+		string output = PlayGiven(GameRun.NewDataDir(), a => { a.RemoveEquip("weapon", 1); a.AddEquip("shield", 21, 100); }, "click Inventory_Tap Index=1", Sword,
+			"click EquipBTN_Weapon", "get WebLink_User.Instance._wear.shieldNo", "get PlayerShieldManager.m_iShieldDefence", "get PlayerShieldManager.m_iShieldHP",
+			"get UIManager.m_UIManager._inventory.sprite_ShieldQSlot.spriteName",
+			"click ClearBTN_Weapon", "get WebLink_User.Instance._wear.shieldNo", "get PlayerShieldManager.m_iShieldDefence", "get PlayerShieldManager.m_iShieldHP");
+		Assert.Contains("WebLink_User.Instance._wear.shieldNo = 321\nPlayerShieldManager.m_iShieldDefence = 22\nPlayerShieldManager.m_iShieldHP = 52\n", output);
+		Assert.Equal("thumb_shield_321", GameRun.Value(output, "UIManager.m_UIManager._inventory.sprite_ShieldQSlot.spriteName"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.shieldNo"));
+		Assert.Equal("0", GameRun.Value(output, "PlayerShieldManager.m_iShieldDefence"));
+		Assert.Equal("0", GameRun.Value(output, "PlayerShieldManager.m_iShieldHP"));
+		Assert.DoesNotContain("Exception", output);
+	}
+
+	// HP potion 1 (30 HP) and two town-portal scrolls 15 given on the server: the potion used up leaves the scroll alone in the list;
+	// the scroll loads the village anew, whose inventory comes from the server, which takes the scroll with the next stage update
+	[Fact]
+	public void J23_AGivenHpPotionHealsAndATownPortalScrollLoadsTheVillage()
+	{
+		string data = GameRun.NewDataDir();
+		string output = PlayGiven(data, a => { a.AddItem("consumption", 1, 1); a.AddItem("consumption", 15, 2); }, "click Inventory_Tap Index=3",
+			"click InvenBTN_UseItem", "set myPlayer.fCurrentHP 10", "click UseBTN_UsedItem", "get myPlayer.fCurrentHP", "get WebLink_Inventroy.Instance.m_iItemUsed[1]", "wait 1",
+			"click InvenBTN_UseItem", "get InvenBTN_UseItem.m_iInvenItemSelectIndex", "click UseBTN_UsedItem", "get Application.loadedLevelName", "get Time.timeSinceLevelLoad",
+			"send MyCharacter CompulsionStageUpdate");
+		Assert.Contains("myPlayer.fCurrentHP = 40\nWebLink_Inventroy.Instance.m_iItemUsed[1] = 0\n", output);
+		Assert.Equal("15", GameRun.Value(output, "InvenBTN_UseItem.m_iInvenItemSelectIndex"));
+		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.True(float.Parse(GameRun.Value(output, "Time.timeSinceLevelLoad"), System.Globalization.CultureInfo.InvariantCulture) < 5);
+		Assert.DoesNotContain("Exception", output);
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Inventroy.Instance.m_iItemUsed[1]", "get WebLink_Inventroy.Instance.m_iItemUsed[15]");
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemUsed[1]"));
+		Assert.Equal("1", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemUsed[15]"));
 	}
 
 	// the ride list's button for ride 31 is scene data, placed by the player (a new player's ride comes from the gacha, at random)

@@ -144,6 +144,25 @@ public class QuestTests
 	}
 
 	[Fact]
+	public void J43_TheWantedBoardTakesAHuntCountsItsKillsAndPaysTheReward()
+	{
+		// state 1 of the hunter quest: what the rock NPC's reward leaves after the tree -> fish -> rock chain
+		string output = Play(null, "set WebLink_Quest.Instance.m_iQuest_Main_State[2] 1", "send NpcManager SetNpc 2", "click UI_WantedManager",
+			"get UI_WantedManager.g_RewardBTN.activeSelf", "click UI_WantedConfirm", "get WebLink_Quest.Instance.m_iQuest_Main_State[2]",
+			"set UI_QuestManager.M_ENEMY_QUEST_KILL_CNT 10", "send UI_WantedManager OnEnable", "get UI_WantedManager.g_RewardBTN.activeSelf",
+			"click UI_WantedRewardBTN", "get WebLink_Quest.Instance.m_iQuest_Main_State[2]", "get WebLink_Quest.Instance.m_iQuest_Main_State[12]",
+			"get UI_QuestManager.M_ENEMY_QUEST_KILL_CNT", "click UI_QuestRewardExitBTN", "get Global.m_iCurrentJewel", "look");
+		Assert.Contains("UI_WantedManager.g_RewardBTN.activeSelf = False", output);		// no kills yet: no reward button
+		Assert.Contains("WebLink_Quest.Instance.m_iQuest_Main_State[2] = -1", output);
+		Assert.Equal("True", GameRun.Value(output, "UI_WantedManager.g_RewardBTN.activeSelf"));
+		Assert.Equal("2", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[2]"));
+		Assert.Equal("2", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[12]"));	// the soldier's quest opens
+		Assert.Equal("0", GameRun.Value(output, "UI_QuestManager.M_ENEMY_QUEST_KILL_CNT"));
+		Assert.Equal("55", GameRun.Value(output, "Global.m_iCurrentJewel"));
+		Assert.Contains("EventNotice/lbl_EventNotice: [NPC 132]", output);
+	}
+
+	[Fact]
 	public void J44_TheLevelMissionShowsItsConditionsAndRefusesTheRewardBeforeThem()
 	{
 		string output = Play(null, "click UILevelMissionManager", "click UILevelMissionRewardBTN", "look");
@@ -180,6 +199,25 @@ public class QuestTests
 		string again = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Daily.Instance.AttenCheckFlag", "get UIBannerMNG.i_UIBannerLimit");
 		Assert.Equal("False", GameRun.Value(again, "WebLink_Daily.Instance.AttenCheckFlag"));
 		Assert.NotEqual("0", GameRun.Value(again, "UIBannerMNG.i_UIBannerLimit"));	// event banners instead
+	}
+
+	[Fact]
+	public void J48_ABannerHiddenForTodayIsSkippedAtLoginUntilTheDaysAreReset()
+	{
+		// "don't show today" (its button is not in the scripts) saves today's day for the girlfriend, first purchase and pocket box banners
+		string data = GameRun.NewDataDir(), today = System.DateTime.Now.Day.ToString();
+		GameRun.Play(data, Login.Concat(new[] { "set UIBannerMNG.i_GirlPKGStopToday " + today, "set UIBannerMNG.i_FirstPurchaseStopToday " + today,
+			"set UIBannerMNG.i_PocketBoxStopToday " + today }).ToArray());
+		string output = GameRun.Play(data, "click GameStart", "wait 10", "get UIBannerMNG.UIBannerNum", "get UIBannerMNG.UIBannerStopToday",
+			"get UIBannerMNG.i_UIBannerIndex", "get UIBannerMNG.i_UIBannerLimit", "set UIBannerMNG.BannerDayReset True", "wait 1", "get UIBannerMNG.i_GirlPKGStopToday");
+		int[] order = GameRun.Value(output, "UIBannerMNG.UIBannerNum").Trim('[', ']').Split(", ").Select(int.Parse).ToArray();
+		string[] stop = GameRun.Value(output, "UIBannerMNG.UIBannerStopToday").Trim('[', ']').Split(", ");
+		Assert.All(Enumerable.Range(0, order.Length), i => Assert.Equal(order[i] == 0 || order[i] == 1 || order[i] == 3 ? today : "0", stop[i]));
+		// banners 0-3 are passed over (2, the heart angel, always): the walk ends after the second of the others
+		int[] shown = Enumerable.Range(0, order.Length).Where(i => order[i] >= 4).ToArray();
+		Assert.Equal((shown[1] + 1).ToString(), GameRun.Value(output, "UIBannerMNG.i_UIBannerIndex"));
+		Assert.Equal("2", GameRun.Value(output, "UIBannerMNG.i_UIBannerLimit"));
+		Assert.Equal("0", GameRun.Value(output, "UIBannerMNG.i_GirlPKGStopToday"));
 	}
 
 	[Fact]

@@ -1,5 +1,8 @@
 // J57-J71: my room, ballroom, girlfriend and progression, typed to the player from a new guest's start.
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 public class RoomAndProgressTests
@@ -7,6 +10,22 @@ public class RoomAndProgressTests
 	static string Play(params string[] commands)
 	{
 		return GameRun.Play(GameRun.NewDataDir(), new[] { "send IntroManager GuestLogin", "click GameStart", "wait 10" }.Concat(commands).ToArray());
+	}
+
+	// a new guest's data folder and its server record (given what a job needs, as tests/ShopTests.cs does)
+	static string NewPlayer(out Account _account)
+	{
+		string data = GameRun.NewDataDir();
+		string token = GameRun.Value(GameRun.Play(data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
+		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		_account = ((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token];
+		return data;
+	}
+
+	// a later start: the device logs in again by itself
+	static string Again(string data, params string[] commands)
+	{
+		return GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(commands).ToArray());
 	}
 
 	[Fact]
@@ -47,6 +66,24 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
+	public void J58_FurnitureRemodelShowsTheNextGradesWithTheirMaterialsAndPrices()
+	{
+		// the real window leaves its fifth slots empty (the code checks them for null); the player types that scene data
+		string output = Play("click GateCollider Index=21", "send GateCollider SetGate", "wait 5", "click UIFurnitureChangeBTN FurnitureIndex=1",
+			"get UIFurnitureChangeBTN.g_TalkPopup.activeSelf", "click UIFurnitureManager", "set UIFurnitureManager.lbl_Furniture_TitleName[4] null",
+			"set UIFurnitureManager.lbl_Furniture_DefaultOption[4] null", "set UIFurnitureManager.lbl_Furniture_SpecialOption[4] null",
+			"set UIFurnitureManager.iFurnitureIndex 1", "send UIFurnitureManager OnEnable", "get UIFurnitureManager.lbl_Furniture_TitleName[3].text",
+			"get UIFurnitureManager.lbl_Furniture_Mat01[0].text", "get UIFurnitureManager.lbl_Furniture_Mat03[3].text",
+			"click UIFurnitureUsedBTN", "get GlobalToast/lbl_Toast.text");
+		Assert.Equal("False", GameRun.Value(output, "UIFurnitureChangeBTN.g_TalkPopup.activeSelf"));
+		Assert.Equal("엔틱침대", GameRun.Value(output, "UIFurnitureManager.lbl_Furniture_TitleName[3].text"));
+		Assert.Equal("[CONTENTS 6] x10`FF4747`(0)", GameRun.Value(output, "UIFurnitureManager.lbl_Furniture_Mat01[0].text"));
+		Assert.Equal("98,000", GameRun.Value(output, "UIFurnitureManager.lbl_Furniture_Mat03[3].text"));
+		Assert.Equal("업데이트 준비 중입니다", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.DoesNotContain("Exception", output);
+	}
+
+	[Fact]
 	public void J59_BallroomShowsAGirlsCharmAndIsClosedToThoseWithAGirlfriend()
 	{
 		string output = Play("click BallRoomEnter", "wait 5", "get Global.m_iCurrentMapIndex", "get BallRoomManager.BALLROOM_ENT_CNT",
@@ -81,6 +118,38 @@ public class RoomAndProgressTests
 			"get ConfessionBTN.lbl_Text.text", "get WebLink_GirlFriend.Instance.m_szProposeResult");
 		Assert.Equal("[CONTENTS 111]", GameRun.Value(refused, "ConfessionBTN.lbl_Text.text"));
 		Assert.Equal("", GameRun.Value(refused, "WebLink_GirlFriend.Instance.m_szProposeResult"));
+	}
+
+	[Fact]
+	public void J60_EnoughAttractionWinsTheGirl()
+	{
+		// the server decides with the chance shown (at most 85 in 100): a failed try is made again on a later start, its wait cleared
+		string data = NewPlayer(out Account account), output = "";
+		account.m_iAttraction = 1200;
+		for (int i = 0; i < 5 && !output.Contains("m_szProposeResult = success"); i++)
+		{
+			account.m_dtProposeNext = DateTime.MinValue;
+			output = Again(data, "click BallRoomEnter", "wait 5", "send NpcManager SetNpc 91", "click ConfessionBTN g_WIndow=BallRoomTalk",
+				"click Confessing", "wait 10", "get WebLink_GirlFriend.Instance.m_szProposeResult", "get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index");
+		}
+		Assert.Equal("success", GameRun.Value(output, "WebLink_GirlFriend.Instance.m_szProposeResult"));
+		Assert.Equal("91", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index"));
+		Assert.Equal(91, account.m_iGirlIndex);
+	}
+
+	[Fact]
+	public void J61_AGirlfriendsLevelUpIsPaidWithLovePoints()
+	{
+		string data = NewPlayer(out Account account);
+		account.m_iGirlIndex = 91;
+		account.m_iGirlLevel = 1;
+		account.m_iLovePoint = 20;
+		string output = Again(data, "click ChoCoGetBTN", "get Global.m_iCurrentLovePoint", "click GirlAbil01UpgradeBTN",
+			"get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level", "get Global.m_iCurrentLovePoint");
+		Assert.Contains("Global.m_iCurrentLovePoint = 21\n", output);
+		Assert.Equal("2", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level"));
+		Assert.Equal("1", GameRun.Value(output, "Global.m_iCurrentLovePoint"));
+		Assert.Equal(2, account.m_iGirlLevel);
 	}
 
 	[Fact]
