@@ -1,9 +1,11 @@
 // Test helper: the server stand-in (in this process) and the player as the README starts it (a process of its own,
 // fed typed commands on a data folder of the test's), so each run starts as fresh as the program does.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -42,6 +44,15 @@ public static class GameRun
 			process.WaitForExit();
 			return output;
 		}
+	}
+
+	// A new guest logged in once on the data folder, and the server's record of it, which a test may give what a
+	// job needs (the next start logs in again by itself).
+	public static Account NewGuest(string dataDir)
+	{
+		string token = Value(Play(dataDir, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
+		FieldInfo accounts = typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance);
+		return ((Dictionary<string, Account>)accounts.GetValue(s_server))[token];
 	}
 
 	// The value a "get EXPR" line printed last.

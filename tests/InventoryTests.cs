@@ -1,8 +1,6 @@
 // J19-J26 inventory and equipment: typed commands to the player, as a new user would. A new player holds sword 1;
 // the fatigue potion (32) comes from the main shop for 15 jewels.
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 public class InventoryTests
@@ -66,9 +64,7 @@ public class InventoryTests
 	// a new guest on the data folder whose server record _give then changes, played on from its next start (it logs in again by itself)
 	static string PlayGiven(string _data, System.Action<Account> _give, params string[] _commands)
 	{
-		string token = GameRun.Value(GameRun.Play(_data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
-		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		_give(((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token]);
+		_give(GameRun.NewGuest(_data));
 		return GameRun.Play(_data, new[] { "click GameStart", "wait 10" }.Concat(_commands).ToArray());
 	}
 

@@ -1,8 +1,6 @@
 // J57-J71: my room, ballroom, girlfriend and progression, typed to the player from a new guest's start.
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 public class RoomAndProgressTests
@@ -12,13 +10,11 @@ public class RoomAndProgressTests
 		return GameRun.Play(GameRun.NewDataDir(), new[] { "send IntroManager GuestLogin", "click GameStart", "wait 10" }.Concat(commands).ToArray());
 	}
 
-	// a new guest's data folder and its server record (given what a job needs, as tests/ShopTests.cs does)
+	// a new guest's data folder and its server record (given what a job needs)
 	static string NewPlayer(out Account _account)
 	{
 		string data = GameRun.NewDataDir();
-		string token = GameRun.Value(GameRun.Play(data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
-		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		_account = ((Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server))[token];
+		_account = GameRun.NewGuest(data);
 		return data;
 	}
 

@@ -1,9 +1,7 @@
 // J11-J18 shops and the economy: typed commands to the player, as a new user would. Where a job needs what a
 // new player has not got (bought packages, monster boxes, many jewels), the test gives it on the server.
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 public class ShopTests
@@ -14,10 +12,7 @@ public class ShopTests
 	static string NewPlayer(Action<Account> _give)
 	{
 		string data = GameRun.NewDataDir();
-		string token = GameRun.Value(GameRun.Play(data, "send IntroManager GuestLogin", "get WebLink_User.m_szToken"), "WebLink_User.m_szToken");
-		object server = typeof(GameRun).GetField("s_server", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		var accounts = (Dictionary<string, Account>)typeof(GameServer).GetField("m_accountByToken", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
-		_give(accounts[token]);
+		_give(GameRun.NewGuest(data));
 		return data;
 	}
 
