@@ -49,6 +49,23 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
+	public void J57_ADoubleTapOnAFurnitureOpensItsTalk()
+	{
+		// the player types the scene data: the room's talk windows start hidden (a hidden popup stands for them) and the bed
+		// is a FURNITURE object on layer 13 with its FurnitureInfo and collider, before the camera
+		string[] talks = { "BED", "DESK", "CLOSET", "PLANT", "TABLE", "STOVE" };
+		string output = Play(new[] { "click GateCollider Index=21", "send GateCollider SetGate", "wait 5", "click UIFurnitureChangeBTN FurnitureIndex=1" }
+			.Concat(talks.Select(t => "set MyCharacter.m_myCharacter.g_myRoomTalk_" + t + " UIFurnitureChangeBTN/g_TalkPopup"))
+			.Concat(new[] { "click FurnitureInfo iFunitureIndex=1", "get FurnitureInfo.gameObject.BoxCollider", "set FurnitureInfo.gameObject.layer 13",
+			"set FurnitureInfo.gameObject.tag FURNITURE", "set FurnitureInfo.transform.position (0,0,5)", "get NpcManager.m_bTalkState",
+			"set Time.timeScale 0", "touch 640 360", "touch 640 360", "set Time.timeScale 1",
+			"get NpcManager.m_bTalkState", "get MyCharacter.m_myCharacter.g_myRoomTalk_BED.activeSelf" }).ToArray());
+		Assert.Contains("NpcManager.m_bTalkState = False\n", output);
+		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Equal("True", GameRun.Value(output, "MyCharacter.m_myCharacter.g_myRoomTalk_BED.activeSelf"));
+	}
+
+	[Fact]
 	public void J58_RemodelQuestShowsItsConditionsFromLevel10AndRefusesYoungerPlayers()
 	{
 		string young = Play("click myRoomQuestTalk", "get myRoomQuestTalk.g_CompleteBTN.activeSelf", "get myRoomQuestTalk.lbl_TalkText.text");
@@ -202,6 +219,24 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
+	public void J64_AHeldCoreIsUpgradedForMedalsAndSoldForMedalsBack()
+	{
+		string data = NewPlayer(out Account account);
+		account.m_iCore[3] = 1;
+		account.m_iMedal = 100;
+		string output = Again(data, "click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_CoreName.text", "get CoreManager.lbl_upgradePrice.text",
+			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal",
+			"click CoreSellBTN", "get WebLink_Core.Instance.m_iCoreTotalCount", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel", "get Global.m_iCurrentMedal");
+		Assert.Contains("CoreManager.lbl_CoreName.text = Lv.1 [ITEM 702]\n", output);
+		Assert.Equal("10", GameRun.Value(output, "CoreManager.lbl_upgradePrice.text"));
+		Assert.Equal("Lv.2 [ITEM 702]", GameRun.Value(output, "CoreManager.lbl_CoreName.text"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance.m_iCoreTotalCount"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance._coreInfo[3].m_iCoreLevel"));
+		Assert.Equal(0, account.m_iCore[3]);
+		Assert.Equal(90 + 10 + 5, account.m_iMedal);
+	}
+
+	[Fact]
 	public void J65_RuneEquippedInItsSlotStaysUntilCleared()
 	{
 		string data = GameRun.NewDataDir();
@@ -266,6 +301,19 @@ public class RoomAndProgressTests
 	{
 		string output = Play("click UI_AtlasFishRewardBTN Index=3 getGold=500", "get Global.m_iCurrentGold");
 		Assert.Equal("1000", GameRun.Value(output, "Global.m_iCurrentGold"));
+	}
+
+	[Fact]
+	public void J68_ACaughtFishsRewardIsPaidOnce()
+	{
+		string data = NewPlayer(out Account account);
+		account.AddSeen(Account.TAB_FISH, 3);
+		string output = Again(data, "click UI_AtlasFishRewardBTN Index=3 getGold=500", "get Global.m_iCurrentGold",
+			"get WebLink_Character.Instance.m_iAtlasFishState_Reward[3]", "click UI_AtlasFishRewardBTN", "get Global.m_iCurrentGold");
+		Assert.Contains("Global.m_iCurrentGold = 1500\n", output);
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Character.Instance.m_iAtlasFishState_Reward[3]"));
+		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Contains(3, account.m_setFishReward);
 	}
 
 	[Fact]

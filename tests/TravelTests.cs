@@ -9,17 +9,25 @@ public class TravelTests
 	static string Play(params string[] commands) { return GameRun.Play(GameRun.NewDataDir(), Start.Concat(commands).ToArray()); }
 
 	[Fact]
-	public void J03_BackKeyClosesTheTopWindowAndTheTutorialKeepsCraftOpen()
+	public void J03_BackKeyClosesTheTopWindowThenTogglesTheQuitPopupAndTheTutorialKeepsCraftAndInventoryOpen()
 	{
-		string output = Play(new[] { "key Escape", "get UIManager.m_UIManager.g_SecretShopPop.activeSelf", "get UIManager.m_UIManager.g_CommonPop.activeSelf",
+		// the die popup starts closed (closing it reloads the village, whose windows all start open again)
+		string output = Play(new[] { "set UIManager.m_UIManager.g_PlayerDiePopup.m_active false",
+			"key Escape", "get UIManager.m_UIManager.g_SecretShopPop.activeSelf", "get UIManager.m_UIManager.g_CommonPop.activeSelf",
 			"set TutorialManager.m_iTutorialStep 1" }
 			.Concat(Enumerable.Repeat("key Escape", 44))
-			.Concat(new[] { "get UIManager.m_UIManager.g_Mission.activeSelf", "get UIManager.m_UIManager.g_Craft.activeSelf", "get UIManager.m_UIManager.g_Quest.activeSelf" }).ToArray());
+			.Concat(new[] { "get UIManager.m_UIManager.g_Mission.activeSelf", "get UIManager.m_UIManager.g_Craft.activeSelf", "get UIManager.m_UIManager.g_Quest.activeSelf" })
+			.Concat(Enumerable.Repeat("key Escape", 47))
+			.Concat(new[] { "get UIManager.m_UIManager.g_ExitPopup.activeSelf", "key Escape", "get UIManager.m_UIManager.g_ExitPopup.activeSelf", "get UIManager.m_UIManager.g_Inven.activeSelf",
+				"set TutorialManager.m_iTutorialStep 0", "key Escape", "key Escape", "get UIManager.m_UIManager.g_Inven.activeSelf" }).ToArray());
 		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_SecretShopPop.activeSelf"));
 		Assert.Equal("True", GameRun.Value(output, "UIManager.m_UIManager.g_CommonPop.activeSelf"));
 		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_Mission.activeSelf"));
 		Assert.Equal("True", GameRun.Value(output, "UIManager.m_UIManager.g_Craft.activeSelf"));
 		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_Quest.activeSelf"));
+		Assert.Contains("g_ExitPopup.activeSelf = False\n", output);
+		Assert.Contains("g_ExitPopup.activeSelf = True\nUIManager.m_UIManager.g_Inven.activeSelf = True\n", output);
+		Assert.Equal("False", GameRun.Value(output, "UIManager.m_UIManager.g_Inven.activeSelf"));
 	}
 
 	[Fact]
@@ -78,6 +86,21 @@ public class TravelTests
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 88]\nApplication.loadedLevelName = Village01\n", output);
 		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.Equal("200", GameRun.Value(output, "Global.m_iCurrentGold"));
+	}
+
+	[Fact]
+	public void J06_TouchingAWarpStoneUnlocksItThenOpensTheMapButNotWhileTalkingOrFromFarAway()
+	{
+		string output = Play("click WarpManager WarpIndex=201", "click BoxCollider", "set BoxCollider.gameObject.layer 13", "set BoxCollider.gameObject.tag Warp",
+			"set BoxCollider.transform.position (0,0,5)", "touch 640 360", "get NpcManager.m_bTalkState", "get WarpManager.WARP_STATE_201", "set NpcManager.m_bTalkState false",
+			"set BoxCollider.transform.position (0,0,20)", "touch 640 360", "get GlobalToast.Instance.lbl_Toast.text", "get WarpManager.WARP_STATE_201",
+			"set BoxCollider.transform.position (0,0,5)", "touch 640 360", "get WarpManager.WARP_STATE_201", "get NpcManager.m_bTalkState",
+			"touch 640 360", "get NpcManager.m_bTalkState", "get MyCharacter.m_myCharacter.g_WarpMap.activeSelf");
+		Assert.Contains("NpcManager.m_bTalkState = True\nWarpManager.WARP_STATE_201 = 0\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 99]\nWarpManager.WARP_STATE_201 = 0\n", output);
+		Assert.Contains("WarpManager.WARP_STATE_201 = 1\nNpcManager.m_bTalkState = False\n", output);
+		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
+		Assert.Equal("True", GameRun.Value(output, "MyCharacter.m_myCharacter.g_WarpMap.activeSelf"));
 	}
 
 	[Fact]
