@@ -163,7 +163,7 @@ public class InventoryTests
 		string output = Play(BuyPotion.Concat(new[] { "click InvenQuickSlotBTN", "click QuickSlotBTN Index=1", "get QuickSlotManager.QUICKSLOT_01",
 			"set myPlayer.m_iPlayerCurrentFatigue 5", "click QuickButton_Used Index=32", "get myPlayer.m_iPlayerCurrentFatigue", "get WebLink_Inventroy.Instance.m_iItemUsed[32]",
 			"click Inventory_Tap Index=1", Sword, "click QuickSlotBTN Index=2", "get QuickSlotManager.QUICKSLOT_02",
-			"click UIManager/_inventory/_quickSlotManager/t_QuickSlot_1/g_WeaponQuickButton_1(Clone) Index=1", "get WebLink_User.Instance._wear.weaponNo" }).ToArray());
+			"click g_WeaponQuickButton_1(Clone) Index=1", "get WebLink_User.Instance._wear.weaponNo" }).ToArray());
 		Assert.Equal("c32", GameRun.Value(output, "QuickSlotManager.QUICKSLOT_01"));
 		Assert.Equal("15", GameRun.Value(output, "myPlayer.m_iPlayerCurrentFatigue"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[32]"));

@@ -273,25 +273,33 @@ namespace UnityEngine
 			if (c == null) return null;
 			if (s_building != null) { s_building.Add(c); return c; }
 			s_filling++;
-			Fill(c);
-			// the player prefab (missing) holds, on its "Player" object with MyCharacter, the tag, body and collider
+			// the player prefab (missing) holds, on its "Player" object with MyCharacter, the tag, body and collider, and
+			// myPlayer unless the scene has one
 			if (go.m_placeholder && type.Name == "MyCharacter" && go.name == "Player")
 			{
 				go.tag = "PLAYER";
+				Type player = FindType("myPlayer");
+				if (!FindComponents(player, true).Any()) AddComponent(go, player);
 				go.AddComponent<Rigidbody>();
 				go.AddComponent<CapsuleCollider>();
 			}
+			Fill(c);
 			s_filling--;
 			s_wakeLater.Add(c);
-			if (s_filling > 0) return c;
-			// as a prefab's objects wake: the owner before the placeholders its fields got
+			WakeLater();
+			return c;
+		}
+
+		// as a prefab's objects wake: the owner before the placeholders its fields got
+		static void WakeLater()
+		{
+			if (s_filling > 0) return;
 			while (s_wakeLater.Count > 0)
 			{
 				Component w = s_wakeLater[s_wakeLater.Count - 1];
 				s_wakeLater.RemoveAt(s_wakeLater.Count - 1);
 				if (w != null && w.gameObject.activeInHierarchy) Wake(w);
 			}
-			return c;
 		}
 
 		static int s_filling;
@@ -300,8 +308,10 @@ namespace UnityEngine
 		static void Wake(Component c)
 		{
 			if (!(c is MonoBehaviour mb) || mb.m_destroyed) return;
+			if (mb.m_lateFill) { mb.m_lateFill = false; s_filling++; Fill(mb); s_filling--; }
 			if (!mb.m_awoken) { mb.m_awoken = true; Call(mb, "Awake", null, false); }
 			if (mb.m_enabled && !mb.m_destroyed && mb.gameObject.activeInHierarchy) Call(mb, "OnEnable", null, false);
+			WakeLater();
 		}
 
 		static IEnumerable<GameObject> Hierarchy(GameObject go, bool activeOnly)
@@ -395,7 +405,7 @@ namespace UnityEngine
 			return NewPlaceholder(name, owner.transform).AddComponent(ft);
 		}
 
-		static void Fill(Component c)
+		static void Fill(Component c, bool gameFields = true)
 		{
 			if (!IsGameType(c.GetType())) return;
 			for (Type t = c.GetType(); t != null && IsGameType(t); t = t.BaseType)
@@ -404,6 +414,7 @@ namespace UnityEngine
 					if (!Serialized(f)) continue;
 					Type ft = f.FieldType;
 					object v = f.GetValue(c);
+					if (!gameFields && IsGameType(ft.IsArray ? ft.GetElementType() : ft)) continue;
 					if (typeof(Object).IsAssignableFrom(ft))
 					{
 						if ((Object)v == null) f.SetValue(c, Placeholder(ft, f.Name, c));
@@ -468,11 +479,19 @@ namespace UnityEngine
 					else AddComponent(go, t);
 				}
 			}
+			// a scene object's fields of game classes are filled as it wakes, in the list's order, so that they find
+			// what the objects woken before made (the player that a manager makes from its prefab), else at the end
 			List<Component> built = s_building;
-			for (int i = 0; i < built.Count; i++) Fill(built[i]);
+			for (int i = 0; i < built.Count; i++)
+			{
+				Fill(built[i], false);
+				if (built[i] is MonoBehaviour mb) mb.m_lateFill = true;
+			}
 			s_building = null;
 			foreach (GameObject r in roots)
 				if (r.activeInHierarchy) ActivationChanged(r, true);
+			foreach (Component c in built)
+				if (c is MonoBehaviour mb && mb.m_lateFill && !mb.m_destroyed) { mb.m_lateFill = false; s_filling++; Fill(mb); s_filling--; WakeLater(); }
 		}
 
 		// ---------- destroy and clone ----------
