@@ -171,6 +171,23 @@ public class QuestTests
 	}
 
 	[Fact]
+	public void J44_TheLevelMissionRewardPaysJewelsAndRaisesTheRating()
+	{
+		// the counts of the first rating (level 10, 100 kills, 1 of the third) that no script reports are given to the server's record
+		string data = GameRun.NewDataDir();
+		Account account = GameRun.NewGuest(data);
+		account.m_iLevel = 10;
+		account.m_iLevelMissionValue[1] = 100;
+		account.m_iLevelMissionValue[2] = 1;
+		string output = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).Concat(new[] { "click UILevelMissionManager",
+			"click UILevelMissionRewardBTN", "wait 1", "get WebLink_Mission.Instance.m_iLevelMissionRating", "get Global.m_iCurrentJewel",
+			"get UILevelMissionManager.g_ClearExitBTN.activeSelf", "look" }).ToArray());
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Mission.Instance.m_iLevelMissionRating"));
+		Assert.Equal("60", GameRun.Value(output, "Global.m_iCurrentJewel"));
+		Assert.Contains("UILevelMissionManager/lbl_RewardValue_Result_1: [UITEXT 312] 10", output);
+	}
+
+	[Fact]
 	public void J45_J46_StackMissionStepAndTheTreasureBoxOfTheMissionGauge()
 	{
 		string output = Play(null, "get UIStackMission.g_MissionRewardCollider[0].activeSelf", "send UIStackMission SetMission01 100",

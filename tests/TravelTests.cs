@@ -1,4 +1,4 @@
-// J03-J09 travel, combat, death and revival: typed commands to the player, as a new user would.
+// J03-J10 travel, combat, death and revival: typed commands to the player, as a new user would.
 using System.Linq;
 using Xunit;
 
@@ -114,6 +114,43 @@ public class TravelTests
 		Assert.Contains("m_state = DM_Death\n", output);
 		Assert.Equal("HumanoidIdle", GameRun.Value(output, "AttackBTN._myCharacter._playerAnim.m_state"));
 		Assert.Equal("[MESSEGE 263]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+	}
+
+	[Fact]
+	public void J07_TheSwingHitsTheBossThatChasesThePlayerInTheDungeonAndKillsIt()
+	{
+		// the weapon collider's tag, trigger and reach and the boss's index are prefab data: typed
+		string output = Play("click GateCollider Index=203", "wait 0.2", "set MyCharacter.m_myCharacter.transform.position (300,0,303)",
+			"set myPlayer.colliderWeapon.gameObject.tag Weapon", "set myPlayer.colliderWeapon.isTrigger true", "set myPlayer.colliderWeapon.transform.localScale (10,2,10)",
+			"set BossAI.BossIndex 3", "set FieldManager203.g_Boss.transform.position (300,0,300)", "wait 2", "get BossAI.bTargetFollowState",
+			"key Z", "get FieldManager203.g_Boss.fCurrentHP", "set FieldManager203.g_Boss.fCurrentHP 1", "key Z",
+			"get FieldManager203.g_Boss._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT", "get myPlayer.m_iPlayerExp");
+		Assert.Equal("True", GameRun.Value(output, "BossAI.bTargetFollowState"));
+		Assert.True(float.Parse(GameRun.Value(output, "FieldManager203.g_Boss.fCurrentHP")) < 100);
+		Assert.Equal("DIE", GameRun.Value(output, "FieldManager203.g_Boss._enemyState"));
+		Assert.Equal("1", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
+		Assert.Equal("10", GameRun.Value(output, "myPlayer.m_iPlayerExp"));
+	}
+
+	[Fact]
+	public void J10_J09_TheTempleSpawnsItsMonstersAndBossesOpensItsDoorsAndHasItsOwnDiePopup()
+	{
+		// no scene of the scripts holds a temple and nothing loads one: its manager is placed where the temple is entered
+		string output = Play("set myPlayer.m_iPlayerLevel 10", "click GateCollider Index=-45", "wait 5", "send TempleManager02 OpenDoor", "wait 3",
+			"get Global.m_iCurrentMapIndex", "get MyCharacter.m_myCharacter.transform.localPosition", "get TempleManager02.g_Enemy01[8].activeSelf",
+			"get TempleManager02.g_Boss[1].activeSelf", "get BossAI.t_TargetPlayer", "get TempleManager02.t_LeftDoor.localPosition",
+			"send TempleManager02 CloseDoor", "wait 1", "get TempleManager02.t_RightDoor.localPosition",
+			"set myPlayer.g_TempleDiePopup.m_active false", "set myPlayer.Popup_DieOrRevive.m_active false", "send myPlayer SetDie", "wait 2",
+			"get myPlayer.g_TempleDiePopup.activeSelf", "get myPlayer.Popup_DieOrRevive.activeSelf");
+		Assert.Equal("-52", GameRun.Value(output, "Global.m_iCurrentMapIndex"));
+		Assert.Equal("(-119.0, 0.0, -45.3)", GameRun.Value(output, "MyCharacter.m_myCharacter.transform.localPosition"));
+		Assert.Equal("True", GameRun.Value(output, "TempleManager02.g_Enemy01[8].activeSelf"));
+		Assert.Equal("True", GameRun.Value(output, "TempleManager02.g_Boss[1].activeSelf"));
+		Assert.Equal("g_SceneSave(Clone)/Player (Transform)", GameRun.Value(output, "BossAI.t_TargetPlayer"));
+		Assert.Equal("(-9.7, 0.0, 0.5)", GameRun.Value(output, "TempleManager02.t_LeftDoor.localPosition"));
+		Assert.Equal("(0.0, 0.0, 0.5)", GameRun.Value(output, "TempleManager02.t_RightDoor.localPosition"));
+		Assert.Equal("True", GameRun.Value(output, "myPlayer.g_TempleDiePopup.activeSelf"));
+		Assert.Equal("False", GameRun.Value(output, "myPlayer.Popup_DieOrRevive.activeSelf"));
 	}
 
 	[Fact]

@@ -8,7 +8,8 @@
 //  - GameObject / Transform: a new blank child named after the field; it starts ACTIVE (simplest rule);
 //  - an engine/NGUI component: a blank child holding a new one (Collider: BoxCollider);
 //  - a game component: the scene's existing instance (active or not), else a new one on a blank child;
-//    but a class that the scene list places (another scene's manager) stays null outside its scene;
+//    but a class that the scene list places (another scene's manager) stays null outside its scene; a scene
+//    object gets these as it wakes, in the list's order (after the map's manager made the player from its prefab);
 //  - arrays of these: a null array (the code sizes nearly all in field initializers) becomes 8 placeholders;
 //    null elements of a present array are filled one by one ("name_i");
 //  - a null List<T> becomes an empty list. Strings and other fields stay as they are.
