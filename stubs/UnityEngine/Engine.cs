@@ -309,10 +309,20 @@ namespace UnityEngine
 		static void Wake(Component c)
 		{
 			if (!(c is MonoBehaviour mb) || mb.m_destroyed) return;
-			if (mb.m_lateFill) { mb.m_lateFill = false; s_filling++; Fill(mb); s_filling--; }
+			LateFill(mb);
 			if (!mb.m_awoken) { mb.m_awoken = true; Call(mb, "Awake", null, false); }
 			if (mb.m_enabled && !mb.m_destroyed && mb.gameObject.activeInHierarchy) Call(mb, "OnEnable", null, false);
 			WakeLater();
+		}
+
+		// a scene object's fields of game classes, left for its wake (see LoadSceneNow)
+		static void LateFill(MonoBehaviour mb)
+		{
+			if (!mb.m_lateFill) return;
+			mb.m_lateFill = false;
+			s_filling++;
+			Fill(mb);
+			s_filling--;
 		}
 
 		static IEnumerable<GameObject> Hierarchy(GameObject go, bool activeOnly)
@@ -492,7 +502,7 @@ namespace UnityEngine
 			foreach (GameObject r in roots)
 				if (r.activeInHierarchy) ActivationChanged(r, true);
 			foreach (Component c in built)
-				if (c is MonoBehaviour mb && mb.m_lateFill && !mb.m_destroyed) { mb.m_lateFill = false; s_filling++; Fill(mb); s_filling--; WakeLater(); }
+				if (c is MonoBehaviour mb && !mb.m_destroyed) { LateFill(mb); WakeLater(); }
 		}
 
 		// ---------- destroy and clone ----------
