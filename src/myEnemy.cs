@@ -5,7 +5,8 @@ using Holoville.HOTween;
 /// <summary>
 /// Health and death of a field, dungeon, temple or raid monster (its moves are EnemyAI's or BossAI's).
 /// Damage comes from weapon and skill colliders and from SetDamage calls; at zero HP the monster
-/// counts for the kill quests, gives exp and gold, then fades, sinks and hides.
+/// counts for the kill quests, gives exp, gold and its drops, then fades, sinks and hides; a field's or
+/// dungeon's common monster comes back at its spawn point after its regen time.
 /// </summary>
 public class myEnemy : MonoBehaviour
 {
@@ -27,6 +28,12 @@ public class myEnemy : MonoBehaviour
 	public int Defence = 2;
 	public int Exp = 10;
 	public int Gold = 5;
+	// the kind as the respawn board numbers it (UIEnemyBoard 11..66: its material and regen speed-up), and its regen time
+	public int EnemyIndex = 11;
+	public float RegenTime = 14f;
+
+	// besides its material, now and then an upgrade stone or a monster box (ItemManager.GetItem)
+	static readonly int[] s_iOtherDrop = { 7, 65, 66, 67, 68 };
 
 	public UISprite sprite_HP;
 	public TweenAlpha g_HpBar;
@@ -122,6 +129,7 @@ public class myEnemy : MonoBehaviour
 
 		_myPlayer.SetExp(Exp, 0);
 		_itemManager.GetItem(2, Gold);
+		SetDrop();
 
 		_enemyAnim.Play("EnemyDeath", -1, 0f);
 		_tweenAlphaHP.ResetToBeginning();
@@ -136,9 +144,39 @@ public class myEnemy : MonoBehaviour
 		HOTween.To(transform, 3.2f, new TweenParms().Prop("localPosition", transform.localPosition - new Vector3(0.0f, 15.0f, 0.0f), false).Ease(EaseType.EaseInCirc).Delay(2.0f).OnStepComplete(EnemyDieHide));
 	}
 
+	// the own material one kill in two, else one in ten another drop
+	void SetDrop()
+	{
+		if (Utility.bProbability(50))
+		{
+			_itemManager.GetItem(UIEnemyBoard.GetMatIndex_Parse(EnemyIndex) + 10, 1);
+		}
+		else if (Utility.bProbability(10))
+		{
+			_itemManager.GetItem(s_iOtherDrop[Random.Range(0, s_iOtherDrop.Length)], 1);
+		}
+	}
+
 	void EnemyDieHide()
 	{
 		gameObject.SetActive(false);
+
+		// An EnemyAI monster of a field or dungeon comes back, sooner by the respawn board's level of its material; the temples' waves come once.
+		if (Global.m_iCurrentMapIndex > 100 && GetComponents<EnemyAI>().Length > 0)
+		{
+			Invoke("EnemyRegen", RegenTime - UIEnemyBoard.GetIncreaseValue(EnemyIndex) * WebLink_Map.Instance._mapInfo[UIEnemyBoard.GetMatIndex_Parse(EnemyIndex)]._respawn_Speed);
+		}
+	}
+
+	void EnemyRegen()
+	{
+		transform.position = GetComponent<EnemyAI>().t_MyRespone.position;
+		fCurrentHP = fLastHP;
+		sprite_HP.fillAmount = 1f;
+		_tweenAlphaHP.ResetToBeginning();
+		_myCollider.enabled = true;
+		_enemyState = EnemyState.IDLE;
+		gameObject.SetActive(true);
 	}
 
 	void OnTriggerEnter(Collider col)
