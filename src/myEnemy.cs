@@ -128,6 +128,7 @@ public class myEnemy : MonoBehaviour
 		UI_QuestManager.M_ENEMY_QUEST_KILL_CNT++;
 
 		_myPlayer.SetExp(Exp, 0);
+		WebLink_Stage.m_iPlayerStageExpStack += Exp;
 		_itemManager.GetItem(2, Gold);
 		SetDrop();
 
