@@ -159,19 +159,49 @@ public class TravelTests
 		string data = GameRun.NewDataDir();
 		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "wait 4",
 			"get Application.loadedLevelName", "get DungeonManager201.g_Enemy01[7]._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
-			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
+			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance.m_iItemEtc[1]",
+			"get myPlayer.m_iPlayerExp", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
 		Assert.Equal("Dungeon01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.Equal("DIE", GameRun.Value(output, "DungeonManager201.g_Enemy01[7]._enemyState"));
 		Assert.Equal("8", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
-		Assert.True(int.Parse(GameRun.Value(output, "myPlayer.m_iPlayerLevel")) > 1);
+		Assert.Equal("3", GameRun.Value(output, "myPlayer.m_iPlayerLevel"));
 		Assert.Equal("IDLE", GameRun.Value(output, "myPlayer._playerState"));
 		string gold = GameRun.Value(output, "Global.m_iCurrentGold");
 		Assert.True(int.Parse(gold) > 1000);
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Stage.m_iStageGoldStack"));
+		// the monsters' material (etc 1) drops now and then
+		string material = GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[1]");
+		Assert.True(int.Parse(material) > 0);
 
-		// the server holds the uploaded gold: the next start shows it
-		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold");
+		// the server holds the uploaded gold, exp and material: the next start shows them
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold", "get myPlayer.m_iPlayerLevel", "get myPlayer.m_iPlayerExp",
+			"get WebLink_Inventroy.Instance.m_iItemEtc[1]");
 		Assert.Equal(gold, GameRun.Value(next, "Global.m_iCurrentGold"));
+		Assert.Equal("3", GameRun.Value(next, "myPlayer.m_iPlayerLevel"));
+		Assert.Equal(GameRun.Value(output, "myPlayer.m_iPlayerExp"), GameRun.Value(next, "myPlayer.m_iPlayerExp"));
+		Assert.Equal(material, GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemEtc[1]"));
+	}
+
+	// a monster's kind and regen time are prefab data: one plain set (material etc 1, 14 s); it hides 5.2 s after its death
+	[Fact]
+	public void J07_J63_AKilledMonsterStandsAgainAtItsSpawnPointAfterItsRegenTimeSoonerByTheRespawnBoardsLevel()
+	{
+		string[] kill = { "click GateCollider Index=101", "wait 3", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)",
+			"wait 0.5", "set CoreManager.m_fCoreDamReflect_08 0", "set MyCharacter.m_myCharacter.transform.position (500,0,500)",
+			"get FieldManager01.g_Enemy01[0]._enemyState", "wait 13", "get FieldManager01.g_Enemy01[0].activeSelf" };
+		string output = Play(kill.Concat(new[] { "wait 5", "get FieldManager01.g_Enemy01[0].activeSelf", "get FieldManager01.g_Enemy01[0]._enemyState",
+			"get FieldManager01.g_Enemy01[0].fCurrentHP", "get FieldManager01.g_Enemy01[0].transform.position", "get FieldManager01.t_EnemyRespone_01[0].position" }).ToArray());
+		Assert.Contains("FieldManager01.g_Enemy01[0]._enemyState = DIE\nFieldManager01.g_Enemy01[0].activeSelf = False\n", output);
+		Assert.Equal("True", GameRun.Value(output, "FieldManager01.g_Enemy01[0].activeSelf"));
+		Assert.Equal("IDLE", GameRun.Value(output, "FieldManager01.g_Enemy01[0]._enemyState"));
+		Assert.Equal("100", GameRun.Value(output, "FieldManager01.g_Enemy01[0].fCurrentHP"));
+		Assert.Equal(GameRun.Value(output, "FieldManager01.t_EnemyRespone_01[0].position"), GameRun.Value(output, "FieldManager01.g_Enemy01[0].transform.position"));
+
+		// the board's level 15 for material 1 on the server's record takes 15 x 0.3 s off
+		string data = GameRun.NewDataDir();
+		GameRun.NewGuest(data).m_dicRespawn[1] = 15;
+		string sooner = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kill).ToArray());
+		Assert.Contains("FieldManager01.g_Enemy01[0]._enemyState = DIE\nFieldManager01.g_Enemy01[0].activeSelf = True\n", sooner);
 	}
 
 	[Fact]
