@@ -9,6 +9,9 @@ public class WebLink_Stage
 
 	public static int m_iStageGoldStack;
 
+	// monsters killed, for the level mission's count
+	public static int m_iStageKillStack;
+
 	public static int m_iStageDragonStack;
 
 	public static int m_iStageDuraWeaponStack;
@@ -56,13 +59,14 @@ public class WebLink_Stage
 		m_szStageUsed = string.Join(",", lst_UsedItem.ToArray());
 	}
 
-	// sends the batch (exp, gold, dragon pieces, durability lost by weapon/shield/dress, items got and used, best fish) with the level reached
+	// sends the batch (exp, gold, dragon pieces, durability lost by weapon/shield/dress, items got and used, best fish) with the level reached and the kills
 	public void SetStageUpdate_Cou(int _exp, int _gold, int _dragon, int _durability_weapon, int _durability_shield, int _durability_dress, string _obtained, string _used, int _fish_length)
 	{
 		JSONNode node = WebLink.Post("SetStageUpdate", "&exp=" + _exp + "&gold=" + _gold + "&dragon=" + _dragon
 			+ "&durability_weapon=" + _durability_weapon + "&durability_shield=" + _durability_shield + "&durability_dress=" + _durability_dress
 			+ "&obtained=" + System.Uri.EscapeDataString(_obtained) + "&used=" + System.Uri.EscapeDataString(_used)
-			+ "&fish_length=" + _fish_length + "&level=" + myPlayer.m_iPlayerLevel);
+			+ "&fish_length=" + _fish_length + "&level=" + myPlayer.m_iPlayerLevel + "&kill=" + m_iStageKillStack);
+		m_iStageKillStack = 0;
 		if (node != null)
 		{
 			WebLink_User.Instance._playerInfo.player_stat = node["player_stat"].AsInt;

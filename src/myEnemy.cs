@@ -129,6 +129,7 @@ public class myEnemy : MonoBehaviour
 
 		_myPlayer.SetExp(Exp, 0);
 		WebLink_Stage.m_iPlayerStageExpStack += Exp;
+		WebLink_Stage.m_iStageKillStack++;
 		_itemManager.GetItem(2, Gold);
 		SetDrop();
 

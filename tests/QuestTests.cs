@@ -171,20 +171,22 @@ public class QuestTests
 	}
 
 	[Fact]
-	public void J44_TheLevelMissionRewardPaysJewelsAndRaisesTheRating()
+	public void J44_TheLevelMissionRewardPaysJewelsAndRaisesTheRatingOnceACatchCrossesItsCounts()
 	{
-		// the counts of the first rating (level 10, 100 kills, 1 of the third) that no script reports are given to the server's record
+		// the second rating (level 20, wood, ore or fishing 30 times, 1 of the third) with the record's level and counts one short:
+		// one catch (typed, as the missing WaterManager would give it) crosses both counts
 		string data = GameRun.NewDataDir();
 		Account account = GameRun.NewGuest(data);
-		account.m_iLevel = 10;
-		account.m_iLevelMissionValue[1] = 100;
-		account.m_iLevelMissionValue[2] = 1;
-		string output = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).Concat(new[] { "click UILevelMissionManager",
-			"click UILevelMissionRewardBTN", "wait 1", "get WebLink_Mission.Instance.m_iLevelMissionRating", "get Global.m_iCurrentJewel",
-			"get UILevelMissionManager.g_ClearExitBTN.activeSelf", "look" }).ToArray());
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Mission.Instance.m_iLevelMissionRating"));
-		Assert.Equal("60", GameRun.Value(output, "Global.m_iCurrentJewel"));
-		Assert.Contains("UILevelMissionManager/lbl_RewardValue_Result_1: [UITEXT 312] 10", output);
+		account.m_iLevelMissionRating = 1;
+		account.m_iLevel = 20;
+		account.m_iLevelMissionValue[1] = 29;
+		string output = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).Concat(new[] {
+			"set WaterManager.m_iCurrentFishIndex 1", "click UIRewardItemExit rewardIndex=1", "click UILevelMissionManager", "click UILevelMissionRewardBTN", "wait 1", "get WebLink_Mission.Instance.m_iLevelMissionRating", "get Global.m_iCurrentJewel",
+			"get UILevelMissionManager.g_ClearExitBTN.activeSelf", "look", "click UILevelMissionRewardExitBTN", "look" }).ToArray());
+		Assert.Equal("2", GameRun.Value(output, "WebLink_Mission.Instance.m_iLevelMissionRating"));
+		Assert.Equal("65", GameRun.Value(output, "Global.m_iCurrentJewel"));
+		Assert.Contains("UILevelMissionManager/lbl_RewardValue_Result_1: [UITEXT 312] 15", output);
+		Assert.Contains("UILevelMissionManager/lbl_MissionValue_1: ( 0/3 )", output);
 	}
 
 	[Fact]

@@ -175,11 +175,13 @@ public class TravelTests
 
 		// the server holds the uploaded gold, exp and material: the next start shows them
 		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold", "get myPlayer.m_iPlayerLevel", "get myPlayer.m_iPlayerExp",
-			"get WebLink_Inventroy.Instance.m_iItemEtc[1]");
+			"get WebLink_Inventroy.Instance.m_iItemEtc[1]", "click UILevelMissionManager", "look");
 		Assert.Equal(gold, GameRun.Value(next, "Global.m_iCurrentGold"));
 		Assert.Equal("3", GameRun.Value(next, "myPlayer.m_iPlayerLevel"));
 		Assert.Equal(GameRun.Value(output, "myPlayer.m_iPlayerExp"), GameRun.Value(next, "myPlayer.m_iPlayerExp"));
 		Assert.Equal(material, GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemEtc[1]"));
+		// the kills reached the server with the batch: the level mission's monster count
+		Assert.Contains("UILevelMissionManager/lbl_MissionValue_1: ( 8/100 )", next);
 	}
 
 	// a monster's kind and regen time are prefab data: one plain set (material etc 1, 14 s); it hides 5.2 s after its death

@@ -138,6 +138,7 @@ public partial class GameServer
 			return Error(ERROR_ITEM);
 		}
 		_account.AddItem(tab, no, -count);
+		_account.CountLevelMission("sell", count);
 		if (tab == Account.TAB_FISH && no == 99)
 		{
 			_account.m_iJewel += count;

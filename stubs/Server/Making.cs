@@ -70,6 +70,7 @@ public partial class GameServer
 		{
 			_account.AddItem(type, no, count);
 		}
+		_account.CountLevelMission("craft", count);
 		JsonObject answer = Answer(_account);
 		answer["inventory"] = _account.WriteInventory(false, type);
 		return answer;

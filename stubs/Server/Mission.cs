@@ -1,7 +1,8 @@
 // Stand-in for the game's server: the mission part (see GameServer.cs). Today's missions (reset each day)
 // and the stack missions are counted by the client, which hands its counts in with GetMissionInfo; the
 // server keeps the higher. The level mission (rating 0..10) needs the player's level (value 0) and the
-// counts of values 1 and 2 (UILevelMissionManager's tables); its reward is jewels and medals.
+// counts of values 1 and 2 (UILevelMissionManager's tables), which the server counts from the calls it
+// receives (CountLevelMission); its reward is jewels and medals.
 using System;
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
@@ -25,6 +26,26 @@ public partial class Account
 	public int m_iLevelMissionRating;
 
 	public int[] m_iLevelMissionValue = new int[3];
+
+	// what value 1 of each rating counts, as its text says (QUEST 63 kills: ratings 1, 7, 10; QUEST 86 wood, ore and
+	// fishing: 2; QUEST 89 cooking: 5; the other texts are missing); value 2 counts crafts, sales and fishing (the table's comment)
+	private static readonly string[] s_szLevelMissionCount02 = { "kill", "tree mineral fishing", "", "", "cook", "", "kill", "", "", "kill" };
+
+	public void CountLevelMission(string _what, int _count)
+	{
+		if (_count <= 0 || m_iLevelMissionRating >= s_szLevelMissionCount02.Length)
+		{
+			return;
+		}
+		if (Array.IndexOf(s_szLevelMissionCount02[m_iLevelMissionRating].Split(' '), _what) >= 0)
+		{
+			m_iLevelMissionValue[1] += _count;
+		}
+		if (_what == "craft" || _what == "sell" || _what == "fishing")
+		{
+			m_iLevelMissionValue[2] += _count;
+		}
+	}
 
 	public JsonObject WriteLevelMission(JsonObject _answer)
 	{

@@ -52,6 +52,7 @@ public partial class GameServer
 		ApplyItems(_account, GetString(_param, "used"), -1);
 		_account.m_iFishLength = Math.Max(_account.m_iFishLength, GetInt(_param, "fish_length"));
 		_account.SetLevel(GetInt(_param, "level"));
+		_account.CountLevelMission("kill", GetInt(_param, "kill"));
 		JsonObject answer = Answer(_account);
 		answer["level"] = _account.m_iLevel;
 		answer["exp"] = _account.m_iExp;
@@ -60,7 +61,7 @@ public partial class GameServer
 		return answer;
 	}
 
-	// type "fishing", "tree" or "mineral": skill exp gained and work points spent
+	// type "fishing", "tree" or "mineral": things gathered (for the level mission), skill exp gained and work points spent
 	private JsonObject SetStageCollect(Account _account, Dictionary<string, string> _param)
 	{
 		int exp = Math.Max(0, GetInt(_param, "exp"));
@@ -80,6 +81,7 @@ public partial class GameServer
 			_account.m_dtWorkPoint = DateTime.UtcNow;
 		}
 		_account.m_iWorkPoint -= workPoint;
+		_account.CountLevelMission(GetString(_param, "type"), GetInt(_param, "count"));
 		JsonObject answer = Answer(_account);
 		_account.WritePlayer(answer);
 		_account.WriteWorkPoint(answer);
@@ -103,6 +105,7 @@ public partial class GameServer
 		}
 		_account.AddItem(GetString(_param, "tab"), GetInt(_param, "no"), Math.Max(0, GetInt(_param, "count")));
 		_account.m_iCookExp += Math.Max(0, GetInt(_param, "exp"));
+		_account.CountLevelMission("cook", GetInt(_param, "count"));
 		while (_account.m_iCookExp >= (int)Math.Pow(_account.m_iCookLevel, 1.6) + 2)
 		{
 			_account.m_iCookExp -= (int)Math.Pow(_account.m_iCookLevel, 1.6) + 2;
