@@ -45,6 +45,8 @@ public class AttackAttackResult : MonoBehaviour {
 		ObscuredFloat _tempFloat4 = Mathf.Round (_tempFloat2);
 		lbl_MedalCnt.text = "x " + Mathf.Round (_tempFloat3);
 		lbl_CoinCnt.text = "x " + Utility.SetComma ((int)Mathf.Round (_tempFloat4));
+		MyCharacter.m_myCharacter._commonInfo.SetMedal ((int)Mathf.Round (_tempFloat3));
+		MyCharacter.m_myCharacter._commonInfo.SetGold ((int)Mathf.Round (_tempFloat4));
 		StartCoroutine (delayRewardDir());
 	}
 

@@ -26,10 +26,10 @@ public class CommonInfo : MonoBehaviour
 		lbl_Gold.text = Utility.SetComma(Global.m_iCurrentGold);
 	}
 
-	// _value gold got (or spent when negative)
+	// _value gold got (or spent when negative), on the server; its answer sets the held amount
 	public void SetGold(int _value)
 	{
-		Global.m_iCurrentGold += _value;
+		SetCurrency("gold", _value);
 		SetGold();
 	}
 
@@ -40,14 +40,26 @@ public class CommonInfo : MonoBehaviour
 
 	public void SetJewel(int _value)
 	{
-		Global.m_iCurrentJewel += _value;
+		SetCurrency("crystal", _value);
 		SetJewel();
 	}
 
 	public void SetMedal(int _value)
 	{
-		Global.m_iCurrentMedal += _value;
+		SetCurrency("medal", _value);
 		lbl_Medal.text = Utility.SetComma(Global.m_iCurrentMedal);
+	}
+
+	private static void SetCurrency(string _type, int _value)
+	{
+		if (_value > 0)
+		{
+			WebLink_Inventroy.Instance.SetCurrencyAdd(_type, _value);
+		}
+		else if (_value < 0)
+		{
+			WebLink_Inventroy.Instance.SetCurrencyDeduction(_type, -_value);
+		}
 	}
 
 	public void InitInfoDamDef()

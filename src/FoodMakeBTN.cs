@@ -339,6 +339,7 @@ public class FoodMakeBTN : MonoBehaviour {
 		
 		// 인벤 보유수증가
 		WebLink_Inventroy.Instance.m_iItemUsed[40+Index] += makeCount;
+		WebLink_Stage.SetStageUpdateCounts();
 		
 		MyCharacter.m_myCharacter.g_InvenNewImage.SetActive (true);
 		MyCharacter.m_myCharacter.g_InvenUsedNew.SetActive (true);

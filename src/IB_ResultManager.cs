@@ -1,7 +1,7 @@
 /*
  * Fills in the results screen when it is shown. The score is
  * InfiniteBattleManager.m_iEnemyGetIndex minus one, because that index already points past the
- * last enemy spawned. It updates the stored best score, bumps mission and daily counters and shows
+ * last enemy spawned. It updates the stored best score, bumps mission and daily counters, pays and shows
  * the rewards, then reveals the medal and gold icons in turn.
  */
 using UnityEngine;
@@ -61,6 +61,8 @@ public class IB_ResultManager : MonoBehaviour {
 
         lbl_MedalCnt.text = "x " + Mathf.Round( fMedalBonus );
         lbl_GoldCnt.text = "x " + Utility.SetComma( (int)Mathf.Round( fGoldBonus ) );
+        _commonInfo.SetMedal( (int)Mathf.Round( fMedalBonus ) );
+        _commonInfo.SetGold( (int)Mathf.Round( fGoldBonus ) );
 
         StartCoroutine( delayRewardDir() );
 

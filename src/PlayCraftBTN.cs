@@ -1930,6 +1930,8 @@ public class PlayCraftBTN : MonoBehaviour {
 
 		}
 		
+		WebLink_Stage.SetStageUpdateCounts();
+
 		// Shared tail for every tab branch that reached its toast. Plays the itembuy sound through
 		// Sound_Effect_Seven.
 		Sound_Effect_Seven.Instance.SOUNDPLAY_EFFECT("itembuy");

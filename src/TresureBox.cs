@@ -1,6 +1,7 @@
 using UnityEngine;
 
-// The stacked-mission treasure box: opening it gives the box item ("tab:no:count") and shows it in the reward window.
+// The stacked-mission treasure box: opening it gives the box item ("tab:no:count"), sent in a stage batch, and shows it in
+// the reward window.
 public class TresureBox : MonoBehaviour
 {
 	public void OpenBoxManager(string _tab, int _no, int _count)
@@ -35,6 +36,8 @@ public class TresureBox : MonoBehaviour
 				UI_Inventory.m_iInvenHaveGetCount++;
 			}
 			have[_no] += _count;
+			WebLink_Stage.SetStageUpdateObtain(_tab, _no, _count);
+			MyCharacter.m_myCharacter.CompulsionStageUpdate();
 		}
 		UIRewardItemManager rewardItemManager = UIManager.m_UIManager._uIRewardItemManager;
 		rewardItemManager.lbl_ItemName.text = szName + " x" + _count;

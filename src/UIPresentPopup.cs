@@ -87,6 +87,7 @@ public class UIPresentPopup : MonoBehaviour
 					Value = Random.Range(5, 11);
 					lbl_Value.text = Cs_Localization_ITEM.GetGameText(406) + "x" + Value;
                     WebLink_Inventroy.Instance.m_iItemUsed[1] += Value;
+                    WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Consumption, 1, Value);
 					MyCharacter.m_myCharacter._quickSlotManager.UsedItemQuickRefash();
 					break;
 			
@@ -109,6 +110,7 @@ public class UIPresentPopup : MonoBehaviour
 					
 					lbl_Value.text = Cs_Localization_ITEM.GetGameText(349) + "x" + Value;
                     WebLink_Inventroy.Instance.m_iItemEtc[141] += Value;
+                    WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Etc, 141, Value);
 					
 					break;
 			
@@ -132,6 +134,7 @@ public class UIPresentPopup : MonoBehaviour
 					Value = Random.Range(2, 4);
 					lbl_Value.text = Cs_Localization_ITEM.GetGameText(508) + "x" + Value;
                     WebLink_Inventroy.Instance.m_iItemEtc[140] += Value;
+                    WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Etc, 140, Value);
 					
 					break;
 			
@@ -143,6 +146,7 @@ public class UIPresentPopup : MonoBehaviour
 					Value = Random.Range(2, 5);
 					lbl_Value.text = Cs_Localization_ITEM.GetGameText(421) + "x" + Value;
                     WebLink_Inventroy.Instance.m_iItemUsed[31] += Value;
+                    WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Consumption, 31, Value);
 					MyCharacter.m_myCharacter._quickSlotManager.UsedItemQuickRefash();
 					
 					break;
@@ -160,6 +164,7 @@ public class UIPresentPopup : MonoBehaviour
 					break;
 			
 		}
+		MyCharacter.m_myCharacter.CompulsionStageUpdate();
 	}
 	
 	public void SetItemImage(int index)

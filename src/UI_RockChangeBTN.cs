@@ -32,6 +32,9 @@ public class UI_RockChangeBTN : MonoBehaviour {
 		_commonInfo.SetGold(-GetChangePrice[Index]);
 		WebLink_Inventroy.Instance.m_iItemGathering[Index-1]=shadowCnt-2;
 		WebLink_Inventroy.Instance.m_iItemGathering[Index]++;
+		WebLink_Stage.SetStageUpdateUsed(WebLink_Inventroy.m_szTabName_Gathering,Index-1,2);
+		WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Gathering,Index,1);
+		MyCharacter.m_myCharacter.CompulsionStageUpdate();
 		GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(110,UI_Inventory.GetInvenCollectName(Index),string.Empty,string.Empty),"blue");
 		lbl_mat01.text=UI_Inventory.GetInvenCollectName(Index-1)+" x2 [a0a0a0]("+ (shadowCnt-2)+")";
 		lbl_mat01.trueTypeFont =UserInfo.m_CurrentFont;

@@ -32,6 +32,9 @@ public class UI_TreeChangeBTN : MonoBehaviour {
 		_commonInfo.SetGold(-GetChangePrice[Index]);
 		WebLink_Inventroy.Instance.m_iItemGathering[Index+49]=shadowCnt-2;
 		WebLink_Inventroy.Instance.m_iItemGathering[Index+50]++;
+		WebLink_Stage.SetStageUpdateUsed(WebLink_Inventroy.m_szTabName_Gathering,Index+49,2);
+		WebLink_Stage.SetStageUpdateObtain(WebLink_Inventroy.m_szTabName_Gathering,Index+50,1);
+		MyCharacter.m_myCharacter.CompulsionStageUpdate();
 
 		GlobalToast.Instance.ShowGlobalToast(121,Cs_Localization_MESSEGE.GetGameText(111,UI_Inventory.GetInvenCollectName(50+Index),string.Empty,string.Empty),"blue");
 		lbl_mat01.text=UI_Inventory.GetInvenCollectName(49+Index)+" x2 [a0a0a0]("+ (shadowCnt-2)+")";

@@ -281,7 +281,7 @@ public class WebLink_Inventroy
 		SetClearItem(WebLink_User.m_szToken, _type);
 	}
 
-	// _type "gold" or "crystal" (jewels)
+	// _type "gold", "crystal" (jewels) or "medal"
 	public bool SetCurrencyAdd(string _type, int _value)
 	{
 		return WebLink.Post("SetCurrencyAdd", "&type=" + _type + "&value=" + _value) != null;

@@ -77,11 +77,13 @@ public class WebLink_Making
 		{
 			return false;
 		}
-		// PlayCraftBTN counts a consumable or etc product itself; equipment and costumes come from the server's list
+		// PlayCraftBTN takes the materials and counts a consumable or etc product itself, then hands them on with
+		// WebLink_Stage.SetStageUpdateCounts; equipment and costumes come from the server's list
 		if (_type != WebLink_Inventroy.m_szTabName_Consumption && _type != WebLink_Inventroy.m_szTabName_Etc)
 		{
 			WebLink_Inventroy.Instance.SetInventory(node["inventory"]);
 		}
+		WebLink_Stage.KeepCounts();
 		return true;
 	}
 }

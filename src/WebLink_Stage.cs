@@ -56,6 +56,48 @@ public class WebLink_Stage
 		m_szStageUsed = string.Join(",", lst_UsedItem.ToArray());
 	}
 
+	// the counted items (etc, consumption, gathering, fish) as a craft's or dish's answer found them
+	private static int[][] s_iCountKept;
+
+	private static int[][] Counts()
+	{
+		WebLink_Inventroy inven = WebLink_Inventroy.Instance;
+		return new int[][] { inven.m_iItemEtc, inven.m_iItemUsed, inven.m_iItemGathering, inven.m_iItemFish };
+	}
+
+	public static void KeepCounts()
+	{
+		s_iCountKept = System.Array.ConvertAll(Counts(), _count => (int[])_count.Clone());
+	}
+
+	// what the caller took and counted itself since KeepCounts (materials, products) goes into the batch, sent now
+	public static void SetStageUpdateCounts()
+	{
+		if (s_iCountKept == null)
+		{
+			return;
+		}
+		string[] tabs = { WebLink_Inventroy.m_szTabName_Etc, WebLink_Inventroy.m_szTabName_Consumption, WebLink_Inventroy.m_szTabName_Gathering, WebLink_Inventroy.m_szTabName_Fish };
+		int[][] counts = Counts();
+		for (int t = 0; t < tabs.Length; t++)
+		{
+			for (int i = 0; i < counts[t].Length; i++)
+			{
+				int change = counts[t][i] - s_iCountKept[t][i];
+				if (change < 0)
+				{
+					SetStageUpdateUsed(tabs[t], i, -change);
+				}
+				else if (change > 0)
+				{
+					SetStageUpdateObtain(tabs[t], i, change);
+				}
+			}
+		}
+		s_iCountKept = null;
+		MyCharacter.m_myCharacter.CompulsionStageUpdate();
+	}
+
 	// sends the batch (exp, gold, dragon pieces, durability lost by weapon/shield/dress, items got and used, best fish) with the level reached
 	public void SetStageUpdate_Cou(int _exp, int _gold, int _dragon, int _durability_weapon, int _durability_shield, int _durability_dress, string _obtained, string _used, int _fish_length)
 	{
@@ -113,7 +155,8 @@ public class WebLink_Stage
 		}
 	}
 
-	// cooks _count of food _no (40 + recipe) at FoodManager's price; _exp is the cooking exp it gives
+	// cooks _count of food _no (40 + recipe) at FoodManager's price; _exp is the cooking exp it gives. FoodMakeBTN takes the
+	// materials and counts the dish itself, then hands them on with SetStageUpdateCounts
 	public bool SetCooking(string _tab, int _no, int _count, int _exp)
 	{
 		int price = FoodManager.m_iGetFoodMakePrice[_no - 40] * _count;
@@ -123,6 +166,7 @@ public class WebLink_Stage
 			return false;
 		}
 		m_iCookLevel = node["cook_level"].AsInt;
+		KeepCounts();
 		return true;
 	}
 }

@@ -61,7 +61,7 @@ public class WebLink_User
 		m_szToken = string.Empty;
 	}
 
-	// gold, jewels, medals from any answer that carries them
+	// gold, jewels, medals from any answer that carries them, and the HUD shows them
 	public void SetCurrency(JSONNode _node)
 	{
 		if (_node["gold"].Value != string.Empty)
@@ -75,6 +75,12 @@ public class WebLink_User
 		if (_node["medal"].Value != string.Empty)
 		{
 			Global.m_iCurrentMedal = _node["medal"].AsInt;
+		}
+		foreach (CommonInfo info in Object.FindObjectsOfType<CommonInfo>())
+		{
+			info.SetGold();
+			info.SetJewel();
+			info.SetMedal(0);
 		}
 	}
 

@@ -12,6 +12,19 @@ public class ArenaTests
 		return GameRun.Play(GameRun.NewDataDir(), Concat(Start, commands));
 	}
 
+	// a second start on the same data: the gold and medals the server kept
+	static void AssertKept(string data, int gold, int medal)
+	{
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold", "get Global.m_iCurrentMedal");
+		Assert.Equal(gold.ToString(), GameRun.Value(next, "Global.m_iCurrentGold"));
+		Assert.Equal(medal.ToString(), GameRun.Value(next, "Global.m_iCurrentMedal"));
+	}
+
+	static int Count(string output, string label)
+	{
+		return int.Parse(GameRun.Value(output, label).Substring(2).Replace(",", ""));
+	}
+
 	static string[] Concat(string[] a, string[] b)
 	{
 		string[] all = new string[a.Length + b.Length];
@@ -69,12 +82,13 @@ public class ArenaTests
 	[Fact]
 	public void J53_InfiniteBattleWavesSpeedGiveUpResultAndBackToTheVillage()
 	{
-		string output = Play("set myPlayer.m_iPlayerLevel 25", "send NpcManager SetNpc 38", "click InfiniteGoBTN Index=1", "wait 5",
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Concat(Start, new[] { "set myPlayer.m_iPlayerLevel 25", "send NpcManager SetNpc 38", "click InfiniteGoBTN Index=1", "wait 5",
 			"get Application.loadedLevelName", "get WebLink_ResetDaily.Instance._dailyInfo.infinite_battle_cnt", "wait 20",
 			"click IB_GameSpeedBTN", "get Time.timeScale", "click IB_GameSpeedBTN", "get Time.timeScale",
 			"click InfiniteExitBTN", "wait 4", "get InfiniteBattleManager.m_iEnemyGetIndex", "click IB_ResultManager",
 			"get IB_ResultManager.lbl_CurrentScore.text", "get IB_ResultManager.BEST_SCORE", "get WebLink_ResetDaily.Instance.m_iBestResult",
-			"click IB_ResultConfirm", "wait 5", "get Application.loadedLevelName");
+			"get IB_ResultManager.lbl_MedalCnt.text", "get IB_ResultManager.lbl_GoldCnt.text", "click IB_ResultConfirm", "wait 5", "get Application.loadedLevelName" }));
 		Assert.Contains("Application.loadedLevelName = InfiniteBattle\n", output);
 		Assert.Equal("2", GameRun.Value(output, "WebLink_ResetDaily.Instance._dailyInfo.infinite_battle_cnt"));
 		Assert.Contains("Time.timeScale = 1.9\n", output);
@@ -86,23 +100,29 @@ public class ArenaTests
 		Assert.Equal(stage.ToString(), GameRun.Value(output, "WebLink_ResetDaily.Instance.m_iBestResult"));
 		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.DoesNotContain("Exception", output);
+		int medal = Count(output, "IB_ResultManager.lbl_MedalCnt.text");
+		Assert.Equal((int)System.Math.Round(System.Math.Pow(stage, 1.13)), medal);
+		AssertKept(data, 1000 + Count(output, "IB_ResultManager.lbl_GoldCnt.text"), medal);
 	}
 
 	[Fact]
 	public void J54_AttackAttackScoresForTwentySecondsThenResultAndBack()
 	{
 		// the dummy's hits come through trigger contact of scene geometry that is missing: the score they add is set
-		string output = Play("set myPlayer.m_iPlayerLevel 25", "send NpcManager SetNpc 67", "click AttackAttackEnter Index=1", "wait 5",
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Concat(Start, new[] { "set myPlayer.m_iPlayerLevel 25", "send NpcManager SetNpc 67", "click AttackAttackEnter Index=1", "wait 5",
 			"get Application.loadedLevelName", "wait 4", "get AttackAttack.m_bGameStart", "set AttackAttack.m_iAttackMaxScore 500", "wait 20",
-			"get AttackAttack.m_bGameStart", "click AttackAttackResult", "get AttackAttackResult.lbl_MedalCnt.text",
-			"get WebLink_ResetDaily.Instance.m_iBestResult", "click AttackAttackResultConfirm", "wait 5", "get Application.loadedLevelName");
+			"get AttackAttack.m_bGameStart", "click AttackAttackResult", "get AttackAttackResult.lbl_MedalCnt.text", "get AttackAttackResult.lbl_CoinCnt.text",
+			"get WebLink_ResetDaily.Instance.m_iBestResult", "click AttackAttackResultConfirm", "wait 5", "get Application.loadedLevelName" }));
 		Assert.Contains("Application.loadedLevelName = AttackAttack\n", output);
 		Assert.Contains("AttackAttack.m_bGameStart = True\n", output);
 		Assert.Equal("False", GameRun.Value(output, "AttackAttack.m_bGameStart"));
 		Assert.Equal("x 8", GameRun.Value(output, "AttackAttackResult.lbl_MedalCnt.text"));
+		Assert.Equal("x 398", GameRun.Value(output, "AttackAttackResult.lbl_CoinCnt.text"));		// 50^0.53 * 50
 		Assert.Equal("500", GameRun.Value(output, "WebLink_ResetDaily.Instance.m_iBestResult"));
 		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.DoesNotContain("Exception", output);
+		AssertKept(data, 1398, 8);
 	}
 
 	[Fact]
@@ -134,11 +154,12 @@ public class ArenaTests
 	[Fact]
 	public void J55_MiniGame01WavesThenResultRewardAndBackToTheField()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), "send IntroManager GuestLogin", "set Global.SAVE_MAP_INDEX 101", "click GameStart", "wait 10",
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, "send IntroManager GuestLogin", "set Global.SAVE_MAP_INDEX 101", "click GameStart", "wait 10",
 			"click MiniGame01GoBTN Index=1", "wait 5", "get Application.loadedLevelName", "wait 20", "get EnemyMake_MINI01.m_iEnemyWaveCount",
 			"get MiniGame01.m_iPlayerHeart", "get Global.m_iCurrentGold", "click MiniGame01Exit", "wait 4", "click MiniGameResult01",
-			"get MiniGameResult01.lbl_CoinCnt.text", "get WebLink_ResetDaily.Instance.m_iBestResult", "get Global.m_iCurrentGold",
-			"click MiniGame01ResultConfirm", "wait 5", "get Application.loadedLevelName");
+			"get MiniGameResult01.lbl_CoinCnt.text", "get MiniGameResult01.lbl_MedalCnt.text", "get WebLink_ResetDaily.Instance.m_iBestResult", "get Global.m_iCurrentGold",
+			"click MiniGame01ResultConfirm", "wait 5", "get Application.loadedLevelName", "get Global.m_iCurrentGold");
 		Assert.Contains("Application.loadedLevelName = MiniGame01\n", output);
 		int waves = int.Parse(GameRun.Value(output, "EnemyMake_MINI01.m_iEnemyWaveCount"));
 		Assert.True(waves >= 4, "waves: " + waves);
@@ -149,17 +170,21 @@ public class ArenaTests
 		Assert.Equal((1000 + coins).ToString(), GameRun.Value(output, "Global.m_iCurrentGold"));
 		Assert.Equal("Field01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.DoesNotContain("Exception", output);
+		int medal = Count(output, "MiniGameResult01.lbl_MedalCnt.text");
+		Assert.Equal((int)System.Math.Round(System.Math.Pow(waves - 1, 0.92)), medal);
+		AssertKept(data, 1000 + coins, medal);
 	}
 
 	[Fact]
 	public void J56_MiniGame02RunsMetresChangesLanesThenResultRewardAndBackToTheField()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), "send IntroManager GuestLogin", "set Global.SAVE_MAP_INDEX 102", "click GameStart", "wait 10",
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, "send IntroManager GuestLogin", "set Global.SAVE_MAP_INDEX 102", "click GameStart", "wait 10",
 			"click MiniGame02GoBTN Index=1", "wait 5", "get Application.loadedLevelName", "send Mini02MoveBTN MoveEnable",
 			"click Mini02MoveBTN index=2", "get Mini02MoveBTN.iMoveStep", "click Mini02MoveBTN index=1", "click Mini02MoveBTN index=1", "click Mini02MoveBTN index=1",
 			"get Mini02MoveBTN.iMoveStep", "wait 20", "get MiniGame02.m_iStageCurrentScore", "click MiniGame01Exit", "wait 4", "click MiniGameResult02",
-			"get MiniGameResult02.lbl_BestScore.text", "get WebLink_ResetDaily.Instance.m_iBestResult", "click MiniGame02ResultConfirm", "wait 5",
-			"get Application.loadedLevelName");
+			"get MiniGameResult02.lbl_BestScore.text", "get WebLink_ResetDaily.Instance.m_iBestResult", "get MiniGameResult02.lbl_CoinCnt.text",
+			"get MiniGameResult02.lbl_MedalCnt.text", "click MiniGame02ResultConfirm", "wait 5", "get Application.loadedLevelName");
 		Assert.Contains("Application.loadedLevelName = MiniGame02\n", output);
 		Assert.Contains("Mini02MoveBTN.iMoveStep = 2\n", output);
 		Assert.Equal("0", GameRun.Value(output, "Mini02MoveBTN.iMoveStep"));
@@ -169,5 +194,8 @@ public class ArenaTests
 		Assert.Equal(metres + " M", GameRun.Value(output, "MiniGameResult02.lbl_BestScore.text"));
 		Assert.Equal("Field02", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.DoesNotContain("Exception", output);
+		int coins = (int)System.Math.Round(System.Math.Pow(int.Parse(metres) * 0.55, 0.92) * 40);
+		Assert.Equal(coins, Count(output, "MiniGameResult02.lbl_CoinCnt.text"));
+		AssertKept(data, 1000 + coins, Count(output, "MiniGameResult02.lbl_MedalCnt.text"));
 	}
 }

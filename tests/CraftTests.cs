@@ -37,26 +37,37 @@ public class CraftTests
 	[Fact]
 	public void J32_J34_J35_CutTreesThenExchangeAndSellTheWood()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), Join(Field("Tree"),
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Join(Field("Tree"),
 			new[] { "key Z", "wait 1", "get CollectGauge.m_bCollectReadyState", "click CollectBTN", "get CollectGauge.m_bCollectState", "wait 6",
 				"get WebLink_Inventroy.Instance.m_iItemGathering[51]", "get WebLink_User.Instance._playerInfo.tree_exp", "get myPlayer.m_iPlayerCurrentFatigue" },
 			Gather, Gather,
 			new[] { "click UI_TreeChangeBTN Index=2", "get GlobalToast.Instance.lbl_Toast.text", "get WebLink_Inventroy.Instance.m_iItemGathering[52]",
 				"get Global.m_iCurrentGold", "wait 8",
 				"click UI_TreeSell_List_Btn Index=1 icollectType=1", "click UI_Collect_Sell_BTN SellCount=10",
-				"get WebLink_Inventroy.Instance.m_iItemGathering[51]", "get Global.m_iCurrentGold" }));
+				"get WebLink_Inventroy.Instance.m_iItemGathering[51]", "get Global.m_iCurrentGold",
+				"click UI_TreeSell_List_Btn Index=2 icollectType=1", "click UI_Collect_Sell_BTN SellCount=1", "get WebLink_Inventroy.Instance.m_iItemGathering[52]",
+				"get Global.m_iCurrentGold" }));
 		Assert.Equal("True", GameRun.Value(output, "CollectGauge.m_bCollectReadyState"));
 		Assert.Equal("True", GameRun.Value(output, "CollectGauge.m_bCollectState"));
 		Assert.Contains("WebLink_Inventroy.Instance.m_iItemGathering[51] = 1\n", output);
 		Assert.Equal("5", GameRun.Value(output, "WebLink_User.Instance._playerInfo.tree_exp"));
 		Assert.Contains("myPlayer.m_iPlayerCurrentFatigue = 14\n", output);
-		// three logs: two exchanged for one of the next grade at 45 gold, the third sold (10 asked, 1 held) for 61; the exchange is local, so the
-		// server's gold (1000 + 61) comes back with the sale
+		// three logs: two exchanged for one of the next grade at 45 gold, the third sold (10 asked, 1 held) for 61, then the exchanged one
 		Assert.StartsWith("[MESSEGE 111]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[52]"));
+		Assert.Contains("WebLink_Inventroy.Instance.m_iItemGathering[52] = 1\n", output);
 		Assert.Contains("Global.m_iCurrentGold = 955\n", output);
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[51]"));
-		Assert.Equal("1061", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Contains("Global.m_iCurrentGold = 1016\n", output);
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[52]"));
+		string gold = GameRun.Value(output, "Global.m_iCurrentGold");
+		Assert.True(int.Parse(gold) > 1016, gold);
+
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance.m_iItemGathering[51]",
+			"get WebLink_Inventroy.Instance.m_iItemGathering[52]");
+		Assert.Equal(gold, GameRun.Value(next, "Global.m_iCurrentGold"));
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemGathering[51]"));
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemGathering[52]"));
 	}
 
 	[Fact]
@@ -121,7 +132,8 @@ public class CraftTests
 	[Fact]
 	public void J29_CookFoodFromBoughtMaterials()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), Start.Concat(new[] {
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Start.Concat(new[] {
 			"click FoodMakeBTN Index=1 makeCount=1", "get GlobalToast.Instance.lbl_Toast.text",
 			"click FoodMatBuyBTN Index=1 g_BuyCountPopup=FoodMatBuyBTN/_invenBuyPopup", "send FoodMatBuyBTN/_invenBuyPopup ValueUp", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm",
 			"click FoodMatBuyBTN Index=2", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm", "get Global.m_iCurrentGold",
@@ -136,6 +148,10 @@ public class CraftTests
 		Assert.Equal((gold - 30).ToString(), GameRun.Value(output, "Global.m_iCurrentGold"));
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Mission.Instance.m_iStackMissionInfo_Value[7]"));
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Mission.Instance.m_iDailyMissionInfo_Value[5]"));
+
+		string[] kept = { "WebLink_Inventroy.Instance.m_iItemEtc[1]", "WebLink_Inventroy.Instance.m_iItemEtc[133]", "WebLink_Inventroy.Instance.m_iItemUsed[41]", "Global.m_iCurrentGold" };
+		string next = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kept.Select(k => "get " + k)).ToArray());
+		Assert.All(kept, k => Assert.Equal(GameRun.Value(output, k), GameRun.Value(next, k)));
 	}
 
 	[Fact]
@@ -171,7 +187,8 @@ public class CraftTests
 	[Fact]
 	public void J27_J28_CraftAWeaponAConsumableAndAnEtcItemFromMaterialsBoughtWithJewels()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), Join(CraftStart, GoldPack,
+		string data = GameRun.NewDataDir();
+		string output = GameRun.Play(data, Join(CraftStart, GoldPack,
 			new[] { "click PlayCraftBTN", "get GlobalToast.Instance.lbl_Toast.text", "get WebLink_Inventroy.Instance.m_iWeaponTotalCount" },
 			Recipe(1, "CraftWeaponList", "CraftWeaponLstBTN", 1, 1),
 			new[] { "get WebLink_Making.Instance.m_iListTotalCount", "get MatNoticePopup.lbl_ItemName.text", "get MatNoticePopup.lbl_ItemRemainCnt.text", "get MatNoticePopup.lbl_MatBuyPrice.text",
@@ -202,6 +219,12 @@ public class CraftTests
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[122]"));
 		Assert.Equal("1100", GameRun.Value(output, "Global.m_iCurrentGold"));		// 1000 + 2000 - 1000 - 200 - 700
 		Assert.Equal("10", GameRun.Value(output, "Global.m_iCurrentJewel"));		// 50 - 10 - 9 - 6 - 2 - 4 - 9
+
+		string[] kept = { "Global.m_iCurrentGold", "Global.m_iCurrentJewel", "WebLink_Inventroy.Instance.m_iWeaponTotalCount", "WebLink_Inventroy.Instance.m_iItemEtc[125]",
+			"WebLink_Inventroy.Instance.m_iItemGathering[1]", "WebLink_Inventroy.Instance.m_iItemEtc[131]", "WebLink_Inventroy.Instance.m_iItemUsed[1]",
+			"WebLink_Inventroy.Instance.m_iItemEtc[121]", "WebLink_Inventroy.Instance.m_iItemEtc[122]" };
+		string next = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kept.Select(k => "get " + k)).ToArray());
+		Assert.All(kept, k => Assert.Equal(GameRun.Value(output, k), GameRun.Value(next, k)));
 	}
 
 	static string[] Talk(int _npc)
@@ -238,20 +261,27 @@ public class CraftTests
 		Assert.Equal("4", GameRun.Value(output, "Global.m_iCurrentJewel"));		// 50 - 10 - 18 - 18; 9 more are too many
 	}
 
-	// a costume takes 25 + 30 materials, more than a new player's jewels buy: the gathered materials are typed
+	// a costume takes 25 + 30 materials, more than a new player's jewels buy: the gathered materials, and those of five arrows
+	// (2 + 2), are given on the server; a craft of arrows counts five
 	[Fact]
-	public void J27_CraftACostumeOnceOnly()
+	public void J27_CraftACostumeOnceOnlyAndFiveArrows()
 	{
-		string output = GameRun.Play(GameRun.NewDataDir(), Join(CraftStart, new[] { "click MainShopBuyPopup Index=22", "click MainShopBuyBTN" },
-			Recipe(3, "CraftCostumeList", "CraftCostumeLstBTN", 53),
-			new[] { "set WebLink_Inventroy.Instance.m_iItemEtc[121] 25", "set WebLink_Inventroy.Instance.m_iItemGathering[52] 30", "click PlayCraftBTN", Toast,
-				"get WebLink_Inventroy.Instance.m_iCostume[53]", "get WebLink_Inventroy.Instance.m_iItemEtc[121]", "get WebLink_Inventroy.Instance.m_iItemGathering[52]",
-				"get Global.m_iCurrentGold", "click PlayCraftBTN", Toast }));
+		string data = GameRun.NewDataDir();
+		Account account = GameRun.NewGuest(data);
+		account.AddItem(Account.TAB_ETC, 121, 25);
+		account.AddItem(Account.TAB_GATHERING, 52, 32);
+		account.AddItem(Account.TAB_ETC, 12, 2);
+		string[] kept = { "WebLink_Inventroy.Instance.m_iCostume[53]", "WebLink_Inventroy.Instance.m_iItemEtc[121]", "WebLink_Inventroy.Instance.m_iItemGathering[52]",
+			"WebLink_Inventroy.Instance.m_iItemEtc[12]", "WebLink_Inventroy.Instance.m_iItemUsed[24]", "Global.m_iCurrentGold" };
+		string output = GameRun.Play(data, Join(CraftStart.Skip(1).ToArray(), new[] { "click MainShopBuyPopup Index=22", "click MainShopBuyBTN" },
+			Recipe(3, "CraftCostumeList", "CraftCostumeLstBTN", 53), new[] { "click PlayCraftBTN", Toast },
+			Recipe(4, "CraftUsedList", "CraftUsedLstBTN", 24), new[] { "click PlayCraftBTN" }, kept.Select(k => "get " + k).ToArray(),
+			Recipe(3, "CraftCostumeList", "CraftCostumeLstBTN", 53), new[] { "click PlayCraftBTN", Toast }));
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [ITEM 80053] [MESSEGE 118]\n", output);
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iCostume[53]"));
-		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[121]"));
-		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[52]"));
-		Assert.Equal("7000", GameRun.Value(output, "Global.m_iCurrentGold"));		// 1000 + 13000 - 7000
+		Assert.Equal(new[] { "1", "0", "0", "0", "5", "6800" }, kept.Select(k => GameRun.Value(output, k)));		// 1000 + 13000 - 7000 - 200
 		Assert.Equal("[MESSEGE 117]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
+
+		string next = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kept.Select(k => "get " + k)).ToArray());
+		Assert.Equal(new[] { "1", "0", "0", "0", "5", "6800" }, kept.Select(k => GameRun.Value(next, k)));
 	}
 }

@@ -190,15 +190,21 @@ public class QuestTests
 	[Fact]
 	public void J45_J46_StackMissionStepAndTheTreasureBoxOfTheMissionGauge()
 	{
-		string output = Play(null, "get UIStackMission.g_MissionRewardCollider[0].activeSelf", "send UIStackMission SetMission01 100",
+		string data = GameRun.NewDataDir();
+		string output = PlayIn(data, null, "get UIStackMission.g_MissionRewardCollider[0].activeSelf", "send UIStackMission SetMission01 100",
 			"get UIStackMission.g_MissionRewardCollider[0].activeSelf", "get MyCharacter.m_myCharacter.g_MissionStackNewImage.activeSelf",
 			"click UIMissionTopGauge", "set UIMissionTopGauge._treasureBox.gameObject.tag ITEM", "get UIMissionTopGauge._treasureBox.gameObject.BoxCollider",
-			"set UIMissionTopGauge._treasureBox.transform.position (5,0,10)", "touch 1140 360", "get WebLink_Inventroy.Instance.m_iItemEtc[140]", "look");
+			"set UIMissionTopGauge._treasureBox.transform.position (5,0,10)", "touch 1140 360", "get WebLink_Mission.Instance.m_szBoxItemName", "look");
 		Assert.Contains("UIStackMission.g_MissionRewardCollider[0].activeSelf = True", output);
 		Assert.Equal("False", GameRun.Value(output, "UIStackMission.g_MissionRewardCollider[0].activeSelf"));
 		Assert.Equal("True", GameRun.Value(output, "MyCharacter.m_myCharacter.g_MissionStackNewImage.activeSelf"));
 		Assert.Contains("UIMissionTopGauge/lbl_TopGaugeValue: 0 / 1000", output);
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[140]"));
+		// the box's item ("tab:no:count", drawn by the server) is in the bag at the next start
+		string[] item = GameRun.Value(output, "WebLink_Mission.Instance.m_szBoxItemName").Split(':');
+		string have = "WebLink_Inventroy.Instance." + new System.Collections.Generic.Dictionary<string, string> { ["etc"] = "m_iItemEtc", ["consumption"] = "m_iItemUsed",
+			["gathering"] = "m_iItemGathering", ["fish"] = "m_iItemFish" }[item[0]] + "[" + item[1] + "]";
+		Assert.Contains(" x" + item[2] + "\n", output);
+		Assert.Equal(item[2], GameRun.Value(GameRun.Play(data, "click GameStart", "wait 10", "get " + have), have));
 	}
 
 	[Fact]
@@ -240,10 +246,20 @@ public class QuestTests
 	[Fact]
 	public void J50_J51_APresentGivesGoldAndAMiniGameScoreRanks()
 	{
-		string output = Play(null, "click UIPresent presentIndex=2", "click UIPresentPopup", "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel",
-			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look");
-		Assert.True(int.Parse(GameRun.Value(output, "Global.m_iCurrentGold")) > 1000 || int.Parse(GameRun.Value(output, "Global.m_iCurrentJewel")) > 50);
+		// four presents (the next ones as their popup opens again): gold, jewels or items, all kept at the next start
+		string data = GameRun.NewDataDir();
+		string[] kept = { "Global.m_iCurrentGold", "Global.m_iCurrentJewel", "WebLink_Inventroy.Instance.m_iItemUsed[1]", "WebLink_Inventroy.Instance.m_iItemEtc[141]",
+			"WebLink_Inventroy.Instance.m_iItemEtc[140]", "WebLink_Inventroy.Instance.m_iItemUsed[31]" };
+		string output = PlayIn(data, null, new[] { "click UIPresent presentIndex=2", "click UIPresentPopup", "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel",
+			"send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable" }.Concat(kept.Select(k => "get " + k)).Concat(new[] {
+			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look" }).ToArray());
+		Assert.True(int.Parse(output.Split("Global.m_iCurrentGold = ")[1].Split('\n')[0]) > 1000 || int.Parse(output.Split("Global.m_iCurrentJewel = ")[1].Split('\n')[0]) > 50);
 		Assert.Contains("UIRankManager/lbl_myScore: `FFD700`5`FFFFFF`", output);
 		Assert.DoesNotContain("UIRankManager/lbl_myRank: [UITEXT 340] : 0\n", output);
+
+		// the mini game's result pays too (5 waves: 4 medals, 176 gold)
+		string next = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kept.Select(k => "get " + k)).ToArray());
+		Assert.Equal((int.Parse(GameRun.Value(output, kept[0])) + 176).ToString(), GameRun.Value(next, kept[0]));
+		Assert.All(kept.Skip(1), k => Assert.Equal(GameRun.Value(output, k), GameRun.Value(next, k)));
 	}
 }

@@ -314,6 +314,7 @@ public class RoomAndProgressTests
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Character.Instance.m_iAtlasFishState_Reward[3]"));
 		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
 		Assert.Contains(3, account.m_setFishReward);
+		Assert.Equal("1500", GameRun.Value(Again(data, "click UI_AtlasFishList", "get Global.m_iCurrentGold"), "Global.m_iCurrentGold"));
 	}
 
 	[Fact]

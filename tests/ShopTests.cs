@@ -39,11 +39,15 @@ public class ShopTests
 	public void J11_MainShopBuysGoldAndConsumablesWithJewelsAndCashItemsAreNotPaid()
 	{
 		string output = Play(GameRun.NewDataDir(),
-			"click MainShopBuyPopup Index=21", "click MainShopBuyBTN", "get Global.m_iCurrentJewel", "get Global.m_iCurrentGold", T,
+			"click MainShopBuyPopup Index=21", "click MainShopBuyBTN", "get Global.m_iCurrentJewel", "get Global.m_iCurrentGold", T, "look",
 			"click MainShopBuyPopup Index=32", "click MainShopBuyBTN", "get WebLink_Inventroy.Instance.m_iItemUsed[32]",
 			"click MainShopBuyPopup Index=11", "click MainShopBuyBTN", "click MainShopBuyPopup Index=3", "click MainShopBuyBTN",
 			"get Global.m_iCurrentJewel", "click MainShopBuyPopup Index=137", "click MainShopBuyBTN", T, "get WebLink_Inventroy.Instance.m_iItemEtc[137]");
 		Assert.Equal("3000", GameRun.Value(output, "Global.m_iCurrentGold"));
+		// the HUD shows the answer's gold and jewels
+		Assert.Contains("/lbl_Gold: 3,000\n", output);
+		Assert.Contains("/lbl_Jewel: 40\n", output);
+		Assert.DoesNotContain("/lbl_Gold: 1,000\n", output);
 		Assert.Equal(new[] { "[MESSEGE 210]", "[MESSEGE 90]" }, Toasts(output));
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[32]"));
 		// 50 - 10 - 15: the cash items (jewels 11, package 3) are asked for, not paid, and nothing comes

@@ -110,14 +110,8 @@ public partial class GameServer
 	private JsonObject SetCurrencyAdd(Account _account, Dictionary<string, string> _param)
 	{
 		int value = Math.Max(0, GetInt(_param, "value"));
-		if (GetString(_param, "type") == "gold")
-		{
-			_account.m_iGold += value;
-		}
-		else
-		{
-			_account.m_iJewel += value;
-		}
+		string type = GetString(_param, "type");
+		_account.AddCurrency((type == "gold" || type == "medal") ? type : "crystal", value, new JsonObject());
 		return Answer(_account);
 	}
 

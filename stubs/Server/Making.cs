@@ -48,7 +48,8 @@ public partial class GameServer
 		return answer;
 	}
 
-	// the price in gold; equipment comes whole (durability as sent), other items are counted
+	// the price in gold; equipment comes whole (durability as sent), a costume is counted; the client counts a consumable
+	// or etc product and the materials itself and hands them on in a stage batch
 	private JsonObject SetCraft(Account _account, Dictionary<string, string> _param)
 	{
 		string type = GetString(_param, "type");
@@ -66,7 +67,7 @@ public partial class GameServer
 				_account.AddEquip(type, no, GetInt(_param, "durability"));
 			}
 		}
-		else
+		else if (type != Account.TAB_CONSUMPTION && type != Account.TAB_ETC)
 		{
 			_account.AddItem(type, no, count);
 		}

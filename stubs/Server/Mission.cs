@@ -48,8 +48,8 @@ public partial class GameServer
 
 	private static readonly int[] s_iMissionRewardMedal = { 50, 80, 110, 140, 170, 200, 230, 260, 290, 320 };
 
-	// the treasure box of the mission gauge holds one upgrade stone
-	private const string MISSION_BOX_ITEM = "etc:140:1";
+	// the treasure box of the mission gauge holds one of these, all alike likely (items TresureBox shows)
+	private static readonly string[] s_szMissionBoxItem = { "etc:140:1", "etc:141:1", "etc:136:1", "consumption:1:3", "consumption:31:2", "gathering:52:2" };
 
 	public static JsonArray ToArray(int[] _values)
 	{
@@ -95,7 +95,7 @@ public partial class GameServer
 			["stack_step"] = ToArray(_account.m_iStackMissionStep),
 			["point_reward"] = ToArray(_account.m_iCumulativePointReward),
 			["stack_point"] = _account.m_iStackMissionPoint,
-			["box_item"] = MISSION_BOX_ITEM
+			["box_item"] = s_szMissionBoxItem[s_random.Next(s_szMissionBoxItem.Length)]
 		};
 	}
 

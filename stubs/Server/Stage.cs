@@ -93,7 +93,8 @@ public partial class GameServer
 		return answer;
 	}
 
-	// cooking level table, as FoodManager.GetFoodLevelTable: level L needs L^1.6 + 2 exp
+	// cooking level table, as FoodManager.GetFoodLevelTable: level L needs L^1.6 + 2 exp; the dish and its materials come
+	// in a stage batch
 	private JsonObject SetCooking(Account _account, Dictionary<string, string> _param)
 	{
 		string error = Spend(_account, "gold", GetInt(_param, "price"));
@@ -101,7 +102,6 @@ public partial class GameServer
 		{
 			return Error(error);
 		}
-		_account.AddItem(GetString(_param, "tab"), GetInt(_param, "no"), Math.Max(0, GetInt(_param, "count")));
 		_account.m_iCookExp += Math.Max(0, GetInt(_param, "exp"));
 		while (_account.m_iCookExp >= (int)Math.Pow(_account.m_iCookLevel, 1.6) + 2)
 		{
