@@ -1,7 +1,7 @@
 /*
  * Fills in the results screen when it is shown. The score is
  * InfiniteBattleManager.m_iEnemyGetIndex minus one, because that index already points past the
- * last enemy spawned. It updates the stored best score, bumps mission and daily counters, pays and shows
+ * last enemy spawned. It updates the stored best score, bumps mission and daily counters and shows
  * the rewards, then reveals the medal and gold icons in turn.
  */
 using UnityEngine;
