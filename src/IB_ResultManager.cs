@@ -61,6 +61,8 @@ public class IB_ResultManager : MonoBehaviour {
 
         lbl_MedalCnt.text = "x " + Mathf.Round( fMedalBonus );
         lbl_GoldCnt.text = "x " + Utility.SetComma( (int)Mathf.Round( fGoldBonus ) );
+        _commonInfo.SetMedal( (int)Mathf.Round( fMedalBonus ) );
+        _commonInfo.SetGold( (int)Mathf.Round( fGoldBonus ) );
 
         StartCoroutine( delayRewardDir() );
 
