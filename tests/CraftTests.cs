@@ -7,7 +7,7 @@ public class CraftTests
 	static readonly string[] Start = { "send IntroManager GuestLogin", "click GameStart", "wait 10" };
 
 	// what the scene data would hold: a tree (kind 1) or rock standing in the field, the gauge window, the player's
-	// axe or pickax and body
+	// axe or pickax
 	static string[] Field(string _kind)
 	{
 		string manager = _kind == "Tree" ? "TreeManager TreeCount=1" : "RockManager RockCount=1";
@@ -22,7 +22,6 @@ public class CraftTests
 			"set MyCharacter.m_myCharacter.g_UICollect_" + _kind.ToUpper() + " CollectGauge",
 			"set MyCharacter.m_myCharacter._myPlayer.colliderWeapon.gameObject.tag " + (_kind == "Tree" ? "Axe" : "Pickax"),
 			"set MyCharacter.m_myCharacter._myPlayer.colliderWeapon.isTrigger true",
-			"set MyCharacter.m_myCharacter._rigidbody myPlayer",
 			"click " + _kind + "CollectBTN" }).ToArray();
 	}
 

@@ -25,9 +25,10 @@ public class QuestTests
 	public void J36_DoubleTapOnAnNpcOpensItsTalkButNotFromTooFarAway()
 	{
 		string[] doubleTap = { "set Time.timeScale 0", "touch 1140 360", "touch 1140 360", "set Time.timeScale 1" };
+		// the NPC stands 30 m from the spawn point (0,0,0); the player walks to 3 m beside it
 		string output = Play(null, new[] { "click NpcInfo Index=1", "set NpcInfo.gameObject.tag NPC", "get NpcInfo.gameObject.BoxCollider",
 			"set NpcInfo.transform.position (5,0,30)" }.Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "look",
-			"set NpcInfo.transform.position (5,0,10)" }).Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "get NpcManager.m_iCurrentSelectIndex" }).ToArray());
+			"set MyCharacter.m_myCharacter.transform.position (8,0,30)" }).Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "get NpcManager.m_iCurrentSelectIndex" }).ToArray());
 		Assert.Equal("False", output.Split("NpcManager.m_bTalkState = ")[1].Split('\n')[0]);
 		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 99]", output);
 		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));

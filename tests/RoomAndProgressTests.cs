@@ -342,12 +342,15 @@ public class RoomAndProgressTests
 	{
 		string output = Play("get VillageManager01._tutorialManager.g_StartTutirlal.activeSelf", "click StartTutorialBTn Index=1", "click StartTutorialBTn Index=2",
 			"click StartTutorialBTn Index=3", "click StartTutorialBTn Index=4", "get TutorialManager.STARTTUTO_FLAG", "get NpcManager.m_bTalkState",
-			"set navi_BTN.i_navi_index 2", "click navi_BTN", "get navi_BTN._tut_navi.trs_target.name", "get navi_BTN.obj_navi.activeSelf",
+			"set VillageManager01.t_npc[2].position (20,0,0)", "set navi_BTN.i_navi_index 2", "click navi_BTN", "get navi_BTN._tut_navi.trs_target",
+			"get navi_BTN._tut_navi.trs_navi.eulerAngles", "get navi_BTN.obj_navi.activeSelf",
 			"click QuestTutorialBTN Index=1", "get QuestTutorialBTN.g_Tutorial[0].activeSelf", "send UIManager ReviewDelay", "wait 4", "get UIManager.REVIEW_CHK");
 		Assert.Equal("True", GameRun.Value(output, "VillageManager01._tutorialManager.g_StartTutirlal.activeSelf"));
 		Assert.Equal("1", GameRun.Value(output, "TutorialManager.STARTTUTO_FLAG"));
 		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
-		Assert.Equal("t_temp_Npc_2", GameRun.Value(output, "navi_BTN._tut_navi.trs_target.name"));
+		// the village's NPC 2 (scene data: 20 m east of the player at the spawn point), which the manager handed to the player
+		Assert.Equal("VillageManager01/t_npc_2 (Transform)", GameRun.Value(output, "navi_BTN._tut_navi.trs_target"));
+		Assert.Equal("(0.0, 90.0, 0.0)", GameRun.Value(output, "navi_BTN._tut_navi.trs_navi.eulerAngles"));
 		Assert.Equal("True", GameRun.Value(output, "navi_BTN.obj_navi.activeSelf"));
 		Assert.Equal("False", GameRun.Value(output, "QuestTutorialBTN.g_Tutorial[0].activeSelf"));
 		Assert.Equal("1", GameRun.Value(output, "UIManager.REVIEW_CHK"));

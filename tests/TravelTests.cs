@@ -215,4 +215,42 @@ public class TravelTests
 		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.Equal("198", GameRun.Value(output, "myPlayer.fCurrentHP"));
 	}
+
+	[Fact]
+	public void EveryMapHasOnePlayerTheOneItsManagerMadeFromThePrefab()
+	{
+		string[] check = { "get MyCharacter.m_myCharacter", "get MyCharacter.m_myCharacter._myPlayer", "look" };
+		string output = Play(new string[][] { check,
+			new[] { "click GateCollider Index=21", "send GateCollider SetGate", "wait 5" }, check,
+			new[] { "click myRoomExitBTN", "wait 5", "click BallRoomEnter", "wait 5" }, check,
+			new[] { "click BallRoomExit", "wait 5", "set myPlayer.m_iPlayerLevel 25", "send NpcManager SetNpc 67", "click AttackAttackEnter Index=1", "wait 5" }, check,
+			new[] { "click MiniGame01Exit", "wait 4", "click AttackAttackResultConfirm", "wait 5", "click GateCollider Index=2", "send GateCollider SetGate", "wait 5" }, check,
+			new[] { "click GateCollider Index=101", "send GateCollider SetGate", "wait 5" }, check,
+			new[] { "click MiniGame01GoBTN Index=1", "wait 5" }, check,
+			new[] { "click MiniGame01Exit", "wait 4", "click MiniGameResult01", "click MiniGame01ResultConfirm", "wait 5", "click MiniGame02GoBTN Index=1", "wait 5" }, check
+		}.SelectMany(c => c).ToArray());
+		string[] lines = output.Split('\n');
+		Assert.Equal(new[] { "Village01", "MyRoom", "BallRoom", "AttackAttack", "VillageIce", "Field01", "MiniGame01", "MiniGame02" },
+			lines.Where(l => l.StartsWith("scene: ")).Select(l => l.Substring(7)));
+		Assert.Equal(Enumerable.Repeat("MyCharacter.m_myCharacter = g_SceneSave(Clone)/Player (MyCharacter)", 8), lines.Where(l => l.StartsWith("MyCharacter.m_myCharacter = ")));
+		Assert.Equal(Enumerable.Repeat("MyCharacter.m_myCharacter._myPlayer = g_SceneSave(Clone)/Player (myPlayer)", 8), lines.Where(l => l.StartsWith("MyCharacter.m_myCharacter._myPlayer = ")));
+		Assert.Equal(8, lines.Count(l => l.StartsWith("g_SceneSave(Clone)/Player/lbl_HpText: ")));
+		Assert.Equal(8, lines.Count(l => l.Contains("/lbl_HpText: ")));
+	}
+
+	[Fact]
+	public void J07_OnlyTheBossThePlayerMeetsFights()
+	{
+		// the boss's index and where it stands are prefab and scene data: typed
+		string output = GameRun.Play(GameRun.NewDataDir(), "send IntroManager GuestLogin", "set Global.SAVE_MAP_INDEX 173", "click GameStart", "wait 10",
+			"get MyCharacter.m_myCharacter.transform.position", "wait 60", "get myPlayer.fCurrentHP", "get myPlayer._playerState",
+			"click GateCollider Index=183", "send GateCollider SetGate", "wait 0.2", "set MyCharacter.m_myCharacter.transform.position (300,0,303)",
+			"set BossAI.BossIndex 1", "set FieldManager83.g_Boss.transform.position (300,0,300)", "wait 5",
+			"get Application.loadedLevelName", "get BossAI.bTargetFollowState", "get myPlayer.fCurrentHP");
+		Assert.Equal("(251.0, 0.0, -71.7)", GameRun.Value(output, "MyCharacter.m_myCharacter.transform.position"));
+		Assert.Contains("myPlayer.fCurrentHP = 198\nmyPlayer._playerState = IDLE\n", output);
+		Assert.Equal("Field83", GameRun.Value(output, "Application.loadedLevelName"));
+		Assert.Equal("True", GameRun.Value(output, "BossAI.bTargetFollowState"));
+		Assert.True(float.Parse(GameRun.Value(output, "myPlayer.fCurrentHP")) < 198);
+	}
 }

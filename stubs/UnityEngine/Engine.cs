@@ -6,10 +6,14 @@
 // AddComponent gets a game component (a class of the game's assembly), each serialized field it leaves null
 // (public non-static, not [NonSerialized], or [SerializeField]) is filled:
 //  - GameObject / Transform: a new blank child named after the field; it starts ACTIVE (simplest rule);
-//  - an engine/NGUI component: a blank child holding a new one (Collider: BoxCollider);
+//  - an engine/NGUI component: a blank child holding a new one (Collider: BoxCollider); a Rigidbody: the owner's
+//    own body where its object has one;
 //  - a game component: the scene's existing instance (active or not), else a new one on a blank child;
-//    but a class that the scene list places (another scene's manager) stays null outside its scene; a scene
-//    object gets these as it wakes, in the list's order (after the map's manager made the player from its prefab);
+//    but a class that the scene list places (another scene's manager) stays null outside its scene, and a field
+//    of the owner's own class is no new copy (it stays null where the scene has no other); a scene object gets
+//    these as it wakes, in the list's order; a class of the player prefab (MyCharacter and the game classes its
+//    fields reach) that is filled before the map's manager has made the player waits for the owner's Start, so
+//    that it is the player the manager made (in its Awake or Start) and no second one;
 //  - arrays of these: a null array (the code sizes nearly all in field initializers) becomes 8 placeholders;
 //    null elements of a present array are filled one by one ("name_i");
 //  - a null List<T> becomes an empty list. Strings and other fields stay as they are.
@@ -71,8 +75,9 @@ namespace UnityEngine
 
 		// ---------- host API ----------
 
-		// Drops every object and engine state, reloads PlayerPrefs from dataDir (null: GAME_DATA_DIR or ./data).
-		public static void Reset(string dataDir = null, int seed = 1)
+		// Drops every object and engine state, reloads PlayerPrefs from dataDir (null: GAME_DATA_DIR or ./data);
+		// Random starts from the seed given, else anew (as Unity seeds it at each launch).
+		public static void Reset(string dataDir = null, int? seed = null)
 		{
 			foreach (GameObject g in s_objects) { g.m_destroyed = true; foreach (Component c in g.m_components) c.m_destroyed = true; }
 			s_objects.Clear(); s_coroutines.Clear(); s_invokes.Clear(); s_destroyQueue.Clear(); s_contacts.Clear();
@@ -83,7 +88,7 @@ namespace UnityEngine
 			for (int i = 0; i < 3; i++) Input.s_mouse[i] = Input.s_mouseDown[i] = Input.s_mouseUp[i] = false;
 			Input.mousePosition = Vector3.zero;
 			Application.s_level = ""; Application.s_levelIndex = 0;
-			Random.InitState(seed);
+			Random.s_random = seed.HasValue ? new System.Random(seed.Value) : new System.Random();
 			PlayerPrefs.Reload(dataDir);
 		}
 
@@ -149,7 +154,7 @@ namespace UnityEngine
 			List<MonoBehaviour> live = Live();
 			foreach (MonoBehaviour mb in live) if (Alive(mb)) Call(mb, "FixedUpdate", null, false);
 			foreach (Rigidbody r in FindComponents(typeof(Rigidbody), false).ToList()) r.Step(Time.s_delta);
-			foreach (MonoBehaviour mb in live) if (!mb.m_started && Alive(mb)) { mb.m_started = true; Call(mb, "Start", null, false); }
+			foreach (MonoBehaviour mb in live) if (!mb.m_started && Alive(mb)) { mb.m_started = true; StartFill(mb); Call(mb, "Start", null, false); }
 			foreach (MonoBehaviour mb in live) if (mb.m_started && Alive(mb)) Call(mb, "Update", null, false);
 			RunInvokes();
 			RunCoroutines();
@@ -325,6 +330,17 @@ namespace UnityEngine
 			s_filling--;
 		}
 
+		// the fields that waited for the player (see Placeholder), at the owner's Start
+		static void StartFill(MonoBehaviour mb)
+		{
+			if (!mb.m_startFill) return;
+			mb.m_startFill = false;
+			s_filling++;
+			Fill(mb);
+			s_filling--;
+			WakeLater();
+		}
+
 		static IEnumerable<GameObject> Hierarchy(GameObject go, bool activeOnly)
 		{
 			yield return go;
@@ -401,6 +417,27 @@ namespace UnityEngine
 
 		static bool IsGameType(Type t) { return t.Assembly != s_engineAssembly; }
 
+		// a class that the scene list places (a scene's manager)
+		static bool Listed(Type t) { return s_scenes.Values.Any(l => l.Any(d => d.Components.Contains(t.Name))); }
+
+		// the classes of the player prefab: MyCharacter and the game classes its fields reach, but for listed ones
+		static HashSet<Type> s_prefabClasses;
+		static HashSet<Type> PrefabClasses()
+		{
+			if (s_prefabClasses != null) return s_prefabClasses;
+			var all = new HashSet<Type>();
+			var todo = new Stack<Type>();
+			if (FindType("MyCharacter") is Type root) { all.Add(root); todo.Push(root); }
+			while (todo.Count > 0)
+				for (Type t = todo.Pop(); t != null && IsGameType(t); t = t.BaseType)
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						Type ft = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
+						if (Serialized(f) && IsGameType(ft) && typeof(Component).IsAssignableFrom(ft) && !Listed(ft) && all.Add(ft)) todo.Push(ft);
+					}
+			return s_prefabClasses = all;
+		}
+
 		static Object Placeholder(Type ft, string name, Component owner)
 		{
 			if (ft == typeof(GameObject)) return NewPlaceholder(name, owner.transform);
@@ -409,9 +446,14 @@ namespace UnityEngine
 			if (IsGameType(ft))
 			{
 				Component existing = FindComponents(ft, true).FirstOrDefault(c => c != owner);
-				if (existing != null) return existing;
-				if (s_scenes.Values.Any(l => l.Any(d => d.Components.Contains(ft.Name)))) return null;
+				if (existing != null || ft.IsInstanceOfType(owner) || Listed(ft)) return existing;
+				if (PrefabClasses().Contains(ft) && owner is MonoBehaviour mb && !mb.m_started && !FindComponents(FindType("MyCharacter"), true).Any())
+				{
+					mb.m_startFill = true;
+					return null;
+				}
 			}
+			else if (ft == typeof(Rigidbody) && owner.gameObject.m_components.OfType<Rigidbody>().FirstOrDefault() is Rigidbody body) return body;
 			else if (ft.IsAbstract && !typeof(Collider).IsAssignableFrom(ft)) return null;
 			return NewPlaceholder(name, owner.transform).AddComponent(ft);
 		}

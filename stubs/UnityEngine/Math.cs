@@ -129,10 +129,10 @@ namespace UnityEngine
 		public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
 	}
 
-	// Seedable: PlayerLoop.Reset(seed) starts it afresh.
+	// Seeded anew at each launch; PlayerLoop.Reset(seed) may start it from a given seed.
 	public static partial class Random
 	{
-		internal static System.Random s_random = new System.Random(1);
+		internal static System.Random s_random = new System.Random();
 		public static void InitState(int seed) { s_random = new System.Random(seed); }
 		public static int Range(int min, int max) { return max <= min ? min : s_random.Next(min, max); }
 		public static float Range(float min, float max) { return min + (float)s_random.NextDouble() * (max - min); }

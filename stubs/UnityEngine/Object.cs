@@ -190,7 +190,7 @@ namespace UnityEngine
 
 	public partial class MonoBehaviour : Behaviour
 	{
-		internal bool m_awoken, m_started, m_lateFill;
+		internal bool m_awoken, m_started, m_lateFill, m_startFill;
 		public bool useGUILayout { get; set; }
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return PlayerLoop.StartCoroutine(this, routine, null); }
