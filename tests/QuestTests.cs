@@ -241,9 +241,15 @@ public class QuestTests
 	[Fact]
 	public void J50_J51_APresentGivesGoldAndAMiniGameScoreRanks()
 	{
-		string output = Play(null, "click UIPresent presentIndex=2", "click UIPresentPopup", "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel",
-			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look");
-		Assert.True(int.Parse(GameRun.Value(output, "Global.m_iCurrentGold")) > 1000 || int.Parse(GameRun.Value(output, "Global.m_iCurrentJewel")) > 50);
+		// the present is drawn at random: gold, jewels or one of four items, as many as the popup shows
+		string[] held = { "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel", "get WebLink_Inventroy.Instance.m_iItemUsed[1]",
+			"get WebLink_Inventroy.Instance.m_iItemUsed[31]", "get WebLink_Inventroy.Instance.m_iItemEtc[140]", "get WebLink_Inventroy.Instance.m_iItemEtc[141]" };
+		string output = Play(null, held.Concat(new[] { "click UIPresent presentIndex=2", "click UIPresentPopup", "get UIPresentPopup.Value" }).Concat(held).Concat(new[] {
+			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look" }).ToArray());
+		int value = int.Parse(GameRun.Value(output, "UIPresentPopup.Value"));
+		int[] gains = held.Select(h => h.Substring(4)).Select(e => output.Split(e + " = ").Skip(1).Select(x => int.Parse(x.Split('\n')[0])).ToArray()).Select(v => v[1] - v[0]).ToArray();
+		Assert.True(value > 0);
+		Assert.Equal(new[] { value }, gains.Where(g => g != 0));
 		Assert.Contains("UIRankManager/lbl_myScore: `FFD700`5`FFFFFF`", output);
 		Assert.DoesNotContain("UIRankManager/lbl_myRank: [UITEXT 340] : 0\n", output);
 	}
