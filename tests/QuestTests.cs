@@ -25,9 +25,10 @@ public class QuestTests
 	public void J36_DoubleTapOnAnNpcOpensItsTalkButNotFromTooFarAway()
 	{
 		string[] doubleTap = { "set Time.timeScale 0", "touch 1140 360", "touch 1140 360", "set Time.timeScale 1" };
+		// the NPC stands 30 m from the spawn point (0,0,0); the player walks to 3 m beside it
 		string output = Play(null, new[] { "click NpcInfo Index=1", "set NpcInfo.gameObject.tag NPC", "get NpcInfo.gameObject.BoxCollider",
 			"set NpcInfo.transform.position (5,0,30)" }.Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "look",
-			"set NpcInfo.transform.position (5,0,10)" }).Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "get NpcManager.m_iCurrentSelectIndex" }).ToArray());
+			"set MyCharacter.m_myCharacter.transform.position (8,0,30)" }).Concat(doubleTap).Concat(new[] { "get NpcManager.m_bTalkState", "get NpcManager.m_iCurrentSelectIndex" }).ToArray());
 		Assert.Equal("False", output.Split("NpcManager.m_bTalkState = ")[1].Split('\n')[0]);
 		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 99]", output);
 		Assert.Equal("True", GameRun.Value(output, "NpcManager.m_bTalkState"));
@@ -248,14 +249,14 @@ public class QuestTests
 	[Fact]
 	public void J50_J51_APresentGivesGoldAndAMiniGameScoreRanks()
 	{
-		// four presents (the next ones as their popup opens again): gold, jewels or items, all kept at the next start
+		// four presents (the next ones as their popup opens again), each drawn at random: gold, jewels or items, all kept at the next start
 		string data = GameRun.NewDataDir();
 		string[] kept = { "Global.m_iCurrentGold", "Global.m_iCurrentJewel", "WebLink_Inventroy.Instance.m_iItemUsed[1]", "WebLink_Inventroy.Instance.m_iItemEtc[141]",
 			"WebLink_Inventroy.Instance.m_iItemEtc[140]", "WebLink_Inventroy.Instance.m_iItemUsed[31]" };
-		string output = PlayIn(data, null, new[] { "click UIPresent presentIndex=2", "click UIPresentPopup", "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel",
-			"send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable" }.Concat(kept.Select(k => "get " + k)).Concat(new[] {
+		string output = PlayIn(data, null, kept.Select(k => "get " + k).Concat(new[] { "click UIPresent presentIndex=2", "click UIPresentPopup",
+			"send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable", "send UIPresentPopup OnEnable" }).Concat(kept.Select(k => "get " + k)).Concat(new[] {
 			"set EnemyMake_MINI01.m_iEnemyWaveCount 6", "click MiniGameResult01", "click UIRankManager", "click Rank_Tap Index=2", "look" }).ToArray());
-		Assert.True(int.Parse(output.Split("Global.m_iCurrentGold = ")[1].Split('\n')[0]) > 1000 || int.Parse(output.Split("Global.m_iCurrentJewel = ")[1].Split('\n')[0]) > 50);
+		Assert.Contains(kept.Select(k => output.Split(k + " = ").Skip(1).Select(x => int.Parse(x.Split('\n')[0])).ToArray()), v => v[1] > v[0]);
 		Assert.Contains("UIRankManager/lbl_myScore: `FFD700`5`FFFFFF`", output);
 		Assert.DoesNotContain("UIRankManager/lbl_myRank: [UITEXT 340] : 0\n", output);
 
