@@ -3,10 +3,30 @@ using UnityEngine;
 // The quest window: the detail panel that UI_QuestList fills, and the kill counters of the soldier and hunter quests.
 public class UI_QuestManager : MonoBehaviour
 {
-	// kills for the soldier quest (NPC 12) and the hunter ("wanted") quest; myEnemy counts, the quests reset them
-	public static int ENEMY_QUEST_KILL_CNT;
+	// kills for the soldier quest (NPC 12) and the hunter ("wanted") quest, kept on the device; myEnemy counts, the quests reset them
+	public static int ENEMY_QUEST_KILL_CNT
+	{
+		set
+		{
+			EncryptedPlayerPrefs.SetInt("ENEMY_QUEST_KILL_CNT", value);
+		}
+		get
+		{
+			return EncryptedPlayerPrefs.GetInt("ENEMY_QUEST_KILL_CNT");
+		}
+	}
 
-	public static int M_ENEMY_QUEST_KILL_CNT;
+	public static int M_ENEMY_QUEST_KILL_CNT
+	{
+		set
+		{
+			EncryptedPlayerPrefs.SetInt("M_ENEMY_QUEST_KILL_CNT", value);
+		}
+		get
+		{
+			return EncryptedPlayerPrefs.GetInt("M_ENEMY_QUEST_KILL_CNT");
+		}
+	}
 
 	public QuestLisTutoBTN _questListTutoBTN;
 

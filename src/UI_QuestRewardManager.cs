@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// The quest reward window. The server has given the reward (WebLink_Quest.GetQuestReward); this shows it and
-// brings the client copy up to date. The exp goes to the player when the window's exit button closes it.
+// The quest reward window. The server has given the reward (WebLink_Quest.GetQuestReward); this has it paid, shows
+// it and brings the client copy up to date. The exp goes to the player when the window's exit button closes it.
 public class UI_QuestRewardManager : MonoBehaviour
 {
 	public GameObject g_Window;
@@ -23,9 +23,7 @@ public class UI_QuestRewardManager : MonoBehaviour
 		g_Window.SetActive(true);
 		_questRewardExitBTN.exp = _exp;
 
-		Global.m_iCurrentGold += _gold;
-		Global.m_iCurrentJewel += _jewel;
-		Global.m_iCurrentMedal += _medal;
+		WebLink_Quest.Instance.SetQuestRewardItem(_exp, _gold, _jewel, _medal, _etcItem);
 		_commonInfo.SetGold();
 		_commonInfo.SetJewel();
 

@@ -116,9 +116,12 @@ public class myEnemy : MonoBehaviour
 		}
 		MyCharacter.lst_EnemyTarget.Remove(this);
 
-		// Kill quests: the soldier's and the hunter's counters.
-		UI_QuestManager.ENEMY_QUEST_KILL_CNT++;
-		UI_QuestManager.M_ENEMY_QUEST_KILL_CNT++;
+		// Kill quests that are running: 25 (the Dungeon03 boss), 41 (Field61), the soldier's and the hunter's once accepted.
+		GameObject dungeon03 = GameObject.Find("DungeonManager203");
+		if (dungeon03 != null && dungeon03.GetComponent<FieldManager203>().g_Boss == gameObject && WebLink_Quest.Instance.m_iQuest_Nomal_State[25] < 1) NomalQuestTalk.NOMALQUEST_KILLCNT_25++;
+		if (Global.m_iCurrentMapIndex == 161 && WebLink_Quest.Instance.m_iQuest_Nomal_State[41] < 1) NomalQuestTalk.NOMALQUEST_KILLCNT_41++;
+		if (WebLink_Quest.Instance.m_iQuest_Main_State[12] < 0) UI_QuestManager.ENEMY_QUEST_KILL_CNT++;
+		if (WebLink_Quest.Instance.m_iQuest_Main_State[2] < 0) UI_QuestManager.M_ENEMY_QUEST_KILL_CNT++;
 
 		_myPlayer.SetExp(Exp, 0);
 		_itemManager.GetItem(2, Gold);
