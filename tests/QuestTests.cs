@@ -46,43 +46,90 @@ public class QuestTests
 		Assert.Contains("GlobalToast/lbl_Toast: " + toast + "\n", output);
 	}
 
-	[Fact]
-	public void J37_J38_MainQuestChainFromPalunToTheSoldierAndTheQuestLog()
+	// a guest whose server record holds an HP core and a reflecting core, so that the monsters that hit him die (kills by play)
+	static string Fighter() { Account account; return Fighter(out account); }
+
+	static string Fighter(out Account account)
 	{
-		string output = Play(null, Talk(1, 7).Concat(Talk(12, 7)).Concat(new[] { "click UI_QuestList Index=12", "look",
-			"get WebLink_Quest.Instance.m_iQuest_Main_State[12]", "set UI_QuestManager.ENEMY_QUEST_KILL_CNT 10" })
-			.Concat(Talk(12, 1)).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Main_State[1]", "get WebLink_Quest.Instance.m_iQuest_Main_State[7]",
-			"get Global.m_iCurrentGold", "click UI_QuestRewardExitBTN", "get myPlayer.m_iPlayerExp", "look", "click NPCQuestBTN NpcIndex=12", "look" }).ToArray());
-		Assert.Equal("-1", output.Split("WebLink_Quest.Instance.m_iQuest_Main_State[12] = ")[1].Split('\n')[0]);
+		string data = GameRun.NewDataDir();
+		account = GameRun.NewGuest(data);
+		account.m_iCore[6] = 50;
+		account.m_iCore[8] = 700;
+		return data;
+	}
+
+	static readonly string[] Again = new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).ToArray();
+	// the eight monsters of Dungeon01 come at the player and die on his reflection; then back to the village
+	static readonly string[] Dungeon01 = { "click GateCollider Index=201", "wait 8", "click GateCollider Index=1", "wait 5" };
+
+	static string[] Values(string output, string expr) { return output.Split('\n').Where(l => l.StartsWith(expr + " = ")).Select(l => l.Substring(expr.Length + 3)).ToArray(); }
+
+	[Fact]
+	public void J37_J38_MainQuestChainFromPalunToTheSoldierByKillsAndTheTreeGoesOnAfterARestart()
+	{
+		string data = Fighter();
+		string output = GameRun.Play(data, Again.Concat(Talk(1, 7)).Concat(Talk(12, 7)).Concat(new[] { "click UI_QuestList Index=12", "look",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[12]" }).Concat(Dungeon01).Concat(Dungeon01).Concat(new[] { "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
+			"get Global.m_iCurrentGold", "get myPlayer.m_iPlayerExp" }).Concat(Talk(12, 1)).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Main_State[1]",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[7]", "get Global.m_iCurrentGold", "get Global.m_iCurrentMedal", "click UI_QuestRewardExitBTN",
+			"get myPlayer.m_iPlayerExp", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT", "look", "click NPCQuestBTN NpcIndex=12", "look" })
+			.Concat(Talk(7, 3)).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Main_State[7]" }).ToArray());
+		Assert.Equal("-1", Values(output, "WebLink_Quest.Instance.m_iQuest_Main_State[12]")[0]);
 		Assert.Contains("UI_QuestList/_UIQuestManager/lbl_QuestValue: 0 / 10", output);
+		Assert.True(int.Parse(Values(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT")[0]) >= 10);
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[1]"));
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[7]"));
-		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
-		Assert.Equal("100", GameRun.Value(output, "myPlayer.m_iPlayerExp"));
+		string[] gold = Values(output, "Global.m_iCurrentGold"), exp = Values(output, "myPlayer.m_iPlayerExp");
+		Assert.Equal(int.Parse(gold[0]) + 500, int.Parse(gold[1]));
+		Assert.Equal("2", GameRun.Value(output, "Global.m_iCurrentMedal"));
+		Assert.Equal(int.Parse(exp[0]) + 100, int.Parse(exp[1]));
+		Assert.Equal("0", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
 		Assert.Contains("EventNotice/lbl_EventNotice: [NPC 148]", output);
 		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 242]", output);		// the soldier has no quest left
+		Assert.Equal("-1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[7]"));	// the tree NPC's quest taken
+
+		// the next start: the reward is still there and the chain goes on where it stopped
+		string again = GameRun.Play(data, Again.Concat(new[] { "get Global.m_iCurrentGold", "get Global.m_iCurrentMedal", "get myPlayer.m_iPlayerExp",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[1]", "get WebLink_Quest.Instance.m_iQuest_Main_State[12]",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[7]" }).ToArray());
+		Assert.Equal(gold[1], GameRun.Value(again, "Global.m_iCurrentGold"));
+		Assert.Equal("2", GameRun.Value(again, "Global.m_iCurrentMedal"));
+		Assert.True(int.Parse(GameRun.Value(again, "myPlayer.m_iPlayerExp")) >= 100);
+		Assert.Equal("1", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Main_State[1]"));
+		Assert.Equal("0", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Main_State[12]"));
+		Assert.Equal("-1", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Main_State[7]"));
 	}
 
 	[Fact]
-	public void J39_NormalQuestRewardsKillsAndRefusesUnmetConditionAndFullBagAndStaysDone()
+	public void J39_NormalQuestCountsField61KillsRefusesUnmetConditionAndFullBagPaysAndStaysDone()
 	{
-		string data = GameRun.NewDataDir();
-		string output = PlayIn(data, "161", WireTalk.Concat(new[] { "send NpcManager SetNpc 41", Confirm, "look",
-			"set NomalQuestTalk.NOMALQUEST_KILLCNT_41 40", "set UI_Inventory.m_iInvenHaveGetCount 100", Confirm, "look",
+		string data = Fighter();
+		string[] field61Again = { "click GateCollider Index=1", "wait 5", "click GateCollider Index=161", "wait 10" };
+		string output = GameRun.Play(data, Again.Concat(Dungeon01).Concat(new[] { "get NomalQuestTalk.NOMALQUEST_KILLCNT_41", "click GateCollider Index=161", "wait 0.1" })
+			.Concat(WireTalk).Concat(new[] { "send NpcManager SetNpc 41", Confirm, "look", "wait 10" })
+			.Concat(field61Again).Concat(field61Again).Concat(field61Again).Concat(field61Again).Concat(WireTalk).Concat(new[] { "get NomalQuestTalk.NOMALQUEST_KILLCNT_41",
+			"set UI_Inventory.m_iInvenHaveGetCount 100", "send NpcManager SetNpc 41", Confirm, "look", "get Global.m_iCurrentGold",
 			"set UI_Inventory.m_iInvenHaveGetCount 0", Confirm, "get WebLink_Quest.Instance.m_iQuest_Nomal_State[41]", "get Global.m_iCurrentGold",
-			"get FieldManager61.g_Npc41QuestNotice.activeSelf", "look" }).ToArray());
+			"get Global.m_iCurrentMedal", "get NomalQuestTalk.NOMALQUEST_KILLCNT_41", "get FieldManager61.g_Npc41QuestNotice.activeSelf", "look" }).ToArray());
 		Assert.Contains("GlobalToast/lbl_Toast: [NPC 229]", output);
+		Assert.Equal("0", Values(output, "NomalQuestTalk.NOMALQUEST_KILLCNT_41")[0]);		// Dungeon01's kills are not counted
+		Assert.True(int.Parse(Values(output, "NomalQuestTalk.NOMALQUEST_KILLCNT_41")[1]) >= 40);
 		Assert.Contains("GlobalToast/lbl_Toast: [UITEXT 386]", output);
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Nomal_State[41]"));
-		Assert.Equal("4600", GameRun.Value(output, "Global.m_iCurrentGold"));
+		string[] gold = Values(output, "Global.m_iCurrentGold");
+		Assert.Equal(int.Parse(gold[0]) + 3600, int.Parse(gold[1]));
+		Assert.Equal("12", GameRun.Value(output, "Global.m_iCurrentMedal"));
+		Assert.Equal("0", GameRun.Value(output, "NomalQuestTalk.NOMALQUEST_KILLCNT_41"));
 		Assert.Equal("False", GameRun.Value(output, "FieldManager61.g_Npc41QuestNotice.activeSelf"));
 		Assert.Contains("GlobalToast/lbl_Toast: [MESSEGE 288]", output);
 
-		// the next start knows the quest is done: its NPC says nothing
-		string again = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(CloseBanners).Concat(new[] { "send NpcManager SetNpc 41",
-			"get NpcManager._nomalQuestTalk.Index", "get WebLink_Quest.Instance.m_iQuest_Nomal_State[41]" }).ToArray());
+		// the next start knows the quest is done (its NPC says nothing) and keeps its reward
+		string again = GameRun.Play(data, Again.Concat(new[] { "send NpcManager SetNpc 41", "get NpcManager._nomalQuestTalk.Index",
+			"get WebLink_Quest.Instance.m_iQuest_Nomal_State[41]", "get Global.m_iCurrentGold", "get Global.m_iCurrentMedal", "get WebLink_Inventroy.Instance.m_iItemEtc[142]" }).ToArray());
 		Assert.Equal("0", GameRun.Value(again, "NpcManager._nomalQuestTalk.Index"));
 		Assert.Equal("1", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Nomal_State[41]"));
+		Assert.Equal(gold[1], GameRun.Value(again, "Global.m_iCurrentGold"));
+		Assert.Equal("12", GameRun.Value(again, "Global.m_iCurrentMedal"));
+		Assert.Equal("1", GameRun.Value(again, "WebLink_Inventroy.Instance.m_iItemEtc[142]"));
 	}
 
 	[Fact]
@@ -144,22 +191,42 @@ public class QuestTests
 	}
 
 	[Fact]
-	public void J43_TheWantedBoardTakesAHuntCountsItsKillsAndPaysTheReward()
+	public void J43_TheWantedBoardTakesAHuntCountsOnlyThenPaysAndTheSoldiersSecondHuntFollows()
 	{
 		// state 1 of the hunter quest: what the rock NPC's reward leaves after the tree -> fish -> rock chain
-		string output = Play(null, "set WebLink_Quest.Instance.m_iQuest_Main_State[2] 1", "send NpcManager SetNpc 2", "click UI_WantedManager",
-			"get UI_WantedManager.g_RewardBTN.activeSelf", "click UI_WantedConfirm", "get WebLink_Quest.Instance.m_iQuest_Main_State[2]",
-			"set UI_QuestManager.M_ENEMY_QUEST_KILL_CNT 10", "send UI_WantedManager OnEnable", "get UI_WantedManager.g_RewardBTN.activeSelf",
+		Account account;
+		string data = Fighter(out account);
+		account.m_dicQuest["main:2"] = 1;
+		string[] soldier = Talk(12, 2);
+		string output = GameRun.Play(data, Again.Concat(Dungeon01)
+			.Concat(new[] { "get UI_QuestManager.M_ENEMY_QUEST_KILL_CNT", "send NpcManager SetNpc 2", "click UI_WantedManager",
+			"get UI_WantedManager.g_RewardBTN.activeSelf", "click UI_WantedConfirm", "get WebLink_Quest.Instance.m_iQuest_Main_State[2]" })
+			.Concat(Dungeon01).Concat(Dungeon01).Concat(new[] { "send NpcManager SetNpc 2", "click UI_WantedManager", "get UI_WantedManager.g_RewardBTN.activeSelf",
 			"click UI_WantedRewardBTN", "get WebLink_Quest.Instance.m_iQuest_Main_State[2]", "get WebLink_Quest.Instance.m_iQuest_Main_State[12]",
-			"get UI_QuestManager.M_ENEMY_QUEST_KILL_CNT", "click UI_QuestRewardExitBTN", "get Global.m_iCurrentJewel", "look");
-		Assert.Contains("UI_WantedManager.g_RewardBTN.activeSelf = False", output);		// no kills yet: no reward button
+			"get UI_QuestManager.M_ENEMY_QUEST_KILL_CNT", "click UI_QuestRewardExitBTN", "get Global.m_iCurrentJewel", "look" })
+			.Concat(soldier).Concat(new[] { "get WebLink_Quest.Instance.m_iQuest_Main_State[12]" }).Concat(Dungeon01).Concat(Dungeon01).Concat(Dungeon01)
+			.Concat(new[] { "get UI_QuestManager.ENEMY_QUEST_KILL_CNT", "get Global.m_iCurrentGold" }).Concat(soldier.Take(3)).Concat(new[] { "set QuestTalkManager.m_iQuestTalkStep 1",
+			"send QuestTalkManager SetQuestTalk", "get Global.m_iCurrentGold", "get Global.m_iCurrentMedal", "get WebLink_Quest.Instance.m_iQuest_Main_State[12]" }).ToArray());
+		Assert.Equal("0", Values(output, "UI_QuestManager.M_ENEMY_QUEST_KILL_CNT")[0]);		// no hunt taken: no count
+		Assert.Contains("UI_WantedManager.g_RewardBTN.activeSelf = False", output);		// accept first
 		Assert.Contains("WebLink_Quest.Instance.m_iQuest_Main_State[2] = -1", output);
 		Assert.Equal("True", GameRun.Value(output, "UI_WantedManager.g_RewardBTN.activeSelf"));
 		Assert.Equal("2", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[2]"));
-		Assert.Equal("2", GameRun.Value(output, "WebLink_Quest.Instance.m_iQuest_Main_State[12]"));	// the soldier's quest opens
 		Assert.Equal("0", GameRun.Value(output, "UI_QuestManager.M_ENEMY_QUEST_KILL_CNT"));
 		Assert.Equal("55", GameRun.Value(output, "Global.m_iCurrentJewel"));
 		Assert.Contains("EventNotice/lbl_EventNotice: [NPC 132]", output);
+		Assert.Equal(new[] { "2", "-2", "3" }, Values(output, "WebLink_Quest.Instance.m_iQuest_Main_State[12]"));	// the soldier's second hunt: opened, taken, paid
+		Assert.True(int.Parse(GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT")) >= 20);
+		string[] gold = Values(output, "Global.m_iCurrentGold");
+		Assert.Equal(int.Parse(gold[0]) + 1000, int.Parse(gold[1]));
+		Assert.Equal("6", GameRun.Value(output, "Global.m_iCurrentMedal"));
+
+		string again = GameRun.Play(data, Again.Concat(new[] { "get Global.m_iCurrentJewel", "get Global.m_iCurrentMedal",
+			"get WebLink_Quest.Instance.m_iQuest_Main_State[2]", "get WebLink_Quest.Instance.m_iQuest_Main_State[12]" }).ToArray());
+		Assert.Equal("55", GameRun.Value(again, "Global.m_iCurrentJewel"));
+		Assert.Equal("6", GameRun.Value(again, "Global.m_iCurrentMedal"));
+		Assert.Equal("2", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Main_State[2]"));
+		Assert.Equal("3", GameRun.Value(again, "WebLink_Quest.Instance.m_iQuest_Main_State[12]"));
 	}
 
 	[Fact]

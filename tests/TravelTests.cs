@@ -124,11 +124,11 @@ public class TravelTests
 			"set myPlayer.colliderWeapon.gameObject.tag Weapon", "set myPlayer.colliderWeapon.isTrigger true", "set myPlayer.colliderWeapon.transform.localScale (10,2,10)",
 			"set BossAI.BossIndex 3", "set FieldManager203.g_Boss.transform.position (300,0,300)", "wait 2", "get BossAI.bTargetFollowState",
 			"key Z", "get FieldManager203.g_Boss.fCurrentHP", "set FieldManager203.g_Boss.fCurrentHP 1", "key Z",
-			"get FieldManager203.g_Boss._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT", "get myPlayer.m_iPlayerExp");
+			"get FieldManager203.g_Boss._enemyState", "get NomalQuestTalk.NOMALQUEST_KILLCNT_25", "get myPlayer.m_iPlayerExp");
 		Assert.Equal("True", GameRun.Value(output, "BossAI.bTargetFollowState"));
 		Assert.True(float.Parse(GameRun.Value(output, "FieldManager203.g_Boss.fCurrentHP")) < 100);
 		Assert.Equal("DIE", GameRun.Value(output, "FieldManager203.g_Boss._enemyState"));
-		Assert.Equal("1", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
+		Assert.Equal("1", GameRun.Value(output, "NomalQuestTalk.NOMALQUEST_KILLCNT_25"));		// quest 25 counts the Dungeon03 boss
 		Assert.Equal("10", GameRun.Value(output, "myPlayer.m_iPlayerExp"));
 	}
 
@@ -162,7 +162,7 @@ public class TravelTests
 			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
 		Assert.Equal("Dungeon01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.Equal("DIE", GameRun.Value(output, "DungeonManager201.g_Enemy01[7]._enemyState"));
-		Assert.Equal("8", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));
+		Assert.Equal("0", GameRun.Value(output, "UI_QuestManager.ENEMY_QUEST_KILL_CNT"));		// no soldier's hunt taken: not counted
 		Assert.True(int.Parse(GameRun.Value(output, "myPlayer.m_iPlayerLevel")) > 1);
 		Assert.Equal("IDLE", GameRun.Value(output, "myPlayer._playerState"));
 		string gold = GameRun.Value(output, "Global.m_iCurrentGold");
