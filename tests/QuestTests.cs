@@ -193,9 +193,10 @@ public class QuestTests
 	[Fact]
 	public void J43_TheWantedBoardTakesAHuntCountsOnlyThenPaysAndTheSoldiersSecondHuntFollows()
 	{
-		// state 1 of the hunter quest: what the rock NPC's reward leaves after the tree -> fish -> rock chain
+		// what the chain leaves on the server: the soldier's first hunt paid, then tree -> fish -> rock, whose reward opens the hunter quest
 		Account account;
 		string data = Fighter(out account);
+		account.m_setQuestMainRewarded.Add("12:1");
 		account.m_dicQuest["main:2"] = 1;
 		string[] soldier = Talk(12, 2);
 		string output = GameRun.Play(data, Again.Concat(Dungeon01)
