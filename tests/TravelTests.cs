@@ -188,22 +188,29 @@ public class TravelTests
 	[Fact]
 	public void J07_J63_AKilledMonsterStandsAgainAtItsSpawnPointAfterItsRegenTimeSoonerByTheRespawnBoardsLevel()
 	{
-		string[] kill = { "click GateCollider Index=101", "wait 3", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)",
-			"wait 0.5", "set CoreManager.m_fCoreDamReflect_08 0", "set MyCharacter.m_myCharacter.transform.position (500,0,500)",
-			"get FieldManager01.g_Enemy01[0]._enemyState", "wait 13", "get FieldManager01.g_Enemy01[0].activeSelf" };
-		string output = Play(kill.Concat(new[] { "wait 5", "get FieldManager01.g_Enemy01[0].activeSelf", "get FieldManager01.g_Enemy01[0]._enemyState",
-			"get FieldManager01.g_Enemy01[0].fCurrentHP", "get FieldManager01.g_Enemy01[0].transform.position", "get FieldManager01.t_EnemyRespone_01[0].position" }).ToArray());
-		Assert.Contains("FieldManager01.g_Enemy01[0]._enemyState = DIE\nFieldManager01.g_Enemy01[0].activeSelf = False\n", output);
-		Assert.Equal("True", GameRun.Value(output, "FieldManager01.g_Enemy01[0].activeSelf"));
-		Assert.Equal("IDLE", GameRun.Value(output, "FieldManager01.g_Enemy01[0]._enemyState"));
-		Assert.Equal("100", GameRun.Value(output, "FieldManager01.g_Enemy01[0].fCurrentHP"));
-		Assert.Equal(GameRun.Value(output, "FieldManager01.t_EnemyRespone_01[0].position"), GameRun.Value(output, "FieldManager01.g_Enemy01[0].transform.position"));
+		// the player stands among the monsters, which die on its reflect; every 0.25 s: shown, state, HP, position, the time
+		string[] enemy = { "activeSelf", "_enemyState", "fCurrentHP", "transform.position", "Time.time" };
+		string[] kill = new[] { "click GateCollider Index=101", "wait 3", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)",
+			"get FieldManager01.t_EnemyRespone_01[0].position" }.Concat(Enumerable.Repeat(enemy.Select(e => e.StartsWith("Time") ? "get " + e : "get FieldManager01.g_Enemy01[0]." + e).Prepend("wait 0.25"), 128).SelectMany(c => c)).ToArray();
+		Assert.Equal(14f, HiddenFor(Play(kill)), 0.3f);
 
 		// the board's level 15 for material 1 on the server's record takes 15 x 0.3 s off
 		string data = GameRun.NewDataDir();
 		GameRun.NewGuest(data).m_dicRespawn[1] = 15;
-		string sooner = GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kill).ToArray());
-		Assert.Contains("FieldManager01.g_Enemy01[0]._enemyState = DIE\nFieldManager01.g_Enemy01[0].activeSelf = True\n", sooner);
+		Assert.Equal(9.5f, HiddenFor(GameRun.Play(data, new[] { "click GameStart", "wait 10" }.Concat(kill).ToArray())), 0.3f);
+	}
+
+	// how long the first killed monster stayed hidden; it stands again at its spawn point, full and idle
+	static float HiddenFor(string output)
+	{
+		string[] shown = output.Split('\n').Where(l => l.StartsWith("FieldManager01.g_Enemy01[0].") || l.StartsWith("Time.time")).ToArray();
+		int hidden = System.Array.IndexOf(shown, "FieldManager01.g_Enemy01[0].activeSelf = False");
+		int back = System.Array.IndexOf(shown, "FieldManager01.g_Enemy01[0].activeSelf = True", hidden);
+		Assert.True(hidden >= 0 && back > hidden);
+		Assert.Equal("FieldManager01.g_Enemy01[0]._enemyState = IDLE", shown[back + 1]);
+		Assert.Equal("FieldManager01.g_Enemy01[0].fCurrentHP = 100", shown[back + 2]);
+		Assert.Equal("FieldManager01.g_Enemy01[0].transform.position = " + GameRun.Value(output, "FieldManager01.t_EnemyRespone_01[0].position"), shown[back + 3]);
+		return float.Parse(shown[back + 4].Substring(12)) - float.Parse(shown[hidden + 4].Substring(12));
 	}
 
 	[Fact]
