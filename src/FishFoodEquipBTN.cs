@@ -15,19 +15,19 @@ public class FishFoodEquipBTN : MonoBehaviour
 		Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("equip");
 
 		// 선택한 낚시밥에 따른 큰 물고기 출현확률 계산을 위해 저장
-		if (Index == 1)
+		if (Index == 16)
 		{
 			WaterManager.m_iBigFishProb_FishFood = 0;
 		}
-		else if (Index == 2)
+		else if (Index == 17)
 		{
 			WaterManager.m_iBigFishProb_FishFood = 2;
 		}
-		else if (Index == 3)
+		else if (Index == 18)
 		{
 			WaterManager.m_iBigFishProb_FishFood = 4;
 		}
-		else if (Index == 4)
+		else if (Index == 19)
 		{
 			WaterManager.m_iBigFishProb_FishFood = 6;
 		}

@@ -89,32 +89,47 @@ public class CraftTests
 		Assert.Equal("2", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemGathering[51]"));
 	}
 
-	// the cast, the catch and its length belong to the missing WaterManager, which no present code calls: the catch (fish 1)
-	// is typed
+	// two of bait 17 bought and chosen, the fishing window opened (by the scene's fishing button), a wait at the water
+	public static readonly string[] Catch = { "click FishFoodBuyBTN Index=2", "click InvenBuyPopupBTNs iButtonIndex=11", "send InvenBuyPopup BuyConfirm",
+		"click FishFoodOpenBTN", "click FishFoodEquipBTN Index=17", "send FishStartGauge OnEnable", "wait 6" };
+
 	[Fact]
-	public void J30_J31_FishWithoutBaitThenSellTheCatchNextSession()
+	public void J30_J31_NoBiteWithoutBaitThenTwoCatchesKeptAndSoldNextSession()
 	{
 		string data = GameRun.NewDataDir();
 		string output = GameRun.Play(data, Start.Concat(new[] {
-			"click FishFoodOpenBTN", "click FishFoodEquipBTN Index=17", "get GlobalToast.Instance.lbl_Toast.text", "get FishFoodEquipManager.FISHFOOD_SELECT",
-			"click FishStartGauge", "get FishStartGauge.m_bFishingState", "click FisingBTN", "get GlobalToast.Instance.lbl_Toast.text", "click FishFoodOpenBTN", "get GlobalToast.Instance.lbl_Toast.text",
-			"set WaterManager.m_iCurrentFishIndex 1", "click UIRewardItemExit rewardIndex=1",
-			"get FishStartGauge.m_bFishingState", "get WebLink_User.Instance._playerInfo.fishing_exp", "get myPlayer.m_iPlayerCurrentFatigue" }).ToArray());
+			"click FishFoodOpenBTN", "click FishFoodEquipBTN Index=16", "get GlobalToast.Instance.lbl_Toast.text",
+			"click FishStartGauge", "get FishStartGauge.m_bFishingState", "wait 6", "get WaterManager.m_iCurrentFishIndex",
+			"click FisingBTN", "get GlobalToast.Instance.lbl_Toast.text", "click FishFoodOpenBTN", "get GlobalToast.Instance.lbl_Toast.text",
+			"click FishStartUIExitBTN" }).Concat(Catch).Concat(new[] {
+			"get WaterManager.m_iCurrentFishIndex", "get WebLink_Inventroy.Instance.m_iItemUsed[17]", "get UIRewardItemExit.rewardIndex",
+			"click UIRewardItemExit", "get FishStartGauge.m_bFishingState", "get WebLink_User.Instance._playerInfo.fishing_exp",
+			"get WebLink_Inventroy.Instance.m_iItemFish",
+			"send FishStartGauge OnEnable", "wait 6", "click UIRewardItemExit", "get WebLink_Inventroy.Instance.m_iItemUsed[17]",
+			"get myPlayer.m_iPlayerCurrentFatigue" }).ToArray());
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE " + (int)FISH.NO_FOOD + "]\n", output);
-		Assert.Equal("17", GameRun.Value(output, "FishFoodEquipManager.FISHFOOD_SELECT"));
 		Assert.Contains("FishStartGauge.m_bFishingState = True\n", output);
+		Assert.Contains("WaterManager.m_iCurrentFishIndex = 0\n", output);		// bait 16: none in the bag, nothing bites
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 335]\n", output);		// the reel button is a stub that says so
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 115]\n", output);
+		// bait 17: a fish bites, the bait is spent, the reward window waits for its exit
+		Assert.Contains("WebLink_Inventroy.Instance.m_iItemUsed[17] = 1\n", output);
+		Assert.Contains("UIRewardItemExit.rewardIndex = 1\n", output);
 		Assert.Equal("False", GameRun.Value(output, "FishStartGauge.m_bFishingState"));
 		Assert.Equal("80", GameRun.Value(output, "WebLink_User.Instance._playerInfo.fishing_exp"));
-		Assert.Equal("14", GameRun.Value(output, "myPlayer.m_iPlayerCurrentFatigue"));
+		Assert.Equal("0", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[17]"));
+		Assert.Equal("13", GameRun.Value(output, "myPlayer.m_iPlayerCurrentFatigue"));
+		int fish = int.Parse(output.Split('\n').First(l => l.StartsWith("WaterManager.m_iCurrentFishIndex = ") && !l.EndsWith(" 0")).Split(' ')[2]);
+		Assert.InRange(fish, 1, 4);
+		Assert.Equal(1, GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemFish").Trim('[', ']').Split(", ").Select(int.Parse).Sum());
 
-		// the next start logs in again with the fish; ten asked, one sold
-		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Inventroy.Instance.m_iItemFish[1]",
-			"click UI_FishSell_list_Btn Index=1", "click UI_Fish_Sell_BTN SellCount=10", "get WebLink_Inventroy.Instance.m_iItemFish[1]", "get Global.m_iCurrentGold");
-		Assert.Contains("WebLink_Inventroy.Instance.m_iItemFish[1] = 1\n", next);
-		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemFish[1]"));
-		Assert.NotEqual("1000", GameRun.Value(next, "Global.m_iCurrentGold"));
+		// the next start logs in again with both fish and the bait spent; ten of the first asked, what is held sold
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_Inventroy.Instance.m_iItemFish", "get WebLink_Inventroy.Instance.m_iItemUsed[17]",
+			"click UI_FishSell_list_Btn Index=" + fish, "click UI_Fish_Sell_BTN SellCount=10", "get WebLink_Inventroy.Instance.m_iItemFish[" + fish + "]", "get Global.m_iCurrentGold");
+		Assert.Equal(2, GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemFish").Trim('[', ']').Split(", ").Select(int.Parse).Sum());
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemUsed[17]"));
+		Assert.Equal("0", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemFish[" + fish + "]"));
+		Assert.NotEqual("660", GameRun.Value(next, "Global.m_iCurrentGold"));
 	}
 
 	// food 1 takes 2 of etc item 1 and 1 of etc item 133, bought from the food-material shop, and 30 gold

@@ -307,13 +307,14 @@ public class RoomAndProgressTests
 	public void J68_ACaughtFishsRewardIsPaidOnce()
 	{
 		string data = NewPlayer(out Account account);
-		account.AddSeen(Account.TAB_FISH, 3);
-		string output = Again(data, "click UI_AtlasFishRewardBTN Index=3 getGold=500", "get Global.m_iCurrentGold",
-			"get WebLink_Character.Instance.m_iAtlasFishState_Reward[3]", "click UI_AtlasFishRewardBTN", "get Global.m_iCurrentGold");
-		Assert.Contains("Global.m_iCurrentGold = 1500\n", output);
-		Assert.Equal("1", GameRun.Value(output, "WebLink_Character.Instance.m_iAtlasFishState_Reward[3]"));
-		Assert.Equal("1500", GameRun.Value(output, "Global.m_iCurrentGold"));
-		Assert.Contains(3, account.m_setFishReward);
+		string fish = GameRun.Value(Again(data, CraftTests.Catch.Concat(new[] { "click UIRewardItemExit", "get WaterManager.m_iCurrentFishIndex" }).ToArray()),
+			"WaterManager.m_iCurrentFishIndex");
+		string output = Again(data, "click UI_AtlasFishRewardBTN Index=" + fish + " getGold=500", "get Global.m_iCurrentGold",
+			"get WebLink_Character.Instance.m_iAtlasFishState_Reward[" + fish + "]", "click UI_AtlasFishRewardBTN", "get Global.m_iCurrentGold");
+		Assert.Contains("Global.m_iCurrentGold = 1160\n", output);
+		Assert.Equal("1", GameRun.Value(output, "WebLink_Character.Instance.m_iAtlasFishState_Reward[" + fish + "]"));
+		Assert.Equal("1160", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Contains(int.Parse(fish), account.m_setFishReward);
 	}
 
 	[Fact]
