@@ -118,9 +118,13 @@ public class CoreManager : MonoBehaviour
 		return Cs_Localization_ITEM.GetGameText(CORE_ABIL_TEXT + _index, (_level * fArtifactAbilValue[_index - 1]).ToString());
 	}
 
-	// medals from level _level to the next: 10 a level
+	// medals from level _level to the next: 10 a level; a core not held (Lv.0) is got for the next core's buy price
 	public static int GetCoreUpgradePrice(int _index, int _level)
 	{
+		if (_level == 0)
+		{
+			return iCoreBuyPrice[WebLink_Core.Instance.m_iCoreTotalCount];
+		}
 		return 10 * _level;
 	}
 

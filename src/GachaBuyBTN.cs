@@ -224,6 +224,7 @@ public class GachaBuyBTN : MonoBehaviour
                     }
                     break;
                 case "vehicle":
+                    WebLink_Inventroy.Instance.m_iVehicle[System.Int32.Parse(szNumber)] = 1;
                     switch (System.Int32.Parse(szNumber))
                     {
                         case 13: //전설포핑이호버보드. 근만도쓰리보

@@ -12,10 +12,10 @@ public class GirlFriendManager : MonoBehaviour
 
 	public GameObject[] g_GirlFriend = new GameObject[9];	// girls 91..99
 
-	// Level-up price table is missing: 1,000 gold a level.
+	// Level-up price table is missing: 10 love points (affection) times the next level.
 	public static int GetGirlLevelUpPrice(int _index, int _level)
 	{
-		return (_level + 1) * 1000;
+		return (_level + 1) * 10;
 	}
 
 	// Heal table is missing: girl 91 heals 1 %, each later girl 1 % more.

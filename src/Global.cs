@@ -255,11 +255,13 @@ public class Global : MonoBehaviour {
         MyCharacter.m_myCharacter.g_CostumeNewImage.SetActive(true);
         MyCharacter.m_myCharacter.g_CostumeNewImage_Inventory.SetActive(true);
         WebLink_User.Instance._playerInfo.attraction += UICostumeManager.GetCosutmeValue01[Index];
+        WebLink_User.Instance.SetAttraction(WebLink_Inventroy.m_szTabName_Costume, Index, UICostumeManager.GetCosutmeValue01[Index]);
         
     }
     public static void SetCharmRide(int Index)
     {    
          WebLink_User.Instance._playerInfo.attraction += UI_Inventory.GetRideValue02[Index];
+         WebLink_User.Instance.SetAttraction(WebLink_Inventroy.m_szTabName_Vehicle, Index, UI_Inventory.GetRideValue02[Index]);
       
     } 
 

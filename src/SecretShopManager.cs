@@ -45,7 +45,7 @@ public class SecretShopManager : MonoBehaviour
 	}
 
 	// 사기 버튼: 고른 아이템(SecretShopItemBTN)을 값표의 값과 수단으로 산다. 무기 301 부터는 방패(번호 - 300).
-	// 특별 탭(수정 묶음)은 인벤토리 아이템이 아니라 여기서 사지 않는다.
+	// 특별 탭(수정 묶음)은 수정 (값 1,000 골드에 수정 1개)을 산다.
 	public void BuyItem()
 	{
 		int iNo = m_iSelectItemIndex;
@@ -81,13 +81,22 @@ public class SecretShopManager : MonoBehaviour
 				iType = GetItemBuyType_Etc(iNo);
 				iPrice = GetItemBuyPrice_Etc(iNo);
 				break;
+			case 6:
+				szTab = "crystal";
+				iType = GetItemBuyType_Special(iNo);
+				iPrice = GetItemBuyPrice_Special(iNo);
+				iNo = iPrice / 1000;
+				break;
 			default:
 				return;
 		}
 
 		if (WebLink_Shop.Instance.SetInventoryItem(WebLink_User.m_szToken, szTab, iNo, 1, (iType == 1) ? "crystal" : "gold", iPrice.ToString()))
 		{
-			WebLink_Inventroy.Instance.GetInventory(szTab);
+			if (m_iSelectTapIndex != 6)
+				WebLink_Inventroy.Instance.GetInventory(szTab);
+			if (m_iSelectTapIndex == 3)
+				Global.SetCharmCostume(iNo);
 			GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(210), "green");
 		}
 	}

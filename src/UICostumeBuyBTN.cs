@@ -92,6 +92,7 @@ public class UICostumeBuyBTN : MonoBehaviour
 			
 			g_Window.SetActive(false);
 			WebLink_Inventroy.Instance.GetInventory(WebLink_Inventroy.m_szTabName_Costume);
+			Global.SetCharmCostume(costumeindex);
 
 			// 구매 성공이면 목록 갱신.
 			if (costumeindex <= 50)

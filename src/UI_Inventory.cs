@@ -35,7 +35,7 @@ public class UI_Inventory : MonoBehaviour
 		g_ItemListChild_Fish, g_ItemListChild_Etc, g_ItemListChild_Ride;
 
 	// list button prefabs, one clone a held item (weapons and wear go under _weaponList/_wearList)
-	public GameObject g_ItemBTN_Weapon, g_ItemBTN_Wear, g_ItemBTN_Used, g_ItemBTN_Collect, g_ItemBTN_Fish, g_ItemBTN_Etc;
+	public GameObject g_ItemBTN_Weapon, g_ItemBTN_Wear, g_ItemBTN_Used, g_ItemBTN_Collect, g_ItemBTN_Fish, g_ItemBTN_Etc, g_ItemBTN_Ride;
 
 	public Transform t_ItemInfo_ImageParent;
 
@@ -197,9 +197,10 @@ public class UI_Inventory : MonoBehaviour
 		lbl_InvenHaveGetCount.text = m_iInvenHaveGetCount + "/" + m_iInvenHaveMaxCount;
 		WebLink_Inventroy inven = WebLink_Inventroy.Instance;
 
-		// both lists cleared before either is filled: the weapon and wear lists may be one object
+		// the lists cleared before any is filled: the weapon, wear and ride lists may be one object
 		ClearList(_weaponList.gameObject);
 		ClearList(_wearList.gameObject);
+		ClearList(_rideList.gameObject);
 		for (int idx = 1; idx <= inven.m_iWeaponTotalCount; idx++)
 		{
 			InvenBTN_Weapon btn = MakeButton(g_ItemBTN_Weapon, _weaponList.gameObject).GetComponent<InvenBTN_Weapon>();
@@ -266,6 +267,15 @@ public class UI_Inventory : MonoBehaviour
 			btn._inventory = this;
 			btn.lbl_HaveCount.text = inven.m_iItemEtc[no].ToString();
 		}
+
+		for (int no = 1; no < inven.m_iVehicle.Length; no++)
+		{
+			if (inven.m_iVehicle[no] <= 0) continue;
+			InvenBTN_Ride btn = MakeButton(g_ItemBTN_Ride, _rideList.gameObject).GetComponent<InvenBTN_Ride>();
+			btn.Index = no;
+			btn._inventory = this;
+		}
+		_rideList.EquipSelect(WebLink_User.Instance._wear.vehicleNo);
 	}
 
 	private static void ClearList(GameObject _list)

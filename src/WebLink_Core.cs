@@ -58,10 +58,18 @@ public class WebLink_Core
 		return true;
 	}
 
-	// upgraded for CoreManager's price in medals; the caller raises the level
+	// upgraded for CoreManager's price in medals (from Lv.0 a core more is held); the caller raises the level
 	public bool SetCoreUpgrade(int _index)
 	{
 		int price = CoreManager.GetCoreUpgradePrice(_index, _coreInfo[_index].m_iCoreLevel);
-		return WebLink.Post("SetCoreUpgrade", "&index=" + _index + "&price=" + price) != null;
+		if (WebLink.Post("SetCoreUpgrade", "&index=" + _index + "&price=" + price) == null)
+		{
+			return false;
+		}
+		if (_coreInfo[_index].m_iCoreLevel == 0)
+		{
+			m_iCoreTotalCount++;
+		}
+		return true;
 	}
 }

@@ -48,10 +48,13 @@ public class WebLink_GirlFriend
 		WebLink_Shop.Post("SetAffection", "&value=" + _value);
 	}
 
-	// raises the girlfriend's level by _count for affection
+	// raises the girlfriend's level by _count for affection, at GirlFriendManager's price
 	public bool SetGirlFLevelUp(int _count)
 	{
-		JSONNode node = WebLink_Shop.Post("SetGirlFLevelUp", "&count=" + _count);
+		int price = 0;
+		for (int i = 0; i < _count; i++)
+			price += GirlFriendManager.GetGirlLevelUpPrice(_girlFriendInfo.m_iMyGirlFriend_Index, _girlFriendInfo.m_iMyGirlFriend_Level + i);
+		JSONNode node = WebLink_Shop.Post("SetGirlFLevelUp", "&count=" + _count + "&price=" + price);
 		ReadInfo(node);
 		return node != null;
 	}

@@ -22,6 +22,8 @@ public class WebLink_Inventroy
 
 	public static string m_szTabName_Dress = "dress";
 
+	public static string m_szTabName_Vehicle = "vehicle";
+
 	public static bool m_bitemDestroyState;
 
 	public const int MAX_EQUIP = 201;
@@ -49,6 +51,9 @@ public class WebLink_Inventroy
 	public int[] m_iItemUsed = new int[100];
 
 	public int[] m_iCostume = new int[241];
+
+	// the rides held (1 each) by ride number
+	public int[] m_iVehicle = new int[51];
 
 	public List<int> lst_Costume_Wear = new List<int>();
 
@@ -97,6 +102,7 @@ public class WebLink_Inventroy
 		SetCount(_node[m_szTabName_Gathering], m_iItemGathering);
 		SetCount(_node[m_szTabName_Fish], m_iItemFish);
 		SetCount(_node[m_szTabName_Consumption], m_iItemUsed);
+		SetCount(_node[m_szTabName_Vehicle], m_iVehicle);
 		if (SetCount(_node[m_szTabName_Costume], m_iCostume))
 		{
 			lst_Costume_Wear.Clear();

@@ -78,6 +78,12 @@ public class WebLink_User
 		}
 	}
 
+	// the charm (attraction) _value that a costume or ride held (tab, number) adds, kept by the server
+	public void SetAttraction(string _tab, int _no, int _value)
+	{
+		WebLink.Post("SetAttraction", "&tab=" + _tab + "&no=" + _no + "&value=" + _value);
+	}
+
 	public void SetPlayerInfo(JSONNode _node)
 	{
 		_playerInfo.attraction = _node["attraction"].AsInt;

@@ -117,14 +117,27 @@ public class InventoryTests
 		Assert.Equal("1", GameRun.Value(next, "WebLink_Inventroy.Instance.m_iItemUsed[15]"));
 	}
 
-	// the ride list's button for ride 31 is scene data, placed by the player (a new player's ride comes from the gacha, at random)
+	// a ride comes from the gacha at random (3 in 20 a draw): eighty draws, for jewels given to the server's record
 	[Fact]
-	public void J22_ARideIsMountedAndDismounted()
+	public void J22_ARideFromTheGachaIsListedMountedKeptAndDismountedAndOneNotOwnedIsRefused()
 	{
-		string output = Play("click Inventory_Tap Index=7", "click InvenBTN_Ride Index=31", "click EquipBTN_Ride",
-			"get WebLink_User.Instance._wear.vehicleNo", "get PlayerRideManager.m_iTempRideEquipIndex", "click ClearBTN_Ride", "get WebLink_User.Instance._wear.vehicleNo");
-		Assert.Contains("WebLink_User.Instance._wear.vehicleNo = 31\nPlayerRideManager.m_iTempRideEquipIndex = 31\n", output);
-		Assert.Equal("0", GameRun.Value(output, "WebLink_User.Instance._wear.vehicleNo"));
+		string data = GameRun.NewDataDir();
+		GameRun.NewGuest(data).m_iJewel = 8 * 450;
+		string drawn = GameRun.Play(data, Start.Skip(1).Concat(Enumerable.Repeat("click GachaBuyBTN iPickCount=10", 8)).Append("get WebLink_Inventroy.Instance.m_iVehicle").ToArray());
+		int ride = GameRun.Value(drawn, "WebLink_Inventroy.Instance.m_iVehicle").Trim('[', ']').Split(", ").Select(int.Parse).ToList().IndexOf(1);
+		Assert.Contains(ride, new[] { 13, 31, 32 });
+
+		string output = GameRun.Play(data, "click GameStart", "wait 10", "click Inventory_Tap Index=7", "send UIManager/_inventory OnEnable",
+			"click InvenBTN_Ride", "click EquipBTN_Ride", "get WebLink_User.Instance._wear.vehicleNo", "get PlayerRideManager.m_iTempRideEquipIndex",
+			"click InvenBTN_Ride Index=20", "click EquipBTN_Ride", "get " + Toast, "get WebLink_User.Instance._wear.vehicleNo");
+		Assert.Contains("WebLink_User.Instance._wear.vehicleNo = " + ride + "\nPlayerRideManager.m_iTempRideEquipIndex = " + ride + "\n", output);
+		Assert.Equal("불가능합니다", GameRun.Value(output, Toast));
+		Assert.Equal(ride.ToString(), GameRun.Value(output, "WebLink_User.Instance._wear.vehicleNo"));
+
+		string next = GameRun.Play(data, "click GameStart", "wait 10", "get WebLink_User.Instance._wear.vehicleNo", "click Inventory_Tap Index=7", "send UIManager/_inventory OnEnable",
+			"click InvenBTN_Ride", "click ClearBTN_Ride", "wait 1", "get WebLink_User.Instance._wear.vehicleNo");
+		Assert.Contains("WebLink_User.Instance._wear.vehicleNo = " + ride + "\n", next);
+		Assert.Equal("0", GameRun.Value(next, "WebLink_User.Instance._wear.vehicleNo"));
 	}
 
 	[Fact]

@@ -134,20 +134,26 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
-	public void J60_EnoughAttractionWinsTheGirl()
+	public void J60_CharmFromBoughtCostumesIsKeptAndWinsGirl92()
 	{
-		// the server decides with the chance shown (at most 85 in 100): a failed try is made again on a later start, its wait cleared
+		// twenty costumes of 30 jewels (4, 8, ... 80), 5 charm each: girl 92 (charm 100) answers with the chance shown, 85 in 100;
+		// a failed try is made again on a later start, its wait cleared
 		string data = NewPlayer(out Account account), output = "";
-		account.m_iAttraction = 1200;
+		account.m_iJewel = 600;
+		string bought = Again(data, Enumerable.Range(1, 20).SelectMany(i => new[] { "click UICostume_ListBTN Index=" + 4 * i, "click UICostumeBuyBTN" })
+			.Append("get WebLink_User.Instance._playerInfo.attraction").ToArray());
+		Assert.Equal("100", GameRun.Value(bought, "WebLink_User.Instance._playerInfo.attraction"));
+		Assert.Equal(100, account.m_iAttraction);
 		for (int i = 0; i < 5 && !output.Contains("m_szProposeResult = success"); i++)
 		{
 			account.m_dtProposeNext = DateTime.MinValue;
-			output = Again(data, "click BallRoomEnter", "wait 5", "send NpcManager SetNpc 91", "click ConfessionBTN g_WIndow=BallRoomTalk",
+			output = Again(data, "get WebLink_User.Instance._playerInfo.attraction", "click BallRoomEnter", "wait 5", "send NpcManager SetNpc 92", "click ConfessionBTN g_WIndow=BallRoomTalk",
 				"click Confessing", "wait 10", "get WebLink_GirlFriend.Instance.m_szProposeResult", "get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index");
 		}
+		Assert.Equal("100", GameRun.Value(output, "WebLink_User.Instance._playerInfo.attraction"));
 		Assert.Equal("success", GameRun.Value(output, "WebLink_GirlFriend.Instance.m_szProposeResult"));
-		Assert.Equal("91", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index"));
-		Assert.Equal(91, account.m_iGirlIndex);
+		Assert.Equal("92", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Index"));
+		Assert.Equal(92, account.m_iGirlIndex);
 	}
 
 	[Fact]
@@ -157,9 +163,10 @@ public class RoomAndProgressTests
 		account.m_iGirlIndex = 91;
 		account.m_iGirlLevel = 1;
 		account.m_iLovePoint = 20;
-		string output = Again(data, "click ChoCoGetBTN", "get Global.m_iCurrentLovePoint", "click GirlAbil01UpgradeBTN",
-			"get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level", "get Global.m_iCurrentLovePoint");
+		string output = Again(data, "click ChoCoGetBTN", "get Global.m_iCurrentLovePoint", "send UIGirlFriendInfo OnEnable", "get UIGirlFriendInfo.lbl_Abil01Price.text",
+			"click GirlAbil01UpgradeBTN", "get WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level", "get Global.m_iCurrentLovePoint");
 		Assert.Contains("Global.m_iCurrentLovePoint = 21\n", output);
+		Assert.Equal("20", GameRun.Value(output, "UIGirlFriendInfo.lbl_Abil01Price.text"));		// shown, then taken
 		Assert.Equal("2", GameRun.Value(output, "WebLink_GirlFriend.Instance._girlFriendInfo.m_iMyGirlFriend_Level"));
 		Assert.Equal("1", GameRun.Value(output, "Global.m_iCurrentLovePoint"));
 		Assert.Equal(2, account.m_iGirlLevel);
@@ -205,13 +212,14 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
-	public void J64_CoreSelectShowsItsLevelAndSellingAnEmptySlotOffersNothing()
+	public void J64_CoreSelectShowsItsLevelALv0CoreWithoutMedalsIsRefusedAndSellingAnEmptySlotOffersNothing()
 	{
 		string output = Play("click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_CoreName.text", "get CoreManager.lbl_SellPrice.text",
-			"click CoreUpgradeBTN", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel",
+			"click CoreUpgradeBTN", "get GlobalToast.Instance.lbl_Toast.text", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel",
 			"click CoreSellBTN", "get CoreSellBTN.lbl_noticeSellText.text", "get WebLink_Core.Instance.m_iCoreTotalCount");
 		Assert.Equal("Lv.0 [ITEM 702]", GameRun.Value(output, "CoreManager.lbl_CoreName.text"));
 		Assert.Equal("-", GameRun.Value(output, "CoreManager.lbl_SellPrice.text"));
+		Assert.Equal("[MESSEGE 182]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance._coreInfo[3].m_iCoreLevel"));
 		Assert.Equal("( [MESSEGE 295] 0 )", GameRun.Value(output, "CoreSellBTN.lbl_noticeSellText.text"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance.m_iCoreTotalCount"));
@@ -219,11 +227,18 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
-	public void J64_AHeldCoreIsUpgradedForMedalsAndSoldForMedalsBack()
+	public void J64_ACoreIsGotFromLv0ForItsShownPriceUpgradedAndSoldForMedalsBack()
 	{
+		// the first core costs 20 medals (shown at Lv.0), its next level 10; sold at Lv.2 for 10 and half the upgrade back
 		string data = NewPlayer(out Account account);
-		account.m_iCore[3] = 1;
 		account.m_iMedal = 100;
+		string got = Again(data, "click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_upgradePrice.text",
+			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal", "get WebLink_Core.Instance.m_iCoreTotalCount");
+		Assert.Equal("20", GameRun.Value(got, "CoreManager.lbl_upgradePrice.text"));
+		Assert.Equal("Lv.1 [ITEM 702]", GameRun.Value(got, "CoreManager.lbl_CoreName.text"));
+		Assert.Equal("80", GameRun.Value(got, "Global.m_iCurrentMedal"));
+		Assert.Equal("1", GameRun.Value(got, "WebLink_Core.Instance.m_iCoreTotalCount"));
+		Assert.Equal(1, account.m_iCore[3]);
 		string output = Again(data, "click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_CoreName.text", "get CoreManager.lbl_upgradePrice.text",
 			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal",
 			"click CoreSellBTN", "get WebLink_Core.Instance.m_iCoreTotalCount", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel", "get Global.m_iCurrentMedal");
@@ -233,7 +248,7 @@ public class RoomAndProgressTests
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance.m_iCoreTotalCount"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance._coreInfo[3].m_iCoreLevel"));
 		Assert.Equal(0, account.m_iCore[3]);
-		Assert.Equal(90 + 10 + 5, account.m_iMedal);
+		Assert.Equal(70 + 10 + 5, account.m_iMedal);
 	}
 
 	[Fact]

@@ -134,11 +134,14 @@ public class ShopTests
 	[Fact]
 	public void J16_TheSecretShopComesOnItsTimerSellsAndLeaves()
 	{
-		string output = Play(GameRun.NewDataDir(), "get Global.fSecretShopMakeTime", "set Global.fSecretShopMakeTime 30",
+		// 31,000 gold: a used item (300 gold), then tab 6's 30 jewels (30,000 gold)
+		string data = NewPlayer(a => a.m_iGold = 31000);
+		string output = Again(data, "get Global.fSecretShopMakeTime", "set Global.fSecretShopMakeTime 30",
 			"wait 29", "get Global.m_iSecretShopMakeIndex", "wait 2", "get Global.m_iSecretShopMakeIndex", "get EventNotice.Instance.lbl_EventNotice.text",
 			"send NpcManager SetNpc 13", "get NpcManager.g_UISecretShop.activeSelf",
 			"click SecretShopItemBTN Index=5 tapIndex=4 SlotIndex=1", "look", "send SecretShopManager BuyItem",
 			"get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance.m_iItemUsed[5]",
+			"click SecretShopItemBTN Index=17 tapIndex=6 SlotIndex=2", "look", "send SecretShopManager BuyItem", "get Global.m_iCurrentJewel",
 			"wait 180", "get Global.m_iSecretShopMakeIndex");
 		float makeTime = float.Parse(output.Split('\n').First(l => l.StartsWith("Global.fSecretShopMakeTime = ")).Substring(29), System.Globalization.CultureInfo.InvariantCulture);
 		Assert.InRange(makeTime, 1400f, 1820f);
@@ -150,9 +153,15 @@ public class ShopTests
 		Assert.Equal("True", GameRun.Value(output, "NpcManager.g_UISecretShop.activeSelf"));
 		Assert.Contains("_secretShopManager/lbl_ItemName: [ITEM 40005]", output);
 		Assert.Contains("_secretShopManager/lbl_ItemPrice: 300", output);
-		Assert.Equal("700", GameRun.Value(output, "Global.m_iCurrentGold"));
+		Assert.Contains("Global.m_iCurrentGold = 30700", output);
 		Assert.Equal("1", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[5]"));
+		Assert.Contains("_secretShopManager/lbl_ItemName: [UITEXT 312] 30", output);
+		Assert.Contains("_secretShopManager/lbl_ItemPrice: 30,000", output);
+		Assert.Equal("80", GameRun.Value(output, "Global.m_iCurrentJewel"));
 		Assert.DoesNotContain("Exception", output);
+		string next = Again(data, "get Global.m_iCurrentGold", "get Global.m_iCurrentJewel");
+		Assert.Equal("700", GameRun.Value(next, "Global.m_iCurrentGold"));
+		Assert.Equal("80", GameRun.Value(next, "Global.m_iCurrentJewel"));
 	}
 
 	[Fact]

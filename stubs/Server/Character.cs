@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the character part (see GameServer.cs): the collection book and the stat points.
+// Stand-in for the game's server: the character part (see GameServer.cs): the collection book, the stat points and the charm.
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 
@@ -42,6 +42,20 @@ public partial class GameServer
 		JsonArray reward = new JsonArray();
 		foreach (int no in _account.m_setFishReward) reward.Add(no);
 		answer["fish_reward"] = reward;
+		return answer;
+	}
+
+	// the charm a costume or ride the player holds adds (Global.SetCharmCostume / SetCharmRide)
+	private JsonObject SetAttraction(Account _account, Dictionary<string, string> _param)
+	{
+		string tab = GetString(_param, "tab");
+		if ((tab != Account.TAB_COSTUME && tab != Account.TAB_VEHICLE) || _account.GetCount(tab, GetInt(_param, "no")) <= 0)
+		{
+			return Error(ERROR_NOT_POSSIBLE);
+		}
+		_account.m_iAttraction += System.Math.Max(0, GetInt(_param, "value"));
+		JsonObject answer = Answer(_account);
+		_account.WritePlayer(answer);
 		return answer;
 	}
 

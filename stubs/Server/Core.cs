@@ -29,10 +29,11 @@ public partial class GameServer
 		return Answer(_account);
 	}
 
+	// from Lv.0 the core is got
 	private JsonObject SetCoreUpgrade(Account _account, Dictionary<string, string> _param)
 	{
 		int index = GetInt(_param, "index");
-		if (index < 1 || index >= _account.m_iCore.Length || _account.m_iCore[index] <= 0)
+		if (index < 1 || index >= _account.m_iCore.Length)
 		{
 			return Error(ERROR_NOT_POSSIBLE);
 		}

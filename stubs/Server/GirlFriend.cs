@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the girlfriend part (see GameServer.cs). A proposal to girl 91..99
 // succeeds with the chance the client shows (GetConfessingProb: attraction / the girl's charm value, less 15,
 // at least 1 in 100) and may be made again 10 minutes later. Affection is the user part's love points.
-// A level up (up to 60) costs 10 affection times the next level.
+// A level up (up to 60) costs the affection the client's table (GirlFriendManager) asks.
 using System;
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
@@ -34,8 +34,6 @@ public partial class GameServer
 {
 	private const int GIRL_MAX_LEVEL = 60;
 
-	private const int GIRL_LEVEL_PRICE = 10;
-
 	private const int PROPOSE_WAIT_MINUTES = 10;
 
 	// ConfessingManager.GetGirlChramValue of girls 91..99
@@ -66,12 +64,7 @@ public partial class GameServer
 			return Error("4122");
 		}
 		JsonObject answer = new JsonObject();
-		int price = 0;
-		for (int i = 1; i <= count; i++)
-		{
-			price += GIRL_LEVEL_PRICE * (_account.m_iGirlLevel + i);
-		}
-		string error = _account.Pay("affection", price, answer);
+		string error = _account.Pay("affection", GetInt(_param, "price"), answer);
 		if (error != null)
 		{
 			return Error(error);

@@ -9,7 +9,7 @@ public partial class GameServer
 
 	public const string ERROR_JEWEL = "4006";
 
-	public const string ERROR_MEDAL = "4008";
+	public const string ERROR_MEDAL = "4007";
 
 	public const string ERROR_ITEM = "4033";
 
@@ -80,6 +80,10 @@ public partial class GameServer
 				return Error(ERROR_NOT_POSSIBLE);
 			}
 			_account.m_dicWear[(no <= 50) ? "costumeNo" : (no <= 100) ? "hatNo" : (no <= 150) ? "decorationNo" : "wingNo"] = no;
+		}
+		else if (_account.GetCount(Account.TAB_VEHICLE, no) <= 0)
+		{
+			return Error(ERROR_NOT_POSSIBLE);
 		}
 		else
 		{

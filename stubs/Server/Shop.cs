@@ -33,7 +33,7 @@ public partial class Account
 		}
 	}
 
-	private static bool IsCurrencyName(string _name)
+	public static bool IsCurrencyName(string _name)
 	{
 		return _name == "gold" || _name == "crystal" || _name == "medal";
 	}
@@ -159,7 +159,7 @@ public partial class GameServer
 		{
 			unit = (tab == Account.TAB_COSTUME) ? (GetString(_param, "type") == "gold" ? COSTUME_GOLD_PRICE : COSTUME_PRICE) : OTHER_UNIT_PRICE;
 		}
-		// the shops whose goods are the client's own send their whole price
+		// the shops whose goods are the client's own send their whole price; a currency tab (the secret shop's jewel bundles) gives idx of it
 		int price = GetInt(_param, "price", unit * count);
 		JsonObject answer = new JsonObject();
 		string error = _account.Pay(GetString(_param, "type"), price, answer);
@@ -167,7 +167,14 @@ public partial class GameServer
 		{
 			return Error(error);
 		}
-		_account.GiveItem(tab, idx, count);
+		if (Account.IsCurrencyName(tab))
+		{
+			_account.AddCurrency(tab, idx * count, answer);
+		}
+		else
+		{
+			_account.GiveItem(tab, idx, count);
+		}
 		return answer;
 	}
 

@@ -46,7 +46,9 @@ public partial class Account
 
 	public const string TAB_DRESS = "dress";
 
-	public static readonly string[] COUNT_TABS = { TAB_ETC, TAB_GATHERING, TAB_FISH, TAB_CONSUMPTION, TAB_COSTUME };
+	public const string TAB_VEHICLE = "vehicle";
+
+	public static readonly string[] COUNT_TABS = { TAB_ETC, TAB_GATHERING, TAB_FISH, TAB_CONSUMPTION, TAB_COSTUME, TAB_VEHICLE };
 
 	// work points: the maximum (myPlayer's level-up value) and one back every WORK_POINT_TIME seconds
 	public const int MAX_WORK_POINT = 15;
@@ -109,7 +111,7 @@ public partial class Account
 		WriteWear(_answer);
 		WriteWorkPoint(_answer);
 		_answer["cook_level"] = m_iCookLevel;
-		_answer["inventory"] = WriteInventory(true, COUNT_TABS[0], COUNT_TABS[1], COUNT_TABS[2], COUNT_TABS[3], COUNT_TABS[4], TAB_WEAPON, TAB_SHIELD, TAB_DRESS);
+		_answer["inventory"] = WriteInventory(true, COUNT_TABS[0], COUNT_TABS[1], COUNT_TABS[2], COUNT_TABS[3], COUNT_TABS[4], COUNT_TABS[5], TAB_WEAPON, TAB_SHIELD, TAB_DRESS);
 		WriteCore(_answer);
 		WriteRespawn(_answer);
 		WriteQuest(_answer);
