@@ -157,8 +157,8 @@ public class TravelTests
 	public void J07_J08_MonstersHitTheReflectingPlayerDieAndGiveExpAndGoldThatIsUploadedInABatch()
 	{
 		string data = GameRun.NewDataDir();
-		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "wait 4",
-			"get Application.loadedLevelName", "get DungeonManager201.g_Enemy01[7]._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
+		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 10",
+			"set CoreManager.m_fCoreDamReflect_08 0", "set MyCharacter.m_myCharacter.transform.position (500,0,500)", "get Application.loadedLevelName", "get DungeonManager201.g_Enemy01[7]._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
 			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance.m_iItemEtc[1]",
 			"get myPlayer.m_iPlayerExp", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
 		Assert.Equal("Dungeon01", GameRun.Value(output, "Application.loadedLevelName"));
