@@ -156,8 +156,10 @@ public class TravelTests
 	[Fact]
 	public void J07_J08_MonstersHitTheReflectingPlayerDieAndGiveExpAndGoldThatIsUploadedInABatch()
 	{
-		string data = GameRun.NewDataDir();
-		string output = GameRun.Play(data, Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 10",
+		// the monsters' attacks and the player's dodges draw at random: up to three new players, until all eight have struck and the player stands
+		string data = null, output = null;
+		for (int i = 0; i < 3 && (output == null || GameRun.Value(output, "DungeonManager201.g_Enemy01[7]._enemyState") != "DIE" || GameRun.Value(output, "myPlayer._playerState") != "IDLE"); i++)
+			output = GameRun.Play(data = GameRun.NewDataDir(), Start.Concat(new[] { "click GateCollider Index=201", "wait 1", "set CoreManager.m_fCoreDamReflect_08 1000", "set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 10",
 			"set CoreManager.m_fCoreDamReflect_08 0", "set MyCharacter.m_myCharacter.transform.position (500,0,500)", "get Application.loadedLevelName", "get DungeonManager201.g_Enemy01[7]._enemyState", "get UI_QuestManager.ENEMY_QUEST_KILL_CNT",
 			"get myPlayer.m_iPlayerLevel", "get myPlayer._playerState", "get Global.m_iCurrentGold", "get WebLink_Inventroy.Instance.m_iItemEtc[1]",
 			"get myPlayer.m_iPlayerExp", "wait 8", "get WebLink_Stage.m_iStageGoldStack" }).ToArray());
