@@ -128,7 +128,7 @@ public class CoreManager : MonoBehaviour
 		return 10 * _level;
 	}
 
-	// the price back and half of the medals spent on upgrades
+	// half of the buy price and of the medals spent on upgrades
 	public static int GetCoreSellReturnMedal(int _index, int _level, int _price)
 	{
 		int spent = 0;
@@ -136,7 +136,7 @@ public class CoreManager : MonoBehaviour
 		{
 			spent += GetCoreUpgradePrice(_index, i);
 		}
-		return _price + spent / 2;
+		return (_price + spent) / 2;
 	}
 
 	public static void InitCoreData()

@@ -49,7 +49,7 @@ public class WebLink_Core
 	// sold for the medals CoreManager gives back; the caller lowers m_iCoreTotalCount
 	public bool SetCoreSell(int _index)
 	{
-		int medal = CoreManager.GetCoreSellReturnMedal(_index, _coreInfo[_index].m_iCoreLevel, CoreManager.iCoreSellPrice[Mathf.Max(0, m_iCoreTotalCount - 1)]);
+		int medal = CoreManager.GetCoreSellReturnMedal(_index, _coreInfo[_index].m_iCoreLevel, CoreManager.iCoreBuyPrice[Mathf.Max(0, m_iCoreTotalCount - 1)]);
 		if (WebLink.Post("SetCoreSell", "&index=" + _index + "&medal=" + medal) == null)
 		{
 			return false;

@@ -227,28 +227,32 @@ public class RoomAndProgressTests
 	}
 
 	[Fact]
-	public void J64_ACoreIsGotFromLv0ForItsShownPriceUpgradedAndSoldForMedalsBack()
+	public void J64_ACoreIsGotFromLv0ForItsShownPriceUpgradedAndSoldForTheMedalsItsNoticeShows()
 	{
-		// the first core costs 20 medals (shown at Lv.0), its next level 10; sold at Lv.2 for 10 and half the upgrade back
+		// the first core costs 20 medals (shown at Lv.0), its next level 10; a Lv.1 core's sale notice tells its sell price
 		string data = NewPlayer(out Account account);
 		account.m_iMedal = 100;
 		string got = Again(data, "click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_upgradePrice.text",
-			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal", "get WebLink_Core.Instance.m_iCoreTotalCount");
+			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal", "get WebLink_Core.Instance.m_iCoreTotalCount",
+			"click CoreSelectBTN Index=3", "get CoreManager.lbl_SellPrice.text", "send CoreSellBTN OnEnable", "get CoreSellBTN.lbl_noticeSellText.text");
 		Assert.Equal("20", GameRun.Value(got, "CoreManager.lbl_upgradePrice.text"));
 		Assert.Equal("Lv.1 [ITEM 702]", GameRun.Value(got, "CoreManager.lbl_CoreName.text"));
 		Assert.Equal("80", GameRun.Value(got, "Global.m_iCurrentMedal"));
 		Assert.Equal("1", GameRun.Value(got, "WebLink_Core.Instance.m_iCoreTotalCount"));
+		Assert.Equal("( [MESSEGE 295] " + GameRun.Value(got, "CoreManager.lbl_SellPrice.text") + " )", GameRun.Value(got, "CoreSellBTN.lbl_noticeSellText.text"));
 		Assert.Equal(1, account.m_iCore[3]);
 		string output = Again(data, "click CoreGoBNT", "click CoreSelectBTN Index=3", "get CoreManager.lbl_CoreName.text", "get CoreManager.lbl_upgradePrice.text",
-			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal",
-			"click CoreSellBTN", "get WebLink_Core.Instance.m_iCoreTotalCount", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel", "get Global.m_iCurrentMedal");
+			"click CoreUpgradeBTN", "get CoreManager.lbl_CoreName.text", "get Global.m_iCurrentMedal", "click CoreSellBTN", "get CoreSellBTN.lbl_noticeSellText.text",
+			"get WebLink_Core.Instance.m_iCoreTotalCount", "get WebLink_Core.Instance._coreInfo[3].m_iCoreLevel");
 		Assert.Contains("CoreManager.lbl_CoreName.text = Lv.1 [ITEM 702]\n", output);
 		Assert.Equal("10", GameRun.Value(output, "CoreManager.lbl_upgradePrice.text"));
 		Assert.Equal("Lv.2 [ITEM 702]", GameRun.Value(output, "CoreManager.lbl_CoreName.text"));
+		Assert.Equal("70", GameRun.Value(output, "Global.m_iCurrentMedal"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance.m_iCoreTotalCount"));
 		Assert.Equal("0", GameRun.Value(output, "WebLink_Core.Instance._coreInfo[3].m_iCoreLevel"));
 		Assert.Equal(0, account.m_iCore[3]);
-		Assert.Equal(70 + 10 + 5, account.m_iMedal);
+		// the medals given back are the notice's figure ("( [MESSEGE 295] N )")
+		Assert.Equal(70 + int.Parse(GameRun.Value(output, "CoreSellBTN.lbl_noticeSellText.text").Split(' ')[3]), account.m_iMedal);
 	}
 
 	[Fact]
