@@ -259,6 +259,29 @@ public class QuestTests
 	}
 
 	[Fact]
+	public void J44_TheThirdRatingCountsThreeKilledMonstersPaysOnceAllIsMetAndMovesToTheFourth()
+	{
+		// the third rating (level 30, 3 monsters, 3 of the third count) on the fighter's record; Field01's spawn points are scene
+		// data: five are typed 60 m off, so three monsters stay at the origin, where the player stands 10 s, less than their regen time
+		string data = Fighter(out Account account);
+		account.m_iLevel = 30;
+		account.m_iLevelMissionRating = 2;
+		account.m_iLevelMissionValue[2] = 3;
+		string output = GameRun.Play(data, Again.Concat(new[] { "click UILevelMissionManager", "click UILevelMissionRewardBTN", "get GlobalToast/lbl_Toast.text", "click GateCollider Index=101" })
+			.Concat(Enumerable.Range(3, 5).Select(i => "set FieldManager01.t_EnemyRespone_01[" + i + "].position (-60,0,0)")).Concat(new[] { "wait 15",
+			"set MyCharacter.m_myCharacter.transform.position (0,0,0)", "wait 10", "set MyCharacter.m_myCharacter.transform.position (60,0,-5)", "wait 8",
+			"click UILevelMissionManager", "look", "click UILevelMissionRewardBTN", "wait 1", "get WebLink_Mission.Instance.m_iLevelMissionRating" }).ToArray());
+		Assert.Equal("[MESSEGE 211]", GameRun.Value(output, "GlobalToast/lbl_Toast.text"));
+		Assert.Contains("UILevelMissionManager/lbl_MissionValue_1: ( 3/3 )", output);
+		Assert.Equal("3", GameRun.Value(output, "WebLink_Mission.Instance.m_iLevelMissionRating"));
+
+		string again = GameRun.Play(data, Again.Concat(new[] { "get Global.m_iCurrentJewel", "get Global.m_iCurrentMedal", "click UILevelMissionManager", "look" }).ToArray());
+		Assert.Equal("70", GameRun.Value(again, "Global.m_iCurrentJewel"));
+		Assert.Equal("110", GameRun.Value(again, "Global.m_iCurrentMedal"));
+		Assert.Contains("UILevelMissionManager/lbl_MissionValue_0: ( 30/40 )", again);
+	}
+
+	[Fact]
 	public void J45_J46_StackMissionStepAndTheTreasureBoxOfTheMissionGauge()
 	{
 		string data = GameRun.NewDataDir();

@@ -27,9 +27,9 @@ public partial class Account
 
 	public int[] m_iLevelMissionValue = new int[3];
 
-	// what value 1 of each rating counts, as its text says (QUEST 63 kills: ratings 1, 7, 10; QUEST 86 wood, ore and
-	// fishing: 2; QUEST 89 cooking: 5; the other texts are missing); value 2 counts crafts, sales and fishing (the table's comment)
-	private static readonly string[] s_szLevelMissionCount02 = { "kill", "tree mineral fishing", "", "", "cook", "", "kill", "", "", "kill" };
+	// what value 1 of each rating counts, as its text says (QUEST 86 wood, ore and fishing: 2; QUEST 89 cooking: 5),
+	// else kills (QUEST 63, and the table's comment where the text is missing); value 2 counts crafts, sales and fishing (the table's comment)
+	private static readonly string[] s_szLevelMissionCount02 = { "kill", "tree mineral fishing", "kill", "kill", "cook", "kill", "kill", "kill", "kill", "kill" };
 
 	public void CountLevelMission(string _what, int _count)
 	{
