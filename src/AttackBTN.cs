@@ -603,10 +603,10 @@ public class AttackBTN : MonoBehaviour
 		{
 
 			Transform t_Target = MyCharacter.lst_EnemyTarget[0].transform;
-			t_TargetEnemy = MyCharacter.lst_EnemyTarget[0];
+			t_TargetEnemy = null;
 
 
-			float fDistance = Vector3.Distance(MyCharacter.m_myCharacter.transform.position, MyCharacter.lst_EnemyTarget[0].transform.position);
+			float fDistance = float.MaxValue;
 			float fDistance2;
 
 			for (int i = 0; i < MyCharacter.lst_EnemyTarget.Count; i++)
