@@ -359,6 +359,7 @@ public class BossAI : MonoBehaviour
             }
             yield return new WaitForSeconds(0.7f);
             
+            if (_enemy._enemyState == myEnemy.EnemyState.DIE) { yield break; }
             _healerBoss._enemy.SetHp(_enemy.Damage * 6);
             _player._poolDamageText.ObjectMake_LABEL_TweenPos_Color(transform.position, (_enemy.Damage * 6).ToString(), "green");
             
@@ -518,6 +519,7 @@ public class BossAI : MonoBehaviour
 
     void DelayHit()
     {
+        if (_enemy._enemyState == myEnemy.EnemyState.DIE) { return; }
         float fDis = Vector3.Distance(_transform.position, t_TargetPlayer.position);
         if (fDis < fAttackDistance)
         {
@@ -580,7 +582,8 @@ public class BossAI : MonoBehaviour
             yield return new WaitForSeconds(1.0f);
             if (_enemy._enemyState != myEnemy.EnemyState.DIE)
             {
-                for (int i = 0; i < Random.Range(4, 9); i++)
+                int iStrikeCount = Random.Range(4, 9);
+                for (int i = 0; i < iStrikeCount; i++)
                 {
                     Vector3 PlayerPos = new Vector3(_player.transform.localPosition.x, 0, _player.transform.localPosition.z);
                     g_BossSKillRange02.ObjectMake(PlayerPos, true);
@@ -970,6 +973,7 @@ public class BossAI : MonoBehaviour
             float fDist = Vector3.Distance(_transform.position, t_TargetMove.position);
             if (fDist <= 1.0f)
             {
+                CancelInvoke("MoveDisable");
                 MoveEnable();
             }
         }
