@@ -71,6 +71,15 @@ public class BuildGroup : MonoBehaviour
 
 	public void UpgradeHouse(int _houseIndex)
 	{
+		GameObject[] house = GetHouse(_houseIndex);
+		int level = -1;
+		if (house != null)
+		{
+			for (int b = 0; b < house.Length; b++)
+			{
+				if (house[b].activeSelf) level = b;
+			}
+		}
 		for (int a = 0; a < House_01.Length; a++)
 		{
 			if (_houseIndex == 1)
@@ -121,6 +130,30 @@ public class BuildGroup : MonoBehaviour
 			{
 				House_12[a].SetActive(false);
 			}
+		}
+		if (house != null)
+		{
+			house[Mathf.Min(level + 1, house.Length - 1)].SetActive(true);
+		}
+	}
+
+	private GameObject[] GetHouse(int _houseIndex)
+	{
+		switch (_houseIndex)
+		{
+			case 1: return House_01;
+			case 2: return House_02;
+			case 3: return House_03;
+			case 4: return House_04;
+			case 5: return House_05;
+			case 6: return House_06;
+			case 7: return House_07;
+			case 8: return House_08;
+			case 9: return House_09;
+			case 10: return House_10;
+			case 11: return House_11;
+			case 12: return House_12;
+			default: return null;
 		}
 	}
 }
