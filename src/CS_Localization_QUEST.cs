@@ -940,7 +940,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "[รวบรวม] รวบรวม " + value01 + "!";
                     break;
                 case 11:
-                    szText = "รวบรวม " + value01 + " ชิ้น";
+                    szText = "รวบรวม " + value01 + " " + value02 + " ชิ้น";
                     break;
                 case 12:
                     szText = "พบได้ใน";
@@ -1318,7 +1318,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "[Tersembunyi] Membantu merakit senjata militer!";
                     break;
                 case 38:
-                    szText = "Si Jomblo dari Kota Willow meminta Anda untuk membawakan Belut untuk membuat makanan ringan yang sehat.";
+                    szText = "Prajurit meminta Anda untuk membawa 19 bijih Tembaga untuk merakit senjata militer.";
                     break;
                 case 39:
                     szText = "[Tersembunyi] Permintaan Malcolm!";
@@ -1519,7 +1519,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "请在" + value01 + "消灭" + value03 + "个" + value02;
                     break;
                 case 6:
-                    szText = "需要您消灭" + value01 + "个" + value02;
+                    szText = "需要您消灭" + value02 + "个" + value01;
                     break;
                 case 7:
                     szText = "[钓鱼]钓" + value01 + "！";
@@ -2416,7 +2416,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "[Pêche] Attrapez : " + value01;
                     break;
                 case 8:
-                    szText = "Allez pêcher : " + value01 + ".";
+                    szText = "Allez pêcher : " + value02 + " " + value01 + ".";
                     break;
                 case 9:
                     szText = "Rapport de pêche : J'ai appris qu'il est possible de l'attraper à " + value01 + ".";
@@ -3595,7 +3595,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "مهمة صيد: اقتل " + value02 + " " + value01;
                     break;
                 case 5:
-                    szText = "اذهب إلى " + value03 + " وقم باصطياد " + value02 + " من " + value01 + ".";
+                    szText = "اذهب إلى " + value01 + " وقم باصطياد " + value03 + " من " + value02 + ".";
                     break;
                 case 6:
                     szText = "أوكلت إليك مهمة صيد " + value02 + " " + value01;
@@ -4193,7 +4193,7 @@ public class Cs_Localization_QUEST : MonoBehaviour {
                     szText = "Go to " + value01 + " and hunt " + value02 + " of the " + value03 + ".";
                     break;
                 case 6:
-                    szText = "You are tasked to hunt " + value01 + ".";
+                    szText = "You are tasked to hunt " + value01 + " " + value02 + ".";
                     break;
                 case 7:
                     szText = "[Fishing] Catch " + value01 + "!";
