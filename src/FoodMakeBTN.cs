@@ -46,9 +46,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 자연산큰버섯 comsuption 001
 		case 1:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[1] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[1];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -63,9 +63,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 얼린연어정식 002
 		case 2:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[3] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[3];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -80,9 +80,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 철갑만두 003
 		case 3:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[21] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[21];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -97,9 +97,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 메혼치곱창구이 004
 		case 4:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[23] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[23];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -114,9 +114,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 두우바부속구이 005
 		case 5:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[24] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[24];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -131,9 +131,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 능이버섯전골 006
 		case 6:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[22] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[22];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -148,9 +148,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 메추리알학공치 007
 		case 7:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[9] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[9];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -165,9 +165,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 알탕 008
 		case 8:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[27] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[27];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -182,9 +182,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 상어고기샐러드 011
 		case 11:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[13] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[13];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -199,9 +199,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 분지장어탕  012
 		case 12:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[42] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[42];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;
@@ -216,9 +216,9 @@ public class FoodMakeBTN : MonoBehaviour {
 		// 백년가자도미찜 013
 		case 13:
 		{
-			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[44] * makeCount;
-			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[126] * makeCount;
-			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index] || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index])
+			haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[44];
+			haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[126];
+			if(haveMat01 < FoodManager.m_iGetFoodMakeCnt_Mat01[Index]*makeCount || haveMat02 < FoodManager.m_iGetFoodMakeCnt_Mat02[Index]*makeCount)
 			{
 				GlobalToast.Instance.ShowGlobalToast(121, Cs_Localization_MESSEGE.GetGameText(109,string.Empty,string.Empty,string.Empty), "red");
 				return;

@@ -169,14 +169,16 @@ public class CraftTests
 	}
 
 	[Fact]
-	public void J29_TooLittleGoldOrAFullBagRefusesTheDish()
+	public void J29_TooFewMaterialsForTheBatchTooLittleGoldOrAFullBagRefusesTheDish()
 	{
 		string output = GameRun.Play(GameRun.NewDataDir(), Start.Concat(new[] {
 			"click FoodMatBuyBTN Index=1 g_BuyCountPopup=FoodMatBuyBTN/_invenBuyPopup", "send FoodMatBuyBTN/_invenBuyPopup ValueUp", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm",
 			"click FoodMatBuyBTN Index=2", "send FoodMatBuyBTN/_invenBuyPopup BuyConfirm",
+			"click FoodMakeBTN Index=1 makeCount=2", "get GlobalToast.Instance.lbl_Toast.text", "get WebLink_Inventroy.Instance.m_iItemEtc[1]", "wait 3",
 			"set Global.m_iCurrentGold 20", "click FoodMakeBTN Index=1 makeCount=1", "get GlobalToast.Instance.lbl_Toast.text",
 			"wait 3", "set UI_Inventory.m_iInvenHaveGetCount 100", "click FoodMakeBTN", "get GlobalToast.Instance.lbl_Toast.text",
 			"get WebLink_Inventroy.Instance.m_iItemEtc[1]", "get WebLink_Inventroy.Instance.m_iItemUsed[41]" }).ToArray());
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 109]\nWebLink_Inventroy.Instance.m_iItemEtc[1] = 2\n", output);
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [MESSEGE 88]\n", output);
 		Assert.Equal("[UITEXT 386]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
 		Assert.Equal("2", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemEtc[1]"));
