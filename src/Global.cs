@@ -388,7 +388,7 @@ public class Global : MonoBehaviour {
         }
         else
         {
-            int _EquipState = UnityEngine.Random.Range(0, 2);
+            int _EquipState = UnityEngine.Random.Range(0, 3);
 
             if (_EquipState == 0 && _durability_weapon > 0 && WebLink_User.Instance._wear.weapon_idx > 0)
             {
@@ -401,7 +401,7 @@ public class Global : MonoBehaviour {
                 WebLink_Inventroy.Instance.GetInventory_Cou(WebLink_Inventroy.m_szTabName_Shield);
             }
                 
-            if (_EquipState == 1 && _durability_dress > 0 && WebLink_User.Instance._wear.dress_idx > 0)
+            if (_EquipState == 2 && _durability_dress > 0 && WebLink_User.Instance._wear.dress_idx > 0)
             {
                 WebLink_Inventroy.Instance.GetInventory_Cou(WebLink_Inventroy.m_szTabName_Dress);
             }
