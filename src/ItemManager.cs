@@ -67,9 +67,9 @@ public class ItemManager : MonoBehaviour{
 				iMaxGetGold = 15;
 			}
 			iGetGold = _itemValue + UnityEngine.Random.Range (2, 8 + iMaxGetGold);
-			WebLink_Stage.m_iStageGoldStack += iGetGold;
-			Global.m_iCurrentGold += iGetGold;
 			int iAddGold2 = (int)(iGetGold + (iGetGold * ((float)CoreManager.m_fCoreDropGoldUp_12 * 0.01f)));
+			WebLink_Stage.m_iStageGoldStack += iAddGold2;
+			Global.m_iCurrentGold += iAddGold2;
 			
 			_commonInfo.SetGold();	//동전	획득시 gui 갱신ㅎ	
 
@@ -1173,7 +1173,7 @@ public class ItemManager : MonoBehaviour{
 			_poolFatigue.ObjectMake_LABEL(MyCharacter.m_myCharacter.transform.localPosition + new Vector3(0.0f, 5.2f, -2.0f),true, cs_item(421) + " x1");
 
 			WebLink_Stage.SetStageUpdateObtain( WebLink_Inventroy.m_szTabName_Consumption, 31, 1);
-			WebLink_Inventroy.Instance.m_iItemEtc[31]++;
+			WebLink_Inventroy.Instance.m_iItemUsed[31]++;
 
 			_quickSlotManager.UsedItemQuickRefash();
 			break;
@@ -1200,7 +1200,7 @@ public class ItemManager : MonoBehaviour{
 			_poolAnimalTicketText[0].ObjectMake_LABEL(MyCharacter.m_myCharacter.transform.localPosition + new Vector3(0.0f, 5.2f, -2.0f),true, cs_item(542) + " x1");
 
 			WebLink_Stage.SetStageUpdateObtain( WebLink_Inventroy.m_szTabName_Consumption, 68, 1);
-			WebLink_Inventroy.Instance.m_iItemEtc[68]++;
+			WebLink_Inventroy.Instance.m_iItemUsed[68]++;
 			break; 
 		case 92: //이름
 			GlobalToast.Instance.ShowGlobalToast( 121, ItemManager.cs_messege(ItemManager.cs_item(455)) + "!", "blue" );
@@ -1208,7 +1208,7 @@ public class ItemManager : MonoBehaviour{
 			_poolAnimalTicketText[1].ObjectMake_LABEL(MyCharacter.m_myCharacter.transform.localPosition + new Vector3(0.0f, 5.2f, -2.0f),true, cs_item(542) + " x1");
 
 			WebLink_Stage.SetStageUpdateObtain( WebLink_Inventroy.m_szTabName_Consumption, 69, 1);
-			WebLink_Inventroy.Instance.m_iItemEtc[69]++;
+			WebLink_Inventroy.Instance.m_iItemUsed[69]++;
 			break;
 		case 93: //이름
 			GlobalToast.Instance.ShowGlobalToast( 121, ItemManager.cs_messege(ItemManager.cs_item(456)) + "!", "blue" );
@@ -1216,7 +1216,7 @@ public class ItemManager : MonoBehaviour{
 			_poolAnimalTicketText[2].ObjectMake_LABEL(MyCharacter.m_myCharacter.transform.localPosition + new Vector3(0.0f, 5.2f, -2.0f),true, cs_item(542) + " x1");
 
 			WebLink_Stage.SetStageUpdateObtain( WebLink_Inventroy.m_szTabName_Consumption, 70, 1);
-			WebLink_Inventroy.Instance.m_iItemEtc[70]++;
+			WebLink_Inventroy.Instance.m_iItemUsed[70]++;
 			break;
 		case 111: //이름
 			collectIndex = _itemIndex - 110;// 돌
