@@ -12,13 +12,14 @@ public class NPCTalkSpeech : MonoBehaviour {
 	void Start() {
 		startTime = Random.Range(9, 35);
 		reperatTime = Random.Range(17, 39);
-		InvokeRepeating("SetTalk", startTime, reperatTime);
+		Invoke("SetTalk", startTime);
 	}
 	
 	void SetTalk() {
 		g_Speech.SetActive(false);
 		g_Speech.SetActive(true);
 		reperatTime = Random.Range(17, 39);
+		Invoke("SetTalk", reperatTime);
 
 		lbl_talkText.trueTypeFont = UserInfo.m_CurrentFont;
 		switch (index){
