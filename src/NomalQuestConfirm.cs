@@ -1271,7 +1271,7 @@ public class NomalQuestConfirm : MonoBehaviour
 
         g_Window.SetActive(false);
 
-        if (Index != -1 && Index != 47 && Index != 62)
+        if (Index != -1 && Index != -2 && Index != 47 && Index != 62)
         {
             NpcManager.m_bTalkState = false;
         }
