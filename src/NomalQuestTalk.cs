@@ -942,6 +942,7 @@ public class NomalQuestTalk : MonoBehaviour
 	public void ShowQuestReward(int gold, int jewel, int exp, int medal, int item)
 	{
 		this.g_Reward.SetActive(true);
+		this.sprite_QuestReward_ItemImage.gameObject.SetActive(true);
 		if (gold >= 1)
 		{
 			this.g_Reward_Gold.SetActive(true);
