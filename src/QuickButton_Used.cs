@@ -47,6 +47,12 @@ public class QuickButton_Used : MonoBehaviour
 			}
 		}
 
+		if (_index == 0xf && (CollectGauge.m_bCollectState || CollectGauge.m_bCollectReadyState))
+		{
+			GlobalToast.Instance.ShowGlobalToast(0x79, Cs_Localization_MESSEGE.GetGameText(0x72, string.Empty, string.Empty, string.Empty), "red");
+			return;
+		}
+
 		this.iItemCnt = WebLink_Inventroy.Instance.m_iItemUsed[_index];
 		if (this.iItemCnt <= 0)
 		{
