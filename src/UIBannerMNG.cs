@@ -59,8 +59,8 @@ public class UIBannerMNG : MonoBehaviour
 
     void Awake()
     {
-		// All arrays are sized by the event banner count. UIBannerReset writes four stop-day
-		// slots, so it needs at least four event banners.
+		// All arrays are sized by the event banner count. UIBannerReset writes stop-day
+		// slots up to index 4, so it needs at least five event banners.
 		UIEventBannerStopToday = new int[Obj_EventUIBanner.Length];//	타입별 보여지지않도록 날짜 저장을 위한 배열 생성
 		UIBannerStopToday = new int[Obj_EventUIBanner.Length];
 		UIBannerIndex = new int[Obj_EventUIBanner.Length];	// 솔펄화면전체 배너번호 할당 배열
@@ -91,7 +91,7 @@ public class UIBannerMNG : MonoBehaviour
 		UIEventBannerStopToday[0] = i_GirlPKGStopToday;
 		UIEventBannerStopToday[1] = i_FirstPurchaseStopToday;
 		UIEventBannerStopToday[2] = i_HeartAngelStopToday;
-		UIEventBannerStopToday[3] = i_PocketBoxStopToday;
+		UIEventBannerStopToday[4] = i_PocketBoxStopToday;
 		
 		// 배너 순서 할당 영역.
 		int iCount = 0;					    // 비교처리용 카운트
