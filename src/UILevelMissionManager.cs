@@ -296,7 +296,7 @@ public class UILevelMissionManager : MonoBehaviour
 			
 			
 			lbl_MissionValue[0].text = "( " + WebLink_Mission.Instance.m_iLevelMissionInfo_Value[0] + "/" + m_iMissionValue01[_rating] + " )";
-			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[0] >= m_iMissionValue01[WebLink_Mission.Instance.m_iLevelMissionRating])
+			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[0] >= m_iMissionValue01[_rating])
 			{
 				sprite_MissionCheckArrow[0].gameObject.SetActive(true);
 			}
@@ -306,7 +306,7 @@ public class UILevelMissionManager : MonoBehaviour
 			}
 		
 			lbl_MissionValue[1].text = "( " + WebLink_Mission.Instance.m_iLevelMissionInfo_Value[1] + "/" + m_iMissionValue02[_rating] + " )";
-			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[1] >= m_iMissionValue02[WebLink_Mission.Instance.m_iLevelMissionRating])
+			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[1] >= m_iMissionValue02[_rating])
 			{
 				sprite_MissionCheckArrow[1].gameObject.SetActive(true);
 			}
@@ -316,7 +316,7 @@ public class UILevelMissionManager : MonoBehaviour
 			}
 		
 			lbl_MissionValue[2].text = "( " + WebLink_Mission.Instance.m_iLevelMissionInfo_Value[2] + "/" + m_iMissionValue03[_rating] + " )";
-			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[2] >= m_iMissionValue03[WebLink_Mission.Instance.m_iLevelMissionRating])
+			if(WebLink_Mission.Instance.m_iLevelMissionInfo_Value[2] >= m_iMissionValue03[_rating])
 			{
 				sprite_MissionCheckArrow[2].gameObject.SetActive(true);
 			}
@@ -333,9 +333,9 @@ public class UILevelMissionManager : MonoBehaviour
 				sprite_Star[i].gameObject.SetActive(false);
 			}
 			
-			int starRating = (WebLink_Mission.Instance.m_iLevelMissionRating + 1) % sprite_Star.Length;
+			int starRating = (_rating + 1) % sprite_Star.Length;
 			
-			if(WebLink_Mission.Instance.m_iLevelMissionRating > 0)
+			if(_rating > 0)
 			{
 				if(starRating == 0)
 				{
@@ -345,7 +345,7 @@ public class UILevelMissionManager : MonoBehaviour
 				for(int i=0; i<starRating; i++)
 				{
 					sprite_Star[i].gameObject.SetActive(true);
-					sprite_Star[i].spriteName = GetLevelMissionStarSpriteName(WebLink_Mission.Instance.m_iLevelMissionRating + 1);
+					sprite_Star[i].spriteName = GetLevelMissionStarSpriteName(_rating + 1);
 					sprite_Star[i].transform.localPosition = new Vector3(v2_StarPosition[starRating-1, i].x, v2_StarPosition[starRating-1, i].y, 0);
 					sprite_Star[i].transform.localScale = new Vector3(v2_StarSize[starRating-1, i].x, v2_StarSize[starRating-1, i].y, 0);
 				}
