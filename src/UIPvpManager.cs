@@ -73,7 +73,14 @@ public class UIPvpManager : MonoBehaviour
 	
 	IEnumerator _updateTicketTimer()
 	{
-		lbl_ticketRemainTime.text = "(" + ((int)(fTicketRemainTime / 60)).ToString ("00") + ":" + (fTicketRemainTime % 60).ToString ("00") + ")";
+		if (fTicketRemainTime <= 0) 
+		{
+			lbl_ticketRemainTime.text = "FULL";
+		}
+		else
+		{
+			lbl_ticketRemainTime.text = "(" + ((int)(fTicketRemainTime / 60)).ToString ("00") + ":" + (fTicketRemainTime % 60).ToString ("00") + ")";
+		}
 
 		if(WebLink_Pvp.GetPvpTicketInfo_Success)
 		{
