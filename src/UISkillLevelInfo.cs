@@ -62,7 +62,7 @@ public class UISkillLevelInfo : MonoBehaviour
 																		1121,
 																		1189,
 																		1259,
-																		1337,
+																		1331,
 																		1405,
 																		1481,
 																		1559,
