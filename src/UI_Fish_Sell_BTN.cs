@@ -27,8 +27,6 @@ public class UI_Fish_Sell_BTN : MonoBehaviour
 
         if (WebLink_Inventroy.Instance.SetInvenItemSell(WebLink_Inventroy.m_szTabName_Fish, Index, iSellCount))
         {
-            Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("deduct_mileage");
-
             WebLink_Inventroy.Instance.m_iItemFish[Index] -= iSellCount;
             newCount = WebLink_Inventroy.Instance.m_iItemFish[Index];
 
@@ -41,17 +39,17 @@ public class UI_Fish_Sell_BTN : MonoBehaviour
             {
                 UI_FishSell_list_Btn.m_FishSellListBTN.lbl_NameOrHaveCnt.text = Global.ItemGradeColor[UI_FishSell_list_Btn.GetFishGradeIndex(Index)] + FishManager.GetFishName(Index) + " `8C8C8C`" + "`FFFFFF`" + Cs_Localization_CONTENTS.GetGameText(81, newCount.ToString(), string.Empty, string.Empty);
             }
-        }
 
-        if (Index == 99)
-        {
-            _commonInfo.SetJewel();
-            Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("jewel");
-        }
-        else
-        {
-            _commonInfo.SetGold();
-            Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("deduct_mileage");
+            if (Index == 99)
+            {
+                _commonInfo.SetJewel();
+                Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("jewel");
+            }
+            else
+            {
+                _commonInfo.SetGold();
+                Sound_Effect_Six.Instance.SOUNDPLAY_EFFECT("deduct_mileage");
+            }
         }
 
 		if (iSellCount == 100)
