@@ -339,7 +339,7 @@ public class UI_QuestList : MonoBehaviour
 
             _UIQuestManager.sprite_Item.spriteName = "thumb_key_01";
             _UIQuestManager.sprite_Item.width = 40;
-            _UIQuestManager.sprite_Item.width = 40;
+            _UIQuestManager.sprite_Item.height = 40;
             _UIQuestManager.lbl_ItemName.text = Cs_Localization_ITEM.GetGameText(349,"","","") + "x1";
         }
         if (index == 5)
