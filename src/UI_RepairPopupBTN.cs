@@ -82,6 +82,7 @@ public class UI_RepairPopupBTN : MonoBehaviour
 	
 	void SetRepairItem_ALL()
 	{
+		StopAllCoroutines();
 		StartCoroutine(_setRepairItem_ALL());
 	}
 
