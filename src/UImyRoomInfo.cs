@@ -23,7 +23,20 @@ public class UImyRoomInfo : MonoBehaviour {
 		InitUI();
 	}
 
+	void HideAll(GameObject[] images) {
+		for(int i=0; i<images.Length; i++) {
+			if(images[i] != null) {
+				images[i].SetActive(false);
+			}
+		}
+	}
+
 	void InitUI() {
+		HideAll(g_BedImage);
+		HideAll(g_DeskImage);
+		HideAll(g_ClosetImage);
+		HideAll(g_PlantImage);
+		HideAll(g_TableImage);
 		// bed
 		g_BedImage[iFurnitureLevel[1]].SetActive(true);
 		// desk
