@@ -50,10 +50,19 @@ public class UseBTN_UsedItem : MonoBehaviour
 			WebLink_Inventroy.m_bitemDestroyState = true;
 		}
 		
+		if(Global.m_iCurrentMapIndex == -100)
+		{
+			GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(124), "red");
+			return;
+		}
+
 		if (type == 15) {
 			if (bPotalScrollFlag) {
 				return;
 			}
+			if(FishStartGauge.m_bFishingState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(115), "red"); return;}
+			if(CollectGauge.m_bCollectState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(114), "red");  return;}
+			if(CollectGauge.m_bCollectReadyState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(114), "red");  return;}
 			
 			if(!bPotalScrollFlag){
 				bPotalScrollFlag =true;

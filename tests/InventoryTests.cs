@@ -98,17 +98,20 @@ public class InventoryTests
 	}
 
 	// HP potion 1 (30 HP) and two town-portal scrolls 15 given on the server: the potion used up leaves the scroll alone in the list;
-	// the scroll loads the village anew, whose inventory comes from the server, which takes the scroll with the next stage update
+	// a scroll refused at a tree ready to gather is kept; the scroll loads the village anew, whose inventory comes from the server, which takes the scroll with the next stage update
 	[Fact]
 	public void J23_AGivenHpPotionHealsAndATownPortalScrollLoadsTheVillage()
 	{
 		string data = GameRun.NewDataDir();
 		string output = PlayGiven(data, a => { a.AddItem("consumption", 1, 1); a.AddItem("consumption", 15, 2); }, "click Inventory_Tap Index=3",
 			"click InvenBTN_UseItem", "set myPlayer.fCurrentHP 10", "click UseBTN_UsedItem", "get myPlayer.fCurrentHP", "get WebLink_Inventroy.Instance.m_iItemUsed[1]", "wait 1",
-			"click InvenBTN_UseItem", "get InvenBTN_UseItem.m_iInvenItemSelectIndex", "click UseBTN_UsedItem", "get Application.loadedLevelName", "get Time.timeSinceLevelLoad",
+			"click InvenBTN_UseItem", "get InvenBTN_UseItem.m_iInvenItemSelectIndex", "set CollectGauge.m_bCollectReadyState true", "click UseBTN_UsedItem",
+			"get WebLink_Inventroy.Instance.m_iItemUsed[15]", "set CollectGauge.m_bCollectReadyState false",
+			"click UseBTN_UsedItem", "get Application.loadedLevelName", "get Time.timeSinceLevelLoad",
 			"send MyCharacter CompulsionStageUpdate");
 		Assert.Contains("myPlayer.fCurrentHP = 40\nWebLink_Inventroy.Instance.m_iItemUsed[1] = 0\n", output);
 		Assert.Equal("15", GameRun.Value(output, "InvenBTN_UseItem.m_iInvenItemSelectIndex"));
+		Assert.Equal("2", GameRun.Value(output, "WebLink_Inventroy.Instance.m_iItemUsed[15]"));
 		Assert.Equal("Village01", GameRun.Value(output, "Application.loadedLevelName"));
 		Assert.True(float.Parse(GameRun.Value(output, "Time.timeSinceLevelLoad"), System.Globalization.CultureInfo.InvariantCulture) < 5);
 		Assert.DoesNotContain("Exception", output);
