@@ -515,6 +515,7 @@ public class UserInfo : MonoBehaviour
 				text2 = ((i != num2) ? (text2 + "," + friend_list_kakaoid1[i].ToString()) : ("&FriendID=" + friend_list_kakaoid1[i].ToString()));
 			}
 			string url = GetServerURL() + "FriendListUpdateS.asp";
+			text = RequestPost(url, GetLoginKeyParam() + text2);
 			jSONNode = SimpleJSON.JSONNode.Parse(text);
 			string s = (string)jSONNode["success"];
 			if (s.Equals("yes"))
@@ -579,6 +580,7 @@ public class UserInfo : MonoBehaviour
 		try
 		{
 			string url = GetServerURL() + "LogoutProcS.asp";
+			text = RequestPost(url, GetLoginKeyParam());
 			jSONNode = SimpleJSON.JSONNode.Parse(text);
 			string s = (string)jSONNode["success"];
 			if (s.Equals("yes"))
@@ -753,7 +755,7 @@ public class UserInfo : MonoBehaviour
 	public void HandleGetCurrencyBalanceResponse(string currencyname, int balance)
 	{
 		TapjoyGetCrystal = balance;
-		if (TapjoyGetCrystal > 0)
+		if (TapjoyGetCrystal > 0 && MyCharacter.m_myCharacter != null)
 		{
 			MyCharacter.m_myCharacter.CommonBtnSet(Cs_Localization_TIP.GetGameText(180, TapjoyGetCrystal.ToString(), string.Empty, string.Empty));
 		}
