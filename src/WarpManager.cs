@@ -47,19 +47,19 @@ public class WarpManager : MonoBehaviour
     
     void Start()
     {
-        if(WARP_STATE_201 == 1) // 최초 한번만 쓰일 부분
+        if(WarpIndex == 201 && WARP_STATE_201 == 1) // 최초 한번만 쓰일 부분
         {
             if(_tweenPosition != null)
                  _tweenPosition.enabled = true;
         }
 
-        if (WARP_STATE_161 == 1) // 최초 한번만 쓰일 부분
+        if (WarpIndex == 161 && WARP_STATE_161 == 1) // 최초 한번만 쓰일 부분
         {
             if (_tweenPosition != null)
                 _tweenPosition.enabled = true;
         }
 
-        if (WARP_STATE_02 == 1) // 최초 한번만 쓰일 부분
+        if (WarpIndex == 2 && WARP_STATE_02 == 1) // 최초 한번만 쓰일 부분
         {
             if (_tweenPosition != null)
                 _tweenPosition.enabled = true;
