@@ -715,6 +715,7 @@ public class myPlayer : MonoBehaviour
             {
                 _UIBannerMNG.NextUIBanner();
             }
+            yield break;
         }
 
         bool TempFlag = true;
@@ -1549,7 +1550,7 @@ public class myPlayer : MonoBehaviour
             if (Exp_Table[i] <= currPlayerEXP)
             {
                 this.Level = i + 2;
-                if (_currentPlayerLevel < this.Level)
+                if (_currentPlayerLevel < this.Level && (i + 1 >= Exp_Table.Length || Exp_Table[i + 1] > currPlayerEXP))
                 {
                     StartCoroutine(LevelUP());
                 }
@@ -1560,7 +1561,7 @@ public class myPlayer : MonoBehaviour
         {
             currMinusBeforExp = currPlayerEXP - Exp_Table[_currentPlayerLevel - 2];
 
-            if (_currentPlayerLevel >= Exp_Table.Length)
+            if (myPlayer.m_iPlayerLevel >= Exp_Table.Length)
             {
                 myPlayer.m_iPlayerLevel = Exp_Table.Length;
             }

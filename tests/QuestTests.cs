@@ -326,12 +326,14 @@ public class QuestTests
 		GameRun.Play(data, Login.Concat(new[] { "set UIBannerMNG.i_GirlPKGStopToday " + today, "set UIBannerMNG.i_FirstPurchaseStopToday " + today,
 			"set UIBannerMNG.i_PocketBoxStopToday " + today }).ToArray());
 		string output = GameRun.Play(data, "click GameStart", "wait 10", "get UIBannerMNG.UIBannerNum", "get UIBannerMNG.UIBannerStopToday",
+			"get UIBannerMNG.i_UIBannerIndex", "get UIBannerMNG.i_UIBannerLimit", "send UIBannerMNG NextUIBanner",
 			"get UIBannerMNG.i_UIBannerIndex", "get UIBannerMNG.i_UIBannerLimit", "set UIBannerMNG.BannerDayReset True", "wait 1", "get UIBannerMNG.i_GirlPKGStopToday");
 		int[] order = GameRun.Value(output, "UIBannerMNG.UIBannerNum").Trim('[', ']').Split(", ").Select(int.Parse).ToArray();
 		string[] stop = GameRun.Value(output, "UIBannerMNG.UIBannerStopToday").Trim('[', ']').Split(", ");
 		Assert.All(Enumerable.Range(0, order.Length), i => Assert.Equal(order[i] == 0 || order[i] == 1 || order[i] == 4 ? today : "0", stop[i]));
-		// banners 0, 1, 2 (the heart angel, always) and 4 are passed over: the walk ends after the second of the others
+		// banners 0, 1, 2 (the heart angel, always) and 4 are passed over: the login shows the first of the others, its close the second, and the walk ends
 		int[] shown = Enumerable.Range(0, order.Length).Where(i => order[i] == 3 || order[i] >= 5).ToArray();
+		Assert.Contains("UIBannerMNG.i_UIBannerIndex = " + (shown[0] + 1) + "\nUIBannerMNG.i_UIBannerLimit = 1\n", output);
 		Assert.Equal((shown[1] + 1).ToString(), GameRun.Value(output, "UIBannerMNG.i_UIBannerIndex"));
 		Assert.Equal("2", GameRun.Value(output, "UIBannerMNG.i_UIBannerLimit"));
 		Assert.Equal("0", GameRun.Value(output, "UIBannerMNG.i_GirlPKGStopToday"));
