@@ -61,22 +61,22 @@ public class VillageIceManager : MonoBehaviour
 
 	private void InitNpcQuestNotice()
 	{
-		int num = 0;
-		int num2 = 0;
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[1];
-		if (num == 0)
+		int tempQuestMainState = 0;
+		int tempQuestCnt = 0;
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[1];
+		if (tempQuestMainState == 0)
 		{
 			this.g_NPCQuestNotice_ENABLE[1].SetActive(true);
 			this.g_StartDoubleTouchImage.SetActive(true);
 		}
-		if (num >= 6)
+		if (tempQuestMainState >= 6)
 		{
 			this.g_NPCQuestNotice_ENABLE[1].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[1].SetActive(false);
 		}
-		else if (Mathf.Abs(num) >= 2)
+		else if (Mathf.Abs(tempQuestMainState) >= 2)
 		{
-			if (this._buildGroup.House_01[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_02[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_03[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_04[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_05[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_06[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_07[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_08[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_09[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_10[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_11[Mathf.Abs(num) - 1].activeSelf && this._buildGroup.House_12[Mathf.Abs(num) - 1].activeSelf)
+			if (this._buildGroup.House_01[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_02[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_03[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_04[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_05[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_06[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_07[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_08[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_09[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_10[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_11[Mathf.Abs(tempQuestMainState) - 1].activeSelf && this._buildGroup.House_12[Mathf.Abs(tempQuestMainState) - 1].activeSelf)
 			{
 				this.SetQuestNoticeENABLE(1);
 			}
@@ -85,17 +85,17 @@ public class VillageIceManager : MonoBehaviour
 				this.SetQuestNoticeDISABLE(1);
 			}
 		}
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[12];
-		num2 = UI_QuestManager.ENEMY_QUEST_KILL_CNT;
-		if (num >= 1)
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[12];
+		tempQuestCnt = UI_QuestManager.ENEMY_QUEST_KILL_CNT;
+		if (tempQuestMainState >= 1)
 		{
 			this.SetQuestNoticeENABLE(12);
 			this._myCharacter._questLeftNotice.ShowQuestLeftNotice01(12);
 		}
-		else if (num < 0 && num != 0)
+		else if (tempQuestMainState < 0 && tempQuestMainState != 0)
 		{
-			int num3 = QuestText.iSoldierQuestValue[Mathf.Abs(num) - 1];
-			if (num2 >= num3)
+			int tempIndex = QuestText.iSoldierQuestValue[Mathf.Abs(tempQuestMainState) - 1];
+			if (tempQuestCnt >= tempIndex)
 			{
 				this.SetQuestNoticeENABLE(12);
 			}
@@ -104,28 +104,28 @@ public class VillageIceManager : MonoBehaviour
 				this.SetQuestNoticeDISABLE(12);
 			}
 		}
-		if (num == 2 && Mathf.Abs(WebLink_Quest.Instance.m_iQuest_Main_State[2]) < 2)
+		if (tempQuestMainState == 2 && Mathf.Abs(WebLink_Quest.Instance.m_iQuest_Main_State[2]) < 2)
 		{
 			this._myCharacter._questLeftNotice.HideQuestLeftNotice01();
 			this.g_NPCQuestNotice_ENABLE[12].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[12].SetActive(false);
 		}
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[7];
-		num2 = WebLink_Inventroy.Instance.m_iItemGathering[50 + Mathf.Abs(num)];
-		if (Mathf.Abs(num) >= 2)
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[7];
+		tempQuestCnt = WebLink_Inventroy.Instance.m_iItemGathering[50 + Mathf.Abs(tempQuestMainState)];
+		if (Mathf.Abs(tempQuestMainState) >= 2)
 		{
 			this.g_NPCQuestNotice_ENABLE[7].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[7].SetActive(false);
 		}
-		else if (num >= 1)
+		else if (tempQuestMainState >= 1)
 		{
 			this.SetQuestNoticeENABLE(7);
 			this._myCharacter._questLeftNotice.ShowQuestLeftNotice01(7);
 		}
-		else if (num < 0 && num != 0)
+		else if (tempQuestMainState < 0 && tempQuestMainState != 0)
 		{
-			int num4 = QuestText.iTreeCollectQuestValue[Mathf.Abs(num) - 1];
-			if (num2 >= num4)
+			int tempIndex = QuestText.iTreeCollectQuestValue[Mathf.Abs(tempQuestMainState) - 1];
+			if (tempQuestCnt >= tempIndex)
 			{
 				this.SetQuestNoticeENABLE(7);
 			}
@@ -134,22 +134,22 @@ public class VillageIceManager : MonoBehaviour
 				this.SetQuestNoticeDISABLE(7);
 			}
 		}
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[6];
-		num2 = WebLink_Inventroy.Instance.m_iItemGathering[Mathf.Abs(num)];
-		if (Mathf.Abs(num) >= 2)
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[6];
+		tempQuestCnt = WebLink_Inventroy.Instance.m_iItemGathering[Mathf.Abs(tempQuestMainState)];
+		if (Mathf.Abs(tempQuestMainState) >= 2)
 		{
 			this.g_NPCQuestNotice_ENABLE[6].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[6].SetActive(false);
 		}
-		else if (num >= 1)
+		else if (tempQuestMainState >= 1)
 		{
 			this.SetQuestNoticeENABLE(6);
 			this._myCharacter._questLeftNotice.ShowQuestLeftNotice01(6);
 		}
-		else if (num < 0 && num != 0)
+		else if (tempQuestMainState < 0 && tempQuestMainState != 0)
 		{
-			int num5 = QuestText.iRockCollectQuestValue[Mathf.Abs(num) - 1];
-			if (num2 >= num5)
+			int tempIndex = QuestText.iRockCollectQuestValue[Mathf.Abs(tempQuestMainState) - 1];
+			if (tempQuestCnt >= tempIndex)
 			{
 				this.SetQuestNoticeENABLE(6);
 			}
@@ -158,21 +158,21 @@ public class VillageIceManager : MonoBehaviour
 				this.SetQuestNoticeDISABLE(6);
 			}
 		}
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[2];
-		num2 = UI_QuestManager.M_ENEMY_QUEST_KILL_CNT;
-		if (Mathf.Abs(num) >= QuestText.iHunterQuestValue.Length + 1)
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[2];
+		tempQuestCnt = UI_QuestManager.M_ENEMY_QUEST_KILL_CNT;
+		if (Mathf.Abs(tempQuestMainState) >= QuestText.iHunterQuestValue.Length + 1)
 		{
 			this.g_NPCQuestNotice_ENABLE[2].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[2].SetActive(false);
 		}
-		else if (num >= 1)
+		else if (tempQuestMainState >= 1)
 		{
 			this.SetQuestNoticeENABLE(2);
 		}
-		else if (num < 0 && num != 0)
+		else if (tempQuestMainState < 0 && tempQuestMainState != 0)
 		{
-			int num6 = QuestText.iHunterQuestValue[Mathf.Abs(num) - 1];
-			if (num2 >= num6)
+			int tempIndex = QuestText.iHunterQuestValue[Mathf.Abs(tempQuestMainState) - 1];
+			if (tempQuestCnt >= tempIndex)
 			{
 				this.SetQuestNoticeENABLE(2);
 			}
@@ -181,22 +181,22 @@ public class VillageIceManager : MonoBehaviour
 				this.SetQuestNoticeDISABLE(2);
 			}
 		}
-		num = WebLink_Quest.Instance.m_iQuest_Main_State[5];
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[Mathf.Abs(num)];
-		if (Mathf.Abs(num) >= 2)
+		tempQuestMainState = WebLink_Quest.Instance.m_iQuest_Main_State[5];
+		tempQuestCnt = WebLink_Inventroy.Instance.m_iItemFish[Mathf.Abs(tempQuestMainState)];
+		if (Mathf.Abs(tempQuestMainState) >= 2)
 		{
 			this.g_NPCQuestNotice_ENABLE[5].SetActive(false);
 			this.g_NPCQuestNotice_DISABLE[5].SetActive(false);
 		}
-		else if (num >= 1)
+		else if (tempQuestMainState >= 1)
 		{
 			this.SetQuestNoticeENABLE(5);
 			this._myCharacter._questLeftNotice.ShowQuestLeftNotice01(5);
 		}
-		else if (num < 0 && num != 0)
+		else if (tempQuestMainState < 0 && tempQuestMainState != 0)
 		{
-			int num7 = QuestText.iFishCollectQuestValue[Mathf.Abs(num) - 1];
-			if (num2 >= num7)
+			int tempIndex = QuestText.iFishCollectQuestValue[Mathf.Abs(tempQuestMainState) - 1];
+			if (tempQuestCnt >= tempIndex)
 			{
 				this.SetQuestNoticeENABLE(5);
 			}
@@ -300,9 +300,9 @@ public class VillageIceManager : MonoBehaviour
 
 	private void InitPlayer()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(this.g_SceneSave);
-		this.t_Player = gameObject.transform.FindChild("Player");
-		this._commonInfo = gameObject.GetComponent<CommonInfo>();
+		GameObject sceneSave = UnityEngine.Object.Instantiate<GameObject>(this.g_SceneSave);
+		this.t_Player = sceneSave.transform.FindChild("Player");
+		this._commonInfo = sceneSave.GetComponent<CommonInfo>();
 		if (VillageManager01.m_iPlayerResetType == -200)
 		{
 			VillageManager01.m_iPlayerResetType = 0;
