@@ -165,16 +165,14 @@ public class FoodManager : MonoBehaviour
 
     public static int GetFoodLevelTable(int _lv)
     {
-        int num = 0;
-        num = (int)Mathf.Pow(_lv, 1.6f);
-        return num + 2;
+        return (int)Mathf.Pow(_lv, 1.6f) + 2;
     }
 
     public void InitFoodList()
     {
-        int num = WebLink_Stage.Instance.m_iCookLevel;
+        int cookLevel = WebLink_Stage.Instance.m_iCookLevel;
         lbl_FoodMakeLevel.text = Cs_Localization_UITEXT.GetGameText(7, string.Empty, string.Empty, string.Empty
-            ) + " : " + num;
+            ) + " : " + cookLevel;
         lbl_FoodMakeLevel.trueTypeFont = UserInfo.m_CurrentFont;
         for (int i = 1; i < g_FoodList.Length; i++)
         {
@@ -185,253 +183,253 @@ public class FoodManager : MonoBehaviour
         }
 
 		int key = 0;
-		int num2 = 0;
-		int num3 = 0;
+		int haveMat01 = 0;
+		int haveMat02 = 0;
 		key = 1;
-		num2 = WebLink_Inventroy.Instance.m_iItemEtc[1];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[1];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[133];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 2;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[3];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[3];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[133];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 3;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[21];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[21];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[4];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 4;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[23];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[23];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[133];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 5;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[24];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[24];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[134];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 6;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[22];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[22];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[133];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[133];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 7;
-		num2 = WebLink_Inventroy.Instance.m_iItemEtc[9];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[9];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[134];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 8;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[27];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[27];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[4];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 11;
-		num2 = WebLink_Inventroy.Instance.m_iItemEtc[13];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemEtc[13];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[4];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[4];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 12;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[42];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[42];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[134];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[134];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		key = 13;
-		num2 = WebLink_Inventroy.Instance.m_iItemFish[44];
-		if (num2 >= m_iGetFoodMakeCnt_Mat01[key])
+		haveMat01 = WebLink_Inventroy.Instance.m_iItemFish[44];
+		if (haveMat01 >= m_iGetFoodMakeCnt_Mat01[key])
 		{
-			lbl_MatCnt01[key].text = "`FFFFFF`" + num2 + "/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FFFFFF`" + haveMat01 + "/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
 		else
 		{
-			lbl_MatCnt01[key].text = "`FF4747`" + num2 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
+			lbl_MatCnt01[key].text = "`FF4747`" + haveMat01 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat01[key];
 		}
-		num3 = WebLink_Inventroy.Instance.m_iItemEtc[126];
-		if (num3 >= m_iGetFoodMakeCnt_Mat02[key])
+		haveMat02 = WebLink_Inventroy.Instance.m_iItemEtc[126];
+		if (haveMat02 >= m_iGetFoodMakeCnt_Mat02[key])
 		{
-			lbl_MatCnt02[key].text = "`FFFFFF`" + num3 + "/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FFFFFF`" + haveMat02 + "/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
 		else
 		{
-			lbl_MatCnt02[key].text = "`FF4747`" + num3 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
+			lbl_MatCnt02[key].text = "`FF4747`" + haveMat02 + "`FFFFFF`/" + m_iGetFoodMakeCnt_Mat02[key];
 		}
-		if (num >= 3)
+		if (cookLevel >= 3)
 		{
 			key = 3;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 8)
+		if (cookLevel >= 8)
 		{
 			key = 4;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 13)
+		if (cookLevel >= 13)
 		{
 			key = 5;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 18)
+		if (cookLevel >= 18)
 		{
 			key = 6;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 23)
+		if (cookLevel >= 23)
 		{
 			key = 7;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 28)
+		if (cookLevel >= 28)
 		{
 			key = 8;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 33)
+		if (cookLevel >= 33)
 		{
 			key = 11;
 			g_FoodLock[key].SetActive(false);
 		}
-		if (num >= 38)
+		if (cookLevel >= 38)
 		{
 			key = 13;
 			g_FoodLock[key].SetActive(false);
