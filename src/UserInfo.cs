@@ -475,17 +475,17 @@ public class UserInfo : MonoBehaviour
 	{
 		int iSeparationCount = 10000;
 		int count = friend_list_kakaoid1.Count;
-		int num = count / iSeparationCount + 1;
+		int pageCount = count / iSeparationCount + 1;
 		if (count < 1)
 		{
 			return;
 		}
-		if (num == 1)
+		if (pageCount == 1)
 		{
 			RequestFrientsList(0, iSeparationCount);
 			return;
 		}
-		for (int i = 1; i <= num; i++)
+		for (int i = 1; i <= pageCount; i++)
 		{
 			RequestFrientsList(i, iSeparationCount);
 		}
@@ -497,25 +497,25 @@ public class UserInfo : MonoBehaviour
 		SimpleJSON.JSONNode jSONNode = null;
 		try
 		{
-			string text2 = string.Empty;
+			string friendIds = string.Empty;
 			int count = friend_list_kakaoid1.Count;
-			int num = count / nSeparationCount + 1;
-			int num2 = (nPage - 1) * nSeparationCount;
-			if (num2 < 0)
+			int pageCount = count / nSeparationCount + 1;
+			int firstIndex = (nPage - 1) * nSeparationCount;
+			if (firstIndex < 0)
 			{
-				num2 = 0;
+				firstIndex = 0;
 			}
-			int num3 = nSeparationCount;
-			if (nPage == num || nPage == 0)
+			int pageSize = nSeparationCount;
+			if (nPage == pageCount || nPage == 0)
 			{
-				num3 = count % nSeparationCount;
+				pageSize = count % nSeparationCount;
 			}
-			for (int i = num2; i < num2 + num3; i++)
+			for (int i = firstIndex; i < firstIndex + pageSize; i++)
 			{
-				text2 = ((i != num2) ? (text2 + "," + friend_list_kakaoid1[i].ToString()) : ("&FriendID=" + friend_list_kakaoid1[i].ToString()));
+				friendIds = ((i != firstIndex) ? (friendIds + "," + friend_list_kakaoid1[i].ToString()) : ("&FriendID=" + friend_list_kakaoid1[i].ToString()));
 			}
 			string url = GetServerURL() + "FriendListUpdateS.asp";
-			text = RequestPost(url, GetLoginKeyParam() + text2);
+			text = RequestPost(url, GetLoginKeyParam() + friendIds);
 			jSONNode = SimpleJSON.JSONNode.Parse(text);
 			string s = (string)jSONNode["success"];
 			if (s.Equals("yes"))
@@ -528,11 +528,11 @@ public class UserInfo : MonoBehaviour
 			}
 			else if (s.Equals("no") && GetDevelop() == 1)
 			{
-				GameObject gameObject = GameObject.Find("GlobalAlert");
-				if (gameObject != null)
+				GameObject globalAlert = GameObject.Find("GlobalAlert");
+				if (globalAlert != null)
 				{
-					gameObject.SendMessage("SetView", 1);
-					gameObject.SendMessage("SetType", 20);
+					globalAlert.SendMessage("SetView", 1);
+					globalAlert.SendMessage("SetType", 20);
 				}
 			}
 		}
@@ -594,11 +594,11 @@ public class UserInfo : MonoBehaviour
 			}
 			else if (s.Equals("no") && GetDevelop() == 1)
 			{
-				GameObject gameObject = GameObject.Find("GlobalAlert");
-				if (gameObject != null)
+				GameObject globalAlert = GameObject.Find("GlobalAlert");
+				if (globalAlert != null)
 				{
-					gameObject.SendMessage("SetView", 1);
-					gameObject.SendMessage("SetType", 20);
+					globalAlert.SendMessage("SetView", 1);
+					globalAlert.SendMessage("SetType", 20);
 				}
 			}
 		}
@@ -614,11 +614,11 @@ public class UserInfo : MonoBehaviour
 
 	private void RequestException()
 	{
-		GameObject gameObject = GameObject.Find("GlobalAlert");
-		if (gameObject != null)
+		GameObject globalAlert = GameObject.Find("GlobalAlert");
+		if (globalAlert != null)
 		{
-			gameObject.SendMessage("SetView", 1);
-			gameObject.SendMessage("SetType", 18);
+			globalAlert.SendMessage("SetView", 1);
+			globalAlert.SendMessage("SetType", 18);
 		}
 	}
 
@@ -799,21 +799,21 @@ public class UserInfo : MonoBehaviour
 			{
 				xmlDocument.Load(xmlReader);
 			}
-			XmlNodeList elementsByTagName = xmlDocument.GetElementsByTagName("address");
-			XmlNodeList elementsByTagName2 = xmlDocument.GetElementsByTagName("postcd");
-			string[] array = new string[elementsByTagName.Count];
-			string[] array2 = new string[elementsByTagName2.Count];
-			int num = 0;
-			foreach (XmlNode current in elementsByTagName)
+			XmlNodeList addressNodes = xmlDocument.GetElementsByTagName("address");
+			XmlNodeList postcodeNodes = xmlDocument.GetElementsByTagName("postcd");
+			string[] addresses = new string[addressNodes.Count];
+			string[] postcodes = new string[postcodeNodes.Count];
+			int addressCount = 0;
+			foreach (XmlNode addressNode in addressNodes)
 			{
-				array[num] = current.InnerText;
-				num++;
+				addresses[addressCount] = addressNode.InnerText;
+				addressCount++;
 			}
-			int num2 = 0;
-			foreach (XmlNode current2 in elementsByTagName2)
+			int postcodeCount = 0;
+			foreach (XmlNode postcodeNode in postcodeNodes)
 			{
-				array2[num2] = current2.InnerText;
-				num2++;
+				postcodes[postcodeCount] = postcodeNode.InnerText;
+				postcodeCount++;
 			}
 		}
 		catch (Exception)
@@ -1068,23 +1068,23 @@ public class UserInfo : MonoBehaviour
 
 	public void LoginSuccess()
 	{
-		GameObject gameObject = GameObject.Find("LoginUI");
-		gameObject.SetActive(false);
+		GameObject loginUI = GameObject.Find("LoginUI");
+		loginUI.SetActive(false);
 		bLogoutChk = false;
 		LoginState();
 	}
 
 	public void GuestLoginSuccess()
 	{
-		GameObject gameObject = GameObject.Find("LoginUI");
-		gameObject.SetActive(false);
+		GameObject loginUI = GameObject.Find("LoginUI");
+		loginUI.SetActive(false);
 		LoginState();
 	}
 
 	public void GoogleLoginSuccess()
 	{
-		GameObject gameObject = GameObject.Find("LoginUI");
-		gameObject.SetActive(false);
+		GameObject loginUI = GameObject.Find("LoginUI");
+		loginUI.SetActive(false);
 		LoginState();
 		PlayerPrefs.SetString("LoginID", Instance.GetGoogleID());
 		PlayerPrefs.SetString("PassWord", Instance.GetGooglePW());
@@ -1107,10 +1107,10 @@ public class UserInfo : MonoBehaviour
 
 	public void MakeNickSuccess()
 	{
-		GameObject gameObject = GameObject.Find("Anchor_NickMake").transform.FindChild("Panel_NickMake").gameObject;
-		gameObject.SetActive(false);
-		GameObject gameObject2 = GameObject.Find("UI_intro").transform.FindChild("Button_start").gameObject;
-		gameObject2.SetActive(true);
+		GameObject nickMakePanel = GameObject.Find("Anchor_NickMake").transform.FindChild("Panel_NickMake").gameObject;
+		nickMakePanel.SetActive(false);
+		GameObject startButton = GameObject.Find("UI_intro").transform.FindChild("Button_start").gameObject;
+		startButton.SetActive(true);
 	}
 
 	public void CookiePangGuestToMemberSuccess()
@@ -1297,8 +1297,8 @@ public class UserInfo : MonoBehaviour
 	{
 		if (GameObject.Find("LoadingUI") != null)
 		{
-			GameObject gameObject = GameObject.Find("LoadingUI");
-			gameObject.transform.FindChild("LoadingCamera").gameObject.SetActive(true);
+			GameObject loadingUI = GameObject.Find("LoadingUI");
+			loadingUI.transform.FindChild("LoadingCamera").gameObject.SetActive(true);
 		}
 	}
 
@@ -1466,17 +1466,17 @@ public class UserInfo : MonoBehaviour
 	public void SetFriendInfo1(string szjson)
 	{
 		SimpleJSON.JSONNode jSONNode = SimpleJSON.JSONNode.Parse(szjson);
-		string text = (string)jSONNode["user_id"];
-		string text2 = (string)jSONNode["nickname"];
-		string text3 = (string)jSONNode["profile_image_url"];
-		if (WebLink.Instance.GetFindFriend(text) < 0)
+		string userId = (string)jSONNode["user_id"];
+		string nickname = (string)jSONNode["nickname"];
+		string profileImageUrl = (string)jSONNode["profile_image_url"];
+		if (WebLink.Instance.GetFindFriend(userId) < 0)
 		{
-			friend_list_kakaoid1.Add(text);
+			friend_list_kakaoid1.Add(userId);
 			friend_list_uid1.Add("0");
-			friend_list_nick1.Add(text2);
-			if (text3 != null && text3.Length > 0)
+			friend_list_nick1.Add(nickname);
+			if (profileImageUrl != null && profileImageUrl.Length > 0)
 			{
-				friend_list_url1.Add(text3);
+				friend_list_url1.Add(profileImageUrl);
 			}
 			else
 			{
@@ -1488,18 +1488,18 @@ public class UserInfo : MonoBehaviour
 	public void SetFriendInfo2(string szjson)
 	{
 		SimpleJSON.JSONNode jSONNode = SimpleJSON.JSONNode.Parse(szjson);
-		string text = (string)jSONNode["message_blocked"];
-		if (text.Equals("false"))
+		string messageBlocked = (string)jSONNode["message_blocked"];
+		if (messageBlocked.Equals("false"))
 		{
-			string text2 = (string)jSONNode["user_id"];
-			string text3 = (string)jSONNode["nickname"];
-			string text4 = (string)jSONNode["profile_image_url"];
-			friend_list_id2.Add(text2);
-			friend_list_nick2.Add(text3);
+			string userId = (string)jSONNode["user_id"];
+			string nickname = (string)jSONNode["nickname"];
+			string profileImageUrl = (string)jSONNode["profile_image_url"];
+			friend_list_id2.Add(userId);
+			friend_list_nick2.Add(nickname);
 			friend_list_isinvite2.Add("false");
-			if (text4 != null && text4.Length > 0)
+			if (profileImageUrl != null && profileImageUrl.Length > 0)
 			{
-				friend_list_url2.Add(text4);
+				friend_list_url2.Add(profileImageUrl);
 			}
 			else
 			{
