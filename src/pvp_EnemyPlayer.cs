@@ -710,32 +710,32 @@ public class pvp_EnemyPlayer : MonoBehaviour
 
     private void enemyPlayerMake()
     {
-        GameObject gameObject = null;
+        GameObject wearObject = null;
         pvp_EnemyPlayer.m_iWeaponDamage = 0;
         pvp_EnemyPlayer.m_iShieldDefence = 0;
         pvp_EnemyPlayer.m_iShieldHP = 0;
         pvp_EnemyPlayer.m_iWearDefence = 0;
         pvp_EnemyPlayer.m_iWearHP = 0;
-        int num = 0;
+        int wearIndex = 0;
         if (WebLink_Pvp.Instance.m_iE_PlayerCostume >= 1)
         {
-            num = WebLink_Pvp.Instance.m_iE_PlayerCostume;
-            gameObject = (GameObject)UnityEngine.Object.Instantiate(this.g_Costume[num]);
+            wearIndex = WebLink_Pvp.Instance.m_iE_PlayerCostume;
+            wearObject = (GameObject)UnityEngine.Object.Instantiate(this.g_Costume[wearIndex]);
         }
         else
         {
-            num = WebLink_Pvp.Instance.m_iE_PlayerDress;
-            gameObject = (GameObject)UnityEngine.Object.Instantiate(this.g_Wear[num]);
+            wearIndex = WebLink_Pvp.Instance.m_iE_PlayerDress;
+            wearObject = (GameObject)UnityEngine.Object.Instantiate(this.g_Wear[wearIndex]);
         }
         pvp_EnemyPlayer.m_iWearHP = (ObscuredInt)PlayerWearManager.m_iWearUpHP[WebLink_Pvp.Instance.m_iE_PlayerDress, WebLink_Pvp.Instance.m_iE_PlayerDressEnchant];
         pvp_EnemyPlayer.m_iWearDefence = (ObscuredInt)UI_Inventory.GetWearValue01[WebLink_Pvp.Instance.m_iE_PlayerDress];
         pvp_EnemyPlayer.SetDressPlusOption();
-        gameObject.transform.parent = base.transform;
-        gameObject.transform.localPosition = Vector3.zero;
-        gameObject.transform.localEulerAngles = Vector3.zero;
-        gameObject.transform.localScale = Vector3.one;
-        this._wearPart = gameObject.GetComponent<wearPart>();
-        this._enemyPlayerAnim = gameObject.GetComponent<Animator>();
+        wearObject.transform.parent = base.transform;
+        wearObject.transform.localPosition = Vector3.zero;
+        wearObject.transform.localEulerAngles = Vector3.zero;
+        wearObject.transform.localScale = Vector3.one;
+        this._wearPart = wearObject.GetComponent<wearPart>();
+        this._enemyPlayerAnim = wearObject.GetComponent<Animator>();
         if (WebLink_Pvp.Instance.m_iE_PlayerWeapon <= 250)
         {
             this.g_WeaponContainer.transform.parent = this._wearPart.t_WeaponParent;
@@ -839,7 +839,7 @@ public class pvp_EnemyPlayer : MonoBehaviour
 
     public static ObscuredInt GetPlayerHP()
     {
-        int num = 60 + (int)pvp_EnemyPlayer.m_iWearHP + WebLink_Pvp.Instance.m_iE_PlayerStat_HP * 22 + (int)pvp_EnemyPlayer.m_iCoreHp_06 + (int)pvp_EnemyPlayer.m_iShieldHP + (int)pvp_EnemyPlayer.m_iWeaponHp_PLUS + (int)pvp_EnemyPlayer.m_iShieldHp_PLUS + (int)pvp_EnemyPlayer.m_iDressHp_PLUS;
+        int hp = 60 + (int)pvp_EnemyPlayer.m_iWearHP + WebLink_Pvp.Instance.m_iE_PlayerStat_HP * 22 + (int)pvp_EnemyPlayer.m_iCoreHp_06 + (int)pvp_EnemyPlayer.m_iShieldHP + (int)pvp_EnemyPlayer.m_iWeaponHp_PLUS + (int)pvp_EnemyPlayer.m_iShieldHp_PLUS + (int)pvp_EnemyPlayer.m_iDressHp_PLUS;
         float d = 0f;
         if ((int)PlayerInfo.GetPlayerDamage() > 450)
         {
@@ -861,7 +861,7 @@ public class pvp_EnemyPlayer : MonoBehaviour
         {
             d = 3.3f;
         }
-        return (ObscuredInt)(int)((float)num * d);
+        return (ObscuredInt)(int)((float)hp * d);
     }
 
     public static ObscuredFloat GetPlayerAttackSpeed()
