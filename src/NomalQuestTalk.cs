@@ -598,8 +598,8 @@ public class NomalQuestTalk : MonoBehaviour
 			}
 			else if (this.Rand == 6)
 			{
-				int num = (int)WebLink_User.Instance._playerInfo.attraction;
-				if (num >= 0x17)
+				int attraction = (int)WebLink_User.Instance._playerInfo.attraction;
+				if (attraction >= 0x17)
 				{
 					this.lbl_QuestTalkText.text = Cs_Localization_NPC.GetGameText(73, string.Empty, string.Empty, string.Empty);
 				}

@@ -71,9 +71,9 @@ public class PlayerInfo
 
 	public static ObscuredInt GetPlayerHP()
 	{
-		int num = 60 + PlayerWearManager.m_iWearHP + (int)myInfoManager.m_iStatHP * 22 + CoreManager.m_iCoreHp_06 + PlayerShieldManager.m_iShieldHP
+		int hp = 60 + PlayerWearManager.m_iWearHP + (int)myInfoManager.m_iStatHP * 22 + CoreManager.m_iCoreHp_06 + PlayerShieldManager.m_iShieldHP
 			+ PlayerWeaponManager.m_iWeaponHp_PLUS + PlayerShieldManager.m_iShieldHp_PLUS + PlayerWearManager.m_iWearHp_PLUS;
-		num += (int)(num * MyRoomManager.m_fFurnitureHpUpValue * 0.01f);
+		hp += (int)(hp * MyRoomManager.m_fFurnitureHpUpValue * 0.01f);
 		float d;
 		int damage = GetPlayerDamage();
 		if (damage > 450)
@@ -96,7 +96,7 @@ public class PlayerInfo
 		{
 			d = 3.3f;
 		}
-		return (int)(num * d);
+		return (int)(hp * d);
 	}
 
 	// seconds between attacks: the weapon's speed class (1 fast, 2 normal, 3 slow), less the speed bonuses

@@ -41,7 +41,7 @@ public class SecretShopItemBTN : MonoBehaviour
 			this._secretShopManager.lbl_ItemSpecialText.gameObject.SetActive(true);
 			this._secretShopManager.lbl_ItemName.text = UI_Inventory.GetInvenWeaponName(this.Index);
 			this._secretShopManager.lbl_ItemDetail.text = UI_Inventory.GetInvenWeaponDetail(this.Index);
-			int num = 0;
+			int grade = 0;
 			if (this.Index <= 100)
 			{
 				this._secretShopManager.lbl_ItemValue01.text = Cs_Localization_UITEXT.GetGameText(0xF, string.Empty, string.Empty, string.Empty) + " +" + PlayerWeaponManager.m_iWeaponUpDamage[this.Index, 0];
@@ -53,20 +53,20 @@ public class SecretShopItemBTN : MonoBehaviour
 					UI_Inventory.GetWeaponATRANGE[this.Index],
 					" `FFFFFF`)"
 				});
-				num = CraftManager.GetItemGrade_WEAPON(this.Index);
+				grade = CraftManager.GetItemGrade_WEAPON(this.Index);
 				this._secretShopManager.lbl_ItemValue03.text = string.Empty;
-				if (num != 0)
+				if (grade != 0)
 				{
-					if (num >= 4)
+					if (grade >= 4)
 					{
-						num = 3;
+						grade = 3;
 					}
 					this._secretShopManager.lbl_ItemValue03.text = string.Concat(new object[]
 					{
 						"`FACCE9` + ",
 						Cs_Localization_UITEXT.GetGameText(0x7C, string.Empty, string.Empty, string.Empty),
 						" x ",
-						num
+						grade
 					});
 				}
 				this._secretShopManager.lbl_ItemSpecialTitle.gameObject.SetActive(true);
@@ -99,20 +99,20 @@ public class SecretShopItemBTN : MonoBehaviour
 					UI_Inventory.GetWeaponATRANGE[this.Index],
 					" `FFFFFF`)"
 				});
-				num = CraftManager.GetItemGrade_BOW(this.Index);
+				grade = CraftManager.GetItemGrade_BOW(this.Index);
 				this._secretShopManager.lbl_ItemValue03.text = string.Empty;
-				if (num != 0)
+				if (grade != 0)
 				{
-					if (num >= 4)
+					if (grade >= 4)
 					{
-						num = 3;
+						grade = 3;
 					}
 					this._secretShopManager.lbl_ItemValue03.text = string.Concat(new object[]
 					{
 						"`FACCE9` + ",
 						Cs_Localization_UITEXT.GetGameText(0x7C, string.Empty, string.Empty, string.Empty),
 						" x ",
-						num
+						grade
 					});
 				}
 				this._secretShopManager.lbl_ItemSpecialTitle.gameObject.SetActive(true);
@@ -122,20 +122,20 @@ public class SecretShopItemBTN : MonoBehaviour
 			{
 				this._secretShopManager.lbl_ItemValue01.text = Cs_Localization_UITEXT.GetGameText(0x15, string.Empty, string.Empty, string.Empty) + " +" + PlayerShieldManager.m_iShieldUpDefence[this.Index - 300, 0];
 				this._secretShopManager.lbl_ItemValue02.text = Cs_Localization_UITEXT.GetGameText(0x16, string.Empty, string.Empty, string.Empty) + " +" + UI_Inventory.GetWeaponDamage[this.Index];
-				num = CraftManager.GetItemGrade_SHIELD(this.Index);
+				grade = CraftManager.GetItemGrade_SHIELD(this.Index);
 				this._secretShopManager.lbl_ItemValue03.text = string.Empty;
-				if (num != 0)
+				if (grade != 0)
 				{
-					if (num >= 4)
+					if (grade >= 4)
 					{
-						num = 3;
+						grade = 3;
 					}
 					this._secretShopManager.lbl_ItemValue03.text = string.Concat(new object[]
 					{
 						"`FACCE9` + ",
 						Cs_Localization_UITEXT.GetGameText(0x7C, string.Empty, string.Empty, string.Empty),
 						" x ",
-						num
+						grade
 					});
 				}
 				this._secretShopManager.lbl_ItemSpecialTitle.gameObject.SetActive(true);
@@ -165,25 +165,25 @@ public class SecretShopItemBTN : MonoBehaviour
 			this._secretShopManager.lbl_ItemSpecialText.gameObject.SetActive(true);
 			this._secretShopManager.lbl_ItemName.text = UI_Inventory.GetInvenWearName(this.Index);
 			this._secretShopManager.lbl_ItemDetail.text = UI_Inventory.GetInvenWearDetail(this.Index);
-			int num = 0;
+			int grade = 0;
 			if (this.Index <= 100)
 			{
 				this._secretShopManager.lbl_ItemValue01.text = Cs_Localization_UITEXT.GetGameText(0x15, string.Empty, string.Empty, string.Empty) + " +" + UI_Inventory.GetWearValue01[this.Index];
 				this._secretShopManager.lbl_ItemValue02.text = Cs_Localization_UITEXT.GetGameText(0x16, string.Empty, string.Empty, string.Empty) + " +" + PlayerWearManager.m_iWearUpHP[this.Index, 0];
-				num = CraftManager.GetItemGrade_DRESS(this.Index);
+				grade = CraftManager.GetItemGrade_DRESS(this.Index);
 				this._secretShopManager.lbl_ItemValue03.text = string.Empty;
-				if (num != 0)
+				if (grade != 0)
 				{
-					if (num >= 4)
+					if (grade >= 4)
 					{
-						num = 3;
+						grade = 3;
 					}
 					this._secretShopManager.lbl_ItemValue03.text = string.Concat(new object[]
 					{
 						"`FACCE9` + ",
 						Cs_Localization_UITEXT.GetGameText(0x7C, string.Empty, string.Empty, string.Empty),
 						" x ",
-						num
+						grade
 					});
 				}
 				this._secretShopManager.lbl_ItemSpecialTitle.gameObject.SetActive(true);
