@@ -150,18 +150,6 @@ public class QuickButton_Used : MonoBehaviour
 				return;
 			}
 
-			if (CollectGauge.m_bCollectState)
-			{
-				GlobalToast.Instance.ShowGlobalToast(0x79, Cs_Localization_MESSEGE.GetGameText(0x72, string.Empty, string.Empty, string.Empty), "red");
-				return;
-			}
-
-			if (CollectGauge.m_bCollectReadyState)
-			{
-				GlobalToast.Instance.ShowGlobalToast(0x79, Cs_Localization_MESSEGE.GetGameText(0x72, string.Empty, string.Empty, string.Empty), "red");
-				return;
-			}
-
 			VillageManager01.m_iPlayerResetType = 1;
 			LoadingUI.Instance.ShowLoading();
 			Sound_Effect_Third.Instance.SOUNDPLAY_EFFECT("warp01__");

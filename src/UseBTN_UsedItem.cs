@@ -111,12 +111,6 @@ public class UseBTN_UsedItem : MonoBehaviour
 	}
 
 	void UsedItem(int _slectIndex){
-		if(Global.m_iCurrentMapIndex == -100)
-		{
-			GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(124), "red");
-			return;
-		}
-		
 		if(_slectIndex ==75 || _slectIndex ==76 || _slectIndex ==77 || _slectIndex ==78
 		   || _slectIndex ==31 || _slectIndex ==32 || _slectIndex ==33 || _slectIndex ==35 || _slectIndex ==36)
 		{
@@ -201,11 +195,6 @@ public class UseBTN_UsedItem : MonoBehaviour
 		case 26:
 			break;
 		case 15:
-			
-			if(FishStartGauge.m_bFishingState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(115), "red"); return;}
-			if(CollectGauge.m_bCollectState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(114), "red");  return;}
-			if(CollectGauge.m_bCollectReadyState == true){ GlobalToast.Instance.ShowGlobalToast(eToastCount.up, cs_messege(114), "red");  return;}
-
 			VillageManager01.m_iPlayerResetType = 1;
 			
 			LoadingUI.Instance.ShowLoading();
