@@ -322,12 +322,12 @@ public class UserInfo : MonoBehaviour
 		{
 			UnityEngine.Object.Destroy(this);
 		}
-		m_szServerURL = "http://api.game.example/v1/";
+		m_szServerURL = "https://api.game.example/v1/";
 		if (global::System.Environment.GetEnvironmentVariable("GAME_SERVER_URL") != null)
 		{
 			m_szServerURL = global::System.Environment.GetEnvironmentVariable("GAME_SERVER_URL");
 		}
-		m_szServerPayURL = "http://pay.game.example/";
+		m_szServerPayURL = "https://pay.game.example/";
 		m_szRequestURL = "http://qa.game.example/QA/request.asp";
 		m_szNoticeURL = "http://notice.game.example/notice/notice_and_1.png";
 		m_szNoticeURL2 = "http://notice.game.example/notice/notice_and_2.png";
