@@ -1659,12 +1659,6 @@ public class PlayCraftBTN : MonoBehaviour {
 			
 			
 			
-			// The category comes from WebLink_Inventroy.m_szTabName_Consumption rather than a
-			// literal string. The index is unchanged and the quantity is 1.
-			if(WebLink_Making.Instance.SetCraft(WebLink_User.m_szToken, WebLink_Inventroy.m_szTabName_Consumption,iSelectIdx, 1) == false){
-				return;	
-			}
-			
 			// Space rule for stacking results: at the maximum, the craft is refused only when
 			// m_iItemUsed at this index is 0 or less. If the player already holds some, the new
 			// ones join that count. This tab does not increment m_iInvenHaveGetCount.
@@ -1674,6 +1668,12 @@ public class PlayCraftBTN : MonoBehaviour {
 					GlobalToast.Instance.ShowGlobalToast(121 , Cs_Localization_UITEXT.GetGameText(386,string.Empty,string.Empty,string.Empty) , "red");
 					return;		
 				}
+			}
+			
+			// The category comes from WebLink_Inventroy.m_szTabName_Consumption rather than a
+			// literal string. The index is unchanged and the quantity is 1.
+			if(WebLink_Making.Instance.SetCraft(WebLink_User.m_szToken, WebLink_Inventroy.m_szTabName_Consumption,iSelectIdx, 1) == false){
+				return;	
 			}
 			
 			// Deduction plus a direct increase of the used-item count at the recipe index. The

@@ -278,9 +278,9 @@ public class CraftTests
 	}
 
 	// a costume takes 25 + 30 materials, more than a new player's jewels buy: the gathered materials, and those of five arrows
-	// (2 + 2), are given on the server; a craft of arrows counts five
+	// (2 + 2), are given on the server; a craft of arrows counts five, and a full bag refuses it before the gold is paid
 	[Fact]
-	public void J27_CraftACostumeOnceOnlyAndFiveArrows()
+	public void J27_CraftACostumeOnceOnlyAndFiveArrowsButNotIntoAFullBag()
 	{
 		string data = GameRun.NewDataDir();
 		Account account = GameRun.NewGuest(data);
@@ -291,9 +291,11 @@ public class CraftTests
 			"WebLink_Inventroy.Instance.m_iItemEtc[12]", "WebLink_Inventroy.Instance.m_iItemUsed[24]", "Global.m_iCurrentGold" };
 		string output = GameRun.Play(data, Join(CraftStart.Skip(1).ToArray(), new[] { "click MainShopBuyPopup Index=22", "click MainShopBuyBTN" },
 			Recipe(3, "CraftCostumeList", "CraftCostumeLstBTN", 53), new[] { "click PlayCraftBTN", Toast },
-			Recipe(4, "CraftUsedList", "CraftUsedLstBTN", 24), new[] { "click PlayCraftBTN" }, kept.Select(k => "get " + k).ToArray(),
+			Recipe(4, "CraftUsedList", "CraftUsedLstBTN", 24), new[] { "set UI_Inventory.m_iInvenHaveGetCount 100", "click PlayCraftBTN", Toast,
+				"set UI_Inventory.m_iInvenHaveGetCount 5", "click PlayCraftBTN" }, kept.Select(k => "get " + k).ToArray(),
 			Recipe(3, "CraftCostumeList", "CraftCostumeLstBTN", 53), new[] { "click PlayCraftBTN", Toast }));
 		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [ITEM 80053] [MESSEGE 118]\n", output);
+		Assert.Contains("GlobalToast.Instance.lbl_Toast.text = [UITEXT 386]\n", output);
 		Assert.Equal(new[] { "1", "0", "0", "0", "5", "6800" }, kept.Select(k => GameRun.Value(output, k)));		// 1000 + 13000 - 7000 - 200
 		Assert.Equal("[MESSEGE 117]", GameRun.Value(output, "GlobalToast.Instance.lbl_Toast.text"));
 
