@@ -729,13 +729,13 @@ public class QuestTalkManager : MonoBehaviour {
                         }
                         else if (m_iQuestTalkStep == 1)             // 퀘스트 진행 제대로 실행
                         {
+                            NpcManager.m_bTalkState = false;
+                            gameObject.SetActive(false);
+
+                            m_iQuestTalkStep = 0;
+
                             if (WebLink_Quest.Instance.GetQuestReward("main", 5))   // 퀘스트 완료 처리에 대한 결과값 확인
                             {
-                                NpcManager.m_bTalkState = false;
-                                gameObject.SetActive(false);
-
-                                m_iQuestTalkStep = 0;
-
                                 _questRewardManager.SetQuestReward(QuestText.FishNPC_Reward_EXP[0],
                                                                 QuestText.FishNPC_Reward_GOLD[0], 0,  // 퀘스트 보상
                                                                 QuestText.FishNPC_Reward_MEDAL[0],
