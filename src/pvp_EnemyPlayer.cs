@@ -607,11 +607,11 @@ public class pvp_EnemyPlayer : MonoBehaviour
             {
                 if (criState == 1)
                 {
-                    _myPlayer.SetHp((int)((float)_damage / 1.3f * (float)pvp_EnemyPlayer.GetVampireValue()));
+                    _myPlayer.SetHp((int)((float)_damage / 1.3f * (float)PlayerInfo.GetVampireValue()));
                 }
                 else
                 {
-                    _myPlayer.SetHp((int)((float)_damage * (float)pvp_EnemyPlayer.GetVampireValue()));
+                    _myPlayer.SetHp((int)((float)_damage * (float)PlayerInfo.GetVampireValue()));
                 }
             }
             pvp_EnemyPlayer.fCurrentHP -= (float)_damage;
@@ -716,6 +716,34 @@ public class pvp_EnemyPlayer : MonoBehaviour
         pvp_EnemyPlayer.m_iShieldHP = 0;
         pvp_EnemyPlayer.m_iWearDefence = 0;
         pvp_EnemyPlayer.m_iWearHP = 0;
+        pvp_EnemyPlayer.m_iNeckDamage = 0;
+        pvp_EnemyPlayer.m_iNeckCriProb = 0;
+        pvp_EnemyPlayer.m_iRingDamage = 0;
+        pvp_EnemyPlayer.m_iRingCriDam = 0;
+        pvp_EnemyPlayer.m_iWeaponDamage_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponATS_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponCriProb_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponCriDam_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponVamfire_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponDodge_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponDefence_PLUS = 0;
+        pvp_EnemyPlayer.m_iWeaponHp_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldDamage_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldATS_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldCriProb_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldCriDam_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldVamfire_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldDodge_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldDefence_PLUS = 0;
+        pvp_EnemyPlayer.m_iShieldHp_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressDamage_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressATS_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressCriProb_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressCriDam_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressVamfire_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressDodge_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressDefence_PLUS = 0;
+        pvp_EnemyPlayer.m_iDressHp_PLUS = 0;
         int wearIndex = 0;
         if (WebLink_Pvp.Instance.m_iE_PlayerCostume >= 1)
         {

@@ -1,6 +1,7 @@
 // J52 pvp, J53 infinite battle, J54 Attack-Attack, J55/J56 mini games: typed commands to the player, as a new user would.
 // A window the scene would hold (the result screens, the buttons) is placed by the player the first time it is clicked;
 // pvp's result window is a placeholder, active from the start, so it is sent OnEnable when the result has come.
+using System.Linq;
 using Xunit;
 
 public class ArenaTests
@@ -52,6 +53,29 @@ public class ArenaTests
 		// the enemy's attack interval follows his weapon's speed class (0: 0.8, class 2: 0.795)
 		Assert.Equal(GameRun.Value(output, "WebLink_Pvp.Instance.m_iE_PlayerWeapon") == "0" ? "0.8" : "0.795", GameRun.Value(output, "pvp_EnemyPlayer.fAttackSpeed"));
 		Assert.DoesNotContain("Exception", output);
+	}
+
+	// the opponents are the accounts of the nearest scores: first one whose weapon has a damage option (+30), then, after
+	// the loss (-15), one without options
+	[Fact]
+	public void J52_TheNextOpponentTakesNoneOfThePreviousOnesOptions()
+	{
+		string data = GameRun.NewDataDir();
+		Account player = GameRun.NewGuest(data), armed = GameRun.NewGuest(GameRun.NewDataDir()), plain = GameRun.NewGuest(GameRun.NewDataDir());
+		ItemRecord weapon = armed.GetEquip(Account.TAB_WEAPON)[0];
+		weapon.option_index_01 = 1;
+		weapon.option_value_01 = 30;
+		armed.m_dicWear["weapon_idx"] = weapon.idx;
+		player.m_iLevel = 17;
+		player.m_iPvpScore = 9000;
+		armed.m_iPvpScore = 9001;
+		plain.m_iPvpScore = 8984;
+		string[] fight = { "send NpcManager SetNpc 68", "click UIPvpFightBTN", "wait 4", "get pvp_EnemyPlayer.m_iWeaponDamage_PLUS" };
+		string output = GameRun.Play(data, Concat(Concat(new[] { "click GameStart", "wait 10" }, fight),
+			Concat(new[] { "wait 70", "click VillageGoBTN mapIndex=-200 g_Window=PvpManager/_uiPvpResult", "wait 10", "get WebLink_Pvp.Instance.m_imyScore" }, fight)));
+		string[] plus = output.Split('\n').Where(l => l.StartsWith("pvp_EnemyPlayer.m_iWeaponDamage_PLUS = ")).ToArray();
+		Assert.Equal(new[] { "pvp_EnemyPlayer.m_iWeaponDamage_PLUS = 30", "pvp_EnemyPlayer.m_iWeaponDamage_PLUS = 0" }, plus);
+		Assert.Equal("8985", GameRun.Value(output, "WebLink_Pvp.Instance.m_imyScore"));
 	}
 
 	[Fact]
